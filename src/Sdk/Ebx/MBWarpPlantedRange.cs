@@ -209,8 +209,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The unchecked cast lets the 32-bit products wrap instead of overflowing; every field
-			// compared in Equals must also be hashed here.
+			// Every field compared in Equals must also be hashed here.
 			return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ StartTime.GetHashCode()) * FNV1Hash.Prime ^ EndTime.GetHashCode()) * FNV1Hash.Prime ^ UpperSpeed.GetHashCode()) * FNV1Hash.Prime ^ IdealSpeed.GetHashCode()) * FNV1Hash.Prime ^ LowerSpeed.GetHashCode()) * FNV1Hash.Prime ^ SideSpeed.GetHashCode()) * FNV1Hash.Prime ^ TargetSpeed.GetHashCode()) * FNV1Hash.Prime ^ TargetLowerSpeed.GetHashCode()) * FNV1Hash.Prime ^ TargetUpperSpeed.GetHashCode()) * FNV1Hash.Prime ^ FwdX.GetHashCode()) * FNV1Hash.Prime ^ FwdZ.GetHashCode();
 		}
 	

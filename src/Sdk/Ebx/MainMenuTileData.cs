@@ -106,7 +106,7 @@ public class MainMenuTileData
 	}
 
 	/// <summary>
-	/// Applies the FNV-1a offset basis and prime to each field in declaration order; unchecked lets
+	/// Applies the FNV-1 offset basis and prime to each field in declaration order; unchecked lets
 	/// the multiply wrap instead of throwing on overflow.
 	/// </summary>
 	public override int GetHashCode()

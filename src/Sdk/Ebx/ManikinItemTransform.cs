@@ -62,7 +62,7 @@ public class ManikinItemTransform
 	}
 
 	/// <summary>
-	/// Uses the same FNV-1a mixing as the other types, hashing each vector in declaration order.
+	/// Uses the same FNV-1 mixing as the other types, hashing each vector in declaration order.
 	/// </summary>
 	public override int GetHashCode()
 	{

@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
                    FieldId == structObject.FieldId;
         }
         /// <summary>
-        /// Uses FNV-1a style constants: start at 2166136261 and for each field multiply by
+        /// Uses FNV-1 style constants: start at 2166136261 and for each field multiply by
         /// 16777619, then XOR in the field's hash.
         /// </summary>
         public override int GetHashCode() {

@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
     /// Must ignore mandatory check because the class ancestor is not exposed
     /// </summary>
     public override int GetHashCode() {
-      // The hash starts from the FNV-1a 32-bit offset basis and folds in each field with XOR
+      // The hash starts from the FNV-1 32-bit offset basis and folds in each field with XOR
       // followed by multiplication by the FNV prime; unchecked lets the product wrap instead of
       // throwing on overflow. It uses the same fields as Equals, so equal instances hash alike.
       return (((((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ WorldTransform.GetHashCode()) * FNV1Hash.Prime) ^ MappingPoints.GetHashCode()) * FNV1Hash.Prime) ^ RenderMeshAsset.GetHashCode()) * FNV1Hash.Prime) ^ MeshLink.GetHashCode()) * FNV1Hash.Prime) ^ ExtrudeStrength.GetHashCode()) * FNV1Hash.Prime) ^ ObjectType.GetHashCode()) * FNV1Hash.Prime) ^ LocalEpsilon.GetHashCode()) * FNV1Hash.Prime) ^ DampingPower.GetHashCode()) * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ Mesh.GetHashCode());

@@ -132,8 +132,8 @@ namespace Sdk.Ebx
             unchecked
             {
 
-                // The FNV offset basis wraps to a negative int under the cast; the unchecked block
-                // lets later multiplications overflow silently.
+                // FNV1Hash.Init is the FNV offset basis as an int; the unchecked block lets later
+                // multiplications overflow silently.
                 int hash = FNV1Hash.Init;
 
                 hash = (hash * FNV1Hash.Prime) ^ this.DefaultValue.GetHashCode();

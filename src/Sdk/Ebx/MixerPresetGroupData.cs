@@ -163,9 +163,8 @@ namespace Sdk.Ebx
             unchecked
             {
 
-                // This is FNV-1a style seeding: 2166136261 exceeds int.MaxValue, so the cast wraps
-                // it to a negative int, and each field is mixed by multiplying by the FNV prime
-                // 16777619 then XOR.
+                // This is FNV-1 style seeding: FNV1Hash.Init is the offset basis as an int, and
+                // each field is mixed by multiplying by the FNV prime 16777619 then XOR.
                 int hash = FNV1Hash.Init;
 
                 // Field order matters: reordering these lines changes every hash value, though

@@ -374,8 +374,7 @@ namespace Sdk.Ebx
 			// checking is on.
 			unchecked
 			{
-				// The cast keeps the bit pattern; 2166136261 is above int.MaxValue and becomes
-				// -2128831035.
+				// FNV1Hash.Init is the offset basis 2166136261 as an int, -2128831035.
 				int hash = FNV1Hash.Init;
 				// Throws if Meshes was set to null.
 				hash = (hash * FNV1Hash.Prime) ^ _Meshes.GetHashCode();

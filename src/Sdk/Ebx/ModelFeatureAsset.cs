@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 				return false;
 
 			var other = (ModelFeatureAssetItem)obj;
-			// ModelName is cast to string so the texts are compared, not the CString wrappers.
+			// ModelName is a CString, whose == compares the texts, not the wrappers.
 			return ModelAsset == other.ModelAsset
 			    && ModelName == other.ModelName
 			    && ModelFileChecksum == other.ModelFileChecksum;

@@ -311,7 +311,7 @@ namespace Sdk.Ebx
             return SubjectTrackIndex == d.SubjectTrackIndex && TrajStepTicks == d.TrajStepTicks && object.Equals(PathAdjustDelta, d.PathAdjustDelta) && COMPositionsRaw == d.COMPositionsRaw && COMPositions == d.COMPositions && HeadCOMRelativePos == d.HeadCOMRelativePos && ChestCOMRelativePos == d.ChestCOMRelativePos && LeftKneeCOMRelativePos == d.LeftKneeCOMRelativePos && RightKneeCOMRelativePos == d.RightKneeCOMRelativePos && LeftFootCOMRelativePos == d.LeftFootCOMRelativePos && RightFootCOMRelativePos == d.RightFootCOMRelativePos && LeftHandCOMRelativePos == d.LeftHandCOMRelativePos && RightHandCOMRelativePos == d.RightHandCOMRelativePos && HipCOMRelativePos == d.HipCOMRelativePos && AITrajFacingAngles == d.AITrajFacingAngles && LeftFootRotations == d.LeftFootRotations && RightFootRotations == d.RightFootRotations && StepTimeLines == d.StepTimeLines && StepExtraInfos == d.StepExtraInfos && FootStepLeft == d.FootStepLeft && FootStepRight == d.FootStepRight;
         }
         /// <summary>
-        /// Folds every field in with the FNV-1a offset basis and prime. Each step multiplies by
+        /// Folds every field in with the FNV-1 offset basis and prime. Each step multiplies by
         /// 16777619 and xors in the next field hash, so field order changes the result.
         /// </summary>
         public override int GetHashCode()

@@ -94,8 +94,7 @@ namespace Sdk.Ebx
             {
                 // FNV-style mixing: multiply by the prime, then XOR each field's hash in
                 // declaration order; unchecked lets the multiply wrap on overflow.
-                // The cast reinterprets the unsigned offset basis as a negative int under
-                // unchecked arithmetic.
+                // FNV1Hash.Init is the offset basis as an int.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ FromFrame.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ ToFrame.GetHashCode();

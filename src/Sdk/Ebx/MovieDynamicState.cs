@@ -377,7 +377,7 @@ namespace Sdk.Ebx
             }
     
             /// <summary>
-            /// FNV-1a style fold: start at the offset basis, then for each field multiply by the
+            /// FNV-1 style fold: start at the offset basis, then for each field multiply by the
             /// prime 16777619 and XOR in that field's hash, in declaration order.
             /// </summary>
             public override int GetHashCode()

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
     {
       unchecked
       {
-        // FNV-1a style mixing: start from the 32-bit offset basis, multiply by the FNV prime, then
+        // FNV-1 style mixing: start from the 32-bit offset basis, multiply by the FNV prime, then
         // XOR each field's hash in field order.
         int hash = FNV1Hash.Init;
         hash = (hash * FNV1Hash.Prime) ^ this.PbrId.GetHashCode();

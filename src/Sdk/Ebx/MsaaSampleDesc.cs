@@ -49,7 +49,7 @@ public class MsaaSampleDesc
     {
         unchecked
         {
-            // The basis exceeds int.MaxValue, so the cast reinterprets its bits as a negative int.
+            // FNV1Hash.Init is the offset basis as an int.
             int hash = FNV1Hash.Init;
             hash = (hash * FNV1Hash.Prime) ^ this.Count.GetHashCode();
             hash = (hash * FNV1Hash.Prime) ^ this.Quality.GetHashCode();

@@ -268,7 +268,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start from the offset basis 2166136261, then for each field
+        /// FNV-1 style mixing: start from the offset basis 2166136261, then for each field
         /// multiply by 16777619 and XOR in the field's hash. unchecked lets the multiplication
         /// wrap.
         /// </summary>

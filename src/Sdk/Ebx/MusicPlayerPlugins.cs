@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 				object.Equals(Resample, toComp.Resample);
 		}
 		/// <summary>
-		/// Hashing in the FNV-1a style: start from the offset basis 2166136261, then for each field
+		/// Hashing in the FNV-1 style: start from the offset basis 2166136261, then for each field
 		/// multiply by 16777619 and XOR in its hash. unchecked lets the int arithmetic wrap around.
 		/// </summary>
 		public override int GetHashCode()

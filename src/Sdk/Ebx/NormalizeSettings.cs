@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// A 32-bit FNV-1a style mix: the offset basis 2166136261 is multiplied by the prime
+        /// A 32-bit FNV-1 style mix: the offset basis 2166136261 is multiplied by the prime
         /// 16777619, then each field hash is XORed in and multiplied again. It covers the same six
         /// fields as Equals, so equal values always give equal hashes.
         /// </summary>

@@ -49,9 +49,8 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // These are the FNV offset basis and prime. The basis exceeds int.MaxValue, so it
-            // needs an unchecked cast. The multiplications then wrap silently in the default
-            // unchecked context.
+            // These are the FNV offset basis and prime. The multiplications then wrap
+            // silently in the default unchecked context.
             int hash = FNV1Hash.Init;
 
             // The combination depends on order, so swapping Old and New gives a different hash.

@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // FNV-1a style mixing: start from the 32-bit offset basis 0x811C9DC5, then for
+                // FNV-1 style mixing: start from the 32-bit offset basis 0x811C9DC5, then for
                 // each field multiply by the prime 16777619 and XOR in that field's hash. Because
                 // the field order feeds the result, reordering the terms changes every stored hash
                 // even though Equals is unaffected. The unchecked block lets the multiplications

@@ -123,8 +123,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-style combine over all eleven fields. The 2166136261 seed needs unchecked because it
-        /// does not fit in an int.
+        /// FNV-style combine over all eleven fields.
         /// </summary>
         public override int GetHashCode()
         {

@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
         
         // https://en.wikipedia.org/wiki/Fowler%E2%80%93Noll%E2%80%93Vo_hash_function
         public override int GetHashCode() {
-            // This is the FNV-1a offset basis reinterpreted as int: 2166136261 - 2^32 =
+            // This is the FNV-1 offset basis as an int: 2166136261 - 2^32 =
             // -2128831035.
             int result = FNV1Hash.Init;
             // The multiply by the FNV prime 16777619 wraps past int range. The unchecked block
@@ -376,7 +376,7 @@ namespace Sdk.Ebx {
         
         // https://en.wikipedia.org/wiki/Fowler%E2%80%93Noll%E2%80%93Vo_hash_function
         public override int GetHashCode() {
-            // Same FNV-1a start as the other classes: unchecked((int)2166136261) is -2128831035.
+            // Same FNV-1 start as the other classes: FNV1Hash.Init is -2128831035.
             int result = FNV1Hash.Init;
             // The prime 16777619 overflows int after a few steps. The unchecked block makes that
             // wrap silent rather than throwing.
@@ -452,7 +452,7 @@ namespace Sdk.Ebx {
         
         // https://en.wikipedia.org/wiki/Fowler%E2%80%93Noll%E2%80%93Vo_hash_function
         public override int GetHashCode() {
-            // Starts from the FNV-1a offset basis, which as an int is -2128831035.
+            // Starts from the FNV-1 offset basis, which as an int is -2128831035.
             int result = FNV1Hash.Init;
             // The multiplications wrap on purpose, and unchecked keeps checked builds from
             // throwing.

@@ -817,8 +817,7 @@ namespace Sdk.Ebx
             // build.
             unchecked
             {
-                // The cast turns 2166136261, which does not fit in int, into -2128831035. This is
-                // the same bit pattern.
+                // FNV1Hash.Init is 2166136261 as an int, -2128831035, the same bit pattern.
                 int hash = FNV1Hash.Init;
 
                 // Example: if the field hashes to 0, the result is just -2128831035 * 16777619,

@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// This is FNV-1a style mixing: the offset basis 2166136261 is multiplied by the prime
+        /// This is FNV-1 style mixing: the offset basis 2166136261 is multiplied by the prime
         /// 16777619, then XORed with the field hash. Equal PlayerIds give equal hashes.
         /// </summary>
         public override int GetHashCode()

@@ -59,8 +59,8 @@ public class OnGroundInfo
 
 	/// <summary>
 	/// This uses FNV constants (offset basis 2166136261 and prime 16777619), but with multiply
-	/// before xor. The int cast of the basis is -2128831035, and overflow wraps inside the
-	/// unchecked block.
+	/// before xor. As an int the basis is -2128831035, and overflow wraps inside the unchecked
+	/// block.
 	/// </summary>
 	public override int GetHashCode()
 	{

@@ -34,8 +34,8 @@ namespace Sdk.Ebx
             // checking is on.
             unchecked
             {
-                // The cast wraps 2166136261 to -2128831035. The fields are mixed in order, so
-                // reordering these lines changes every hash.
+                // FNV1Hash.Init is 2166136261 as an int, -2128831035. The fields are mixed in
+                // order, so reordering these lines changes every hash.
                 var hash = FNV1Hash.Init;
                 hash = hash * FNV1Hash.Prime ^ EntityHandle.GetHashCode();
                 hash = hash * FNV1Hash.Prime ^ ScreenshotName.GetHashCode();

@@ -27,8 +27,8 @@ namespace Sdk.Ebx
         }
         public override Int32 GetHashCode()
         {
-            // unchecked lets the out-of-range cast and the multiply wrap without a compile error.
-            // The result is a constant XORed with the list hash, and a null list throws here.
+            // unchecked lets the constant multiply wrap without a compile error. The result is a
+            // constant XORed with the list hash, and a null list throws here.
             return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OppositeCurrentResistance.GetHashCode();
         }
     }

@@ -41,8 +41,8 @@ namespace Sdk.Ebx {
         /// namespace.
         /// </summary>
         protected virtual CString GetId() {
-            // The cast to string compares content, so an id that was set to an empty string also
-            // takes the fallback path.
+            // CString's == compares content, so an id that was set to an empty string also takes
+            // the fallback path.
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();

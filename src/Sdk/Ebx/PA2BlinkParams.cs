@@ -175,9 +175,8 @@ namespace Sdk.Ebx
 
         public override int GetHashCode() {
             // The unchecked block lets the multiplications wrap on overflow instead of throwing.
-            // It also permits the cast of 2166136261, which is above int.MaxValue.
             unchecked {
-                // These are the 32-bit FNV offset basis and prime. Cast to int, 2166136261 becomes
+                // These are the 32-bit FNV offset basis and prime. As an int, 2166136261 is
                 // -2128831035.
                 int hash = FNV1Hash.Init;
 

@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mix: start from the offset basis times the prime, then xor in each
+			// FNV-1 style mix: start from the offset basis times the prime, then xor in each
 			// field hash and multiply by 0x01000193, with overflow wrapping.
 			return ((unchecked(FNV1Hash.Init*FNV1Hash.Prime) ^ MaskTuningAsset.GetHashCode())*FNV1Hash.Prime ^ ParamName.GetHashCode())*FNV1Hash.Prime ^ Asset.GetHashCode();
 		}

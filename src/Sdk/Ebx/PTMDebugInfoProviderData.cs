@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         /// Combines the two name hashes in FNV style: the offset basis times the prime, XOR the
         /// first hash, times the prime again, XOR the second. Multiplication wraps because the
         /// project does not use checked arithmetic. A null name field throws here, while Equals
-        /// casts it instead.
+        /// compares it with ==.
         /// </summary>
         public override int GetHashCode()
         {

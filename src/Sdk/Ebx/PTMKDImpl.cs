@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the offset basis, multiply by the prime, then xor
+			// FNV-1 style mixing: start from the offset basis, multiply by the prime, then xor
 			// each field's hash; unchecked lets the product wrap instead of throwing.
 			int hash_offset = FNV1Hash.Init;
 			var hash = hash_offset;

@@ -217,7 +217,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style fold: start at the offset basis -2128831035, then for each field multiply
+		/// FNV-1 style fold: start at the offset basis -2128831035, then for each field multiply
 		/// by the prime 16777619 and XOR in its hash. The order matters, so a new field must be
 		/// appended in the same order here and in Equals.
 		/// </summary>

@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// FNV-1a style fold. Each step multiplies by 16777619 and xors in the next field's hash, in
+    /// FNV-1 style fold. Each step multiplies by 16777619 and xors in the next field's hash, in
     /// declaration order, and wraps on overflow under unchecked.
     /// </summary>
     public override int GetHashCode() {

@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // The cast to string makes this a comparison of text, not of references.
+            // CString's == makes this a comparison of text, not of references.
             if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)

@@ -95,8 +95,7 @@ namespace Sdk.Ebx
             // build context would throw instead.
             unchecked
             {
-                // The starting constant exceeds int.MaxValue, so the cast wraps it to a negative
-                // int. That cast also needs the unchecked context.
+                // FNV1Hash.Init is the starting constant, the offset basis as a negative int.
                 int hash = FNV1Hash.Init;
                 // Each step multiplies before the XOR, so the result depends on field order.
                 // Reordering these lines changes every stored hash, though equality is unaffected.

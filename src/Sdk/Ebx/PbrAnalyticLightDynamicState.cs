@@ -364,9 +364,9 @@ namespace Sdk.Ebx
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // FNV-1 style mixing, with offset basis 2166136261 and prime 16777619. The basis
-            // exceeds int.MaxValue and needs unchecked to fit. With the project's default
-            // unchecked arithmetic, each multiply wraps modulo 2^32 instead of throwing.
+            // FNV-1 style mixing, with offset basis 2166136261 and prime 16777619. With the
+            // project's default unchecked arithmetic, each multiply wraps modulo 2^32
+            // instead of throwing.
             int hash = FNV1Hash.Init;
             // Order matters here. The members are folded in declaration order, so swapping two
             // lines changes every hash, even though the set of inputs stays the same. A null

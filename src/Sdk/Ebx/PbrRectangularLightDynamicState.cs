@@ -451,9 +451,8 @@ namespace Sdk.Ebx
             unchecked
             {
                 // This is the 32-bit FNV prime, used with the FNV offset basis below, in the FNV-1
-                // order of multiply then xor.
-                // The cast reinterprets the unsigned constant as a signed int. 2166136261 minus
-                // 4294967296 gives a starting value of -2128831035.
+                // order of multiply then xor. FNV1Hash.Init is 2166136261 minus 4294967296, a
+                // starting value of -2128831035.
                 int hash = FNV1Hash.Init;
                 // For the first step: -2128831035 * 16777619 wraps modulo 2^32, and the result is
                 // then xored with the field's hash. Operator precedence makes this (hash * prime)

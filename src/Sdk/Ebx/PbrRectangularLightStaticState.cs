@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // Seed and multiplier follow FNV-1a, but each step multiplies before XOR;
+                // Seed and multiplier follow FNV-1, but each step multiplies before XOR;
                 // unchecked lets the product wrap instead of throwing on overflow.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();

@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
         
         /// <summary>
-        /// FNV-1a style hashing over the same three fields Equals compares, so equal states always
+        /// FNV-1 style hashing over the same three fields Equals compares, so equal states always
         /// give equal hashes.
         /// </summary>
         public override int GetHashCode()
@@ -71,8 +71,7 @@ namespace Sdk.Ebx
             {
                 int hash;
                 
-                // The offset basis does not fit in int, so the cast wraps it to a negative
-                // starting value.
+                // FNV1Hash.Init is the offset basis as an int, a negative starting value.
                 hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ OpaqueSortBySolution.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();

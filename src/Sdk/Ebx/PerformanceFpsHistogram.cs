@@ -176,8 +176,8 @@ namespace Sdk.Ebx
             {
                 int hash;
                 
-                // The 32-bit FNV offset basis, wrapped to int by the cast; each step multiplies by
-                // the FNV prime 16777619.
+                // The 32-bit FNV offset basis, as an int; each step multiplies by the FNV prime
+                // 16777619.
                 hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ Below55.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ Below5.GetHashCode();

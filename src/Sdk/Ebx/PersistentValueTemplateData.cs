@@ -103,8 +103,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The offset basis is 2166136261, which is above int.MaxValue. It is cast inside
-            // unchecked, so it wraps to a negative int rather than failing to compile.
+            // The offset basis is 2166136261, which FNV1Hash.Init holds as a negative int.
             int hash = FNV1Hash.Init;
             // Each step multiplies by 16777619 and then XORs in the field hash. Because
             // multiplication binds tighter than XOR, this is (hash * prime) ^ fieldHash. Overflow

@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		protected bool _IsForcedAvailable;
 
 		/// <summary>
-		/// The names are cast to string so that equality compares text.
+		/// The names are CStrings, whose == compares text.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -289,7 +289,7 @@ public class PhysicsDrivenAnimationEntityBinding
     }
 
     /// <summary>
-    /// This is an FNV-1a style fold over the 36 AntRef hash codes. The order of the steps matters,
+    /// This is an FNV-1 style fold over the 36 AntRef hash codes. The order of the steps matters,
     /// so swapping two lines changes every hash this method produces.
     /// </summary>
     public override int GetHashCode()

@@ -66,8 +66,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			PipelineExternalShaderConditional d = (PipelineExternalShaderConditional)obj;
-			// The string casts make ConditionName compare by text, assuming CString converts to
-			// string.
+			// ConditionName compares by text through CString's ==.
 			return (
 				(ConditionName == d.ConditionName)
 				 && ((object)Branches == (object)d.Branches)

@@ -172,13 +172,11 @@ namespace Sdk.Ebx {
 		}
 		/// <summary>
 		/// The hash combines the same fields as Equals, which keeps equal values hashing equally.
-		/// It uses the FNV-1a offset basis 2166136261 and the prime 16777619, with
+		/// It uses the FNV-1 offset basis 2166136261 and the prime 16777619, with
 		/// multiply-then-xor per field.
 		/// </summary>
 		public override int GetHashCode() {
 			// Unchecked arithmetic lets the multiply wrap around instead of throwing on overflow.
-			// The cast of 2166136261 to int also needs it, because that value is larger than
-			// int.MaxValue.
 			unchecked {
 				int hash = FNV1Hash.Init;
 				// Each string is hashed directly, so a null CString member would throw here,

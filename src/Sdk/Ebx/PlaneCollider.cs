@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			// FNV-1a style mix: start from 2166136261, then for each field multiply by 16777619
+			// FNV-1 style mix: start from 2166136261, then for each field multiply by 16777619
 			// and xor its hash. Lists hash by reference, matching Equals.
 			return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Offset.GetHashCode()) * FNV1Hash.Prime ^ Normal.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeightsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIdsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIds.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeights.GetHashCode();
 		}

@@ -56,8 +56,8 @@ namespace Sdk.Ebx
                 return false;
             }
             PlatformProjectId other = (PlatformProjectId) obj;
-            // Both sides are cast to string so the comparison is on text, not reference identity
-            // of the CString wrappers.
+            // ProjectId compares by text through CString's ==, not by reference identity of the
+            // CString wrappers.
             return (ProjectId == other.ProjectId) 
                 && (Platform == other.Platform);
         }

@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// An FNV-1a style mix: it starts from the offset basis times the prime 16777619, then for
+        /// An FNV-1 style mix: it starts from the offset basis times the prime 16777619, then for
         /// each field XORs the field's hash and multiplies by the prime again. The field order
         /// matters. The arithmetic wraps in the default unchecked context. float.GetHashCode gives
         /// 0.0f and -0.0f the same hash, which keeps it consistent with Equals.

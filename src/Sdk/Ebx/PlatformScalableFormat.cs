@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// FNV-1a-style mix: start from offset basis -2128831035, then for each field multiply by
+        /// FNV-1-style mix: start from offset basis -2128831035, then for each field multiply by
         /// prime 16777619 and XOR in its hash.
         /// </summary>
         public override int GetHashCode() {

@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // The product wraps around on overflow. For example, 2166136261 cast to int is
+            // The product wraps around on overflow. For example, FNV1Hash.Init is
             // -2128831035, and multiplying it by 16777619 overflows the int range.
             unchecked // Overflow is fine, just wrap
             {

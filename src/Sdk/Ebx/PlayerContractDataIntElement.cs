@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Mixes the three members in FNV-1a style, using offset basis 2166136261 (shown as
+		/// Mixes the three members in FNV-1 style, using offset basis 2166136261 (shown as
 		/// -2128831035) and prime 16777619. Any member used by Equals must be mixed in here too, or
 		/// equal objects could hash differently.
 		/// </summary>

@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // Compares through the string cast, so both an empty value and whatever CString
+            // Compares through CString's ==, so both an empty value and whatever CString
             // converts to empty take the fallback path.
             if (__id == "")
             {

@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// This mixes each field's hash with the FNV-1a offset basis and prime, and unchecked lets
+		/// This mixes each field's hash with the FNV-1 offset basis and prime, and unchecked lets
 		/// the multiplications wrap instead of throwing.
 		/// </summary>
 		public override int GetHashCode() {

@@ -63,8 +63,8 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Follows the FNV-1 pattern: starts from the offset basis 2166136261 and multiplies by
-            // the prime 16777619. The unchecked cast lets the basis wrap into a negative int
-            // instead of failing to compile.
+            // the prime 16777619. unchecked lets the constant product wrap instead of failing to
+            // compile.
             return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Pool.GetHashCode()) * FNV1Hash.Prime ^ Limit.GetHashCode();
         }
 

@@ -112,14 +112,13 @@ namespace Sdk.Ebx {
                    HasValidReciever == d.HasValidReciever;
         }
         /// <summary>
-        /// FNV-1a style mixing over the same fields Equals compares. Keep both lists in step, or
+        /// FNV-1 style mixing over the same fields Equals compares. Keep both lists in step, or
         /// equal objects may hash differently.
         /// </summary>
         public override int GetHashCode() {
             // unchecked lets the multiply wrap on overflow even when the build checks arithmetic.
             unchecked {
-                // The cast reinterprets the unsigned offset basis as a negative int, which needs
-                // unchecked in a constant context.
+                // FNV1Hash.Init is the offset basis as a negative int.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ TargetPos.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ RecievingPlayerPosition.GetHashCode();

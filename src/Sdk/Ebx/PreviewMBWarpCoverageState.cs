@@ -184,8 +184,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The unchecked cast reinterprets the unsigned constant as a negative int instead of
-            // failing at compile time.
+            // FNV1Hash.Init is the offset basis as a negative int.
             int seed = FNV1Hash.Init;
             int hash = seed;
             // Multiplication wraps silently in unchecked context. Overflow here is expected, not

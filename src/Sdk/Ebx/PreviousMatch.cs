@@ -120,7 +120,7 @@ Venue == val.Venue;
 
         public override int GetHashCode()
         {
-            // FNV-1a style mixing over the same six fields used by Equals; unchecked lets the
+            // FNV-1 style mixing over the same six fields used by Equals; unchecked lets the
             // multiply wrap instead of throwing on overflow.
             return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ AwayGoals.GetHashCode()) * FNV1Hash.Prime ^ HomeGoals.GetHashCode()) * FNV1Hash.Prime ^ Result.GetHashCode()) * FNV1Hash.Prime ^ TeamAId.GetHashCode()) * FNV1Hash.Prime ^ TeamBId.GetHashCode()) * FNV1Hash.Prime ^ Venue.GetHashCode();
         }

@@ -144,8 +144,8 @@ namespace Sdk.Ebx {
 			unchecked {
 				int hash = FNV1Hash.Init;
 				// This calls GetHashCode on the CString values themselves, while Equals compares
-				// their string casts, so equal names give equal hashes only if CString hashes by
-				// its text.
+				// them with CString's ==, so equal names give equal hashes only if CString
+				// hashes by its text.
 				hash = (hash * FNV1Hash.Prime) ^ ( MaterialName.GetHashCode() );
 				hash = (hash * FNV1Hash.Prime) ^ ( HeightMapShaderName.GetHashCode() );
 				hash = (hash * FNV1Hash.Prime) ^ ( OverlayShaderInstanceKey.GetHashCode() );

@@ -43,8 +43,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// 2166136261 is larger than int.MaxValue, so this cast only compiles inside an
-				// unchecked block.
+				// FNV1Hash.Init is 2166136261 as an int.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ EqualityComparer<Quat>.Default.GetHashCode(Orientation);
 				hash = (hash * FNV1Hash.Prime) ^ EqualityComparer<Vec3>.Default.GetHashCode(Position);

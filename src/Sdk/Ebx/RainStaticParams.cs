@@ -111,8 +111,7 @@ namespace Sdk.Ebx
             // instead of throwing in checked builds.
             unchecked
             {
-                // The cast reinterprets the unsigned offset basis as a negative int, which is why
-                // the constant needs unchecked.
+                // FNV1Hash.Init is the offset basis as a negative int.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ Color.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ FovScale.GetHashCode();

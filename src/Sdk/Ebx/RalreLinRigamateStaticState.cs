@@ -64,8 +64,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // FNV-1a offset basis; the cast needs unchecked because 2166136261 exceeds
-                // int.MaxValue, and the multiply by the FNV prime relies on wrapping overflow.
+                // FNV-1 offset basis; the multiply by the FNV prime relies on wrapping
+                // overflow.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ Objects.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();

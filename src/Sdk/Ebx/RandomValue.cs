@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            // FNV-1a offset basis and prime; the unchecked block lets the multiply wrap instead of
+            // FNV-1 offset basis and prime; the unchecked block lets the multiply wrap instead of
             // throwing on overflow.
             int hash = FNV1Hash.Init;
             unchecked

@@ -435,7 +435,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start from the offset basis, then for each property multiply by the
+        /// FNV-1 style mixing: start from the offset basis, then for each property multiply by the
         /// FNV prime and XOR in its hash, wrapping on overflow because of unchecked. The property
         /// order here must stay the same as in Equals' field set for stable results, and any field
         /// added to Equals must be added here too.

@@ -207,8 +207,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// 2166136261 does not fit in int, so it is reinterpreted as a negative int under
-			// unchecked.
+			// FNV1Hash.Init is 2166136261 as a negative int.
 			var hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ this.LetterboxMode.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ this.RenderResolutionScale.GetHashCode();

@@ -102,9 +102,10 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-style combine: start from 2166136261 cast to int, multiply by the prime
-            // 16777619, then XOR in each field hash and multiply again. The arithmetic wraps on
-            // overflow instead of throwing, and the field order changes the result.
+            // FNV-style combine: start from FNV1Hash.Init (2166136261 as an int), multiply by
+            // the prime 16777619, then XOR in each field hash and multiply again. The
+            // arithmetic wraps on overflow instead of throwing, and the field order changes the
+            // result.
             return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Texture.GetHashCode()) * FNV1Hash.Prime ^ TextureType.GetHashCode()) * FNV1Hash.Prime ^ OverrideNameHash.GetHashCode()) * FNV1Hash.Prime ^ BindPoint.GetHashCode();
         }
 

@@ -70,8 +70,8 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Compares by value. RigOpType is compared through string casts so that equal text counts
-		/// as equal.
+		/// Compares by value. RigOpType is compared by CString's ==, so equal text counts as
+		/// equal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style hash using the 32-bit offset basis and prime. The unchecked block lets the
+		/// FNV-1 style hash using the 32-bit offset basis and prime. The unchecked block lets the
 		/// multiply wrap around.
 		/// </summary>
 		public override int GetHashCode()

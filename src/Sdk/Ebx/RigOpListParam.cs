@@ -112,8 +112,8 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// The Name and ParameterName text is compared through string casts. The reference fields
-		/// use their own equality operator.
+		/// The Name and ParameterName text is compared by CString's ==. The reference fields use
+		/// their own equality operator.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

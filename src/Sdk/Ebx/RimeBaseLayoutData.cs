@@ -59,7 +59,7 @@ namespace Sdk.Ebx
     }
 
 		/// <summary>
-		/// FNV-1a style fold: start from the offset basis, multiply by the prime 16777619 and XOR
+		/// FNV-1 style fold: start from the offset basis, multiply by the prime 16777619 and XOR
 		/// in each member's hash. Members feeding Equals must also feed this, or equal objects
 		/// could hash apart.
 		/// </summary>

@@ -302,7 +302,7 @@ namespace Sdk.Ebx
             // build would throw here instead of wrapping.
             unchecked
             {
-                // Hash mixing uses the FNV-1a offset basis and prime. Each step multiplies by
+                // Hash mixing uses the FNV-1 offset basis and prime. Each step multiplies by
                 // 16777619 and XORs in one field hash, wrapping on overflow inside the unchecked
                 // block.
                 int hash = FNV1Hash.Init;

@@ -516,7 +516,7 @@ namespace Sdk.Ebx {
 		}
 		
 		/// <summary>
-		/// FNV-1a style combine: start from offset basis 0x811C9DC5, then for each field multiply
+		/// FNV-1 style combine: start from offset basis 0x811C9DC5, then for each field multiply
 		/// by prime 0x01000193 and xor in its hash, wrapping on overflow inside unchecked. The
 		/// order differs from Equals but the same fields take part, so equal objects still hash
 		/// equally.

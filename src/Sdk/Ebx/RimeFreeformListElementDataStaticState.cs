@@ -193,7 +193,7 @@ namespace Sdk.Ebx {
 		}
 		
 		/// <summary>
-		/// Same FNV-1a combine as the dynamic state, over the flag and all seven handles.
+		/// Same FNV-1 combine as the dynamic state, over the flag and all seven handles.
 		/// </summary>
 		public override int GetHashCode() {
 			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.ScrollTransformReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ViewBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ScrollPositionReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ClipInputBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.FocusedBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.HoveredBoundsReverseHandle.GetHashCode()) * FNV1Hash.Prime ^ this.ScrollableElementReverseHandle.GetHashCode();

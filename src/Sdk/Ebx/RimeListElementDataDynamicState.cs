@@ -364,7 +364,7 @@ namespace Sdk.Ebx
             return ((((((((((((((((((((((object.Equals(BaseLayoutData, d.BaseLayoutData)) && (Children == d.Children)) && (ScrollAnimationStyle == d.ScrollAnimationStyle)) && (object.Equals(VirtualizationData, d.VirtualizationData))) && (object.Equals(InputPadding, d.InputPadding))) && (MaxOverscroll == d.MaxOverscroll)) && (DesiredScrollPosition == d.DesiredScrollPosition)) && (Orientation == d.Orientation)) && (SizeDistribution == d.SizeDistribution)) && (FocusedIndex == d.FocusedIndex)) && (ItemSpacing == d.ItemSpacing)) && (FieldFlagChanged0 == d.FieldFlagChanged0)) && (FocusLockBehavior == d.FocusLockBehavior)) && (HoveredIndex == d.HoveredIndex)) && (ItemSize == d.ItemSize)) && (Flags == d.Flags)) && (ItemRenderOrder == d.ItemRenderOrder)) && (OldFocusedIndex == d.OldFocusedIndex)) && (ScrollGotoAction == d.ScrollGotoAction)) && (FlowDirection == d.FlowDirection)) && (ShouldDesiredScrollPositionLerp == d.ShouldDesiredScrollPositionLerp)) && (FieldFlagTeleported0 == d.FieldFlagTeleported0));
         }
         /// <summary>
-        /// FNV-1a style fold, with offset basis 2166136261 and prime 16777619, over the same fields
+        /// FNV-1 style fold, with offset basis 2166136261 and prime 16777619, over the same fields
         /// in the same order as Equals. When a field is added, it must be added to both methods to
         /// keep them consistent. If a field is null, GetHashCode throws. Fields initialised below
         /// start non-null, but a setter can assign null.

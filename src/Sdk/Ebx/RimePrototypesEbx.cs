@@ -52,9 +52,8 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // This is FNV-style mixing: 2166136261 is the FNV offset basis and 16777619 the FNV
-            // prime. Only the cast sits inside unchecked, so the multiplications below wrap only
-            // if the project does not compile in checked mode. Under checked arithmetic they would
-            // throw OverflowException.
+            // prime. The multiplications below wrap only if the project does not compile in
+            // checked mode. Under checked arithmetic they would throw OverflowException.
             Int32 hash = FNV1Hash.Init;
             // Each field is multiplied in before the next one is XORed. Reordering these lines
             // changes every hash value but does not change equality.

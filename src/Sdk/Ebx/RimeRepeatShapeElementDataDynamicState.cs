@@ -381,7 +381,7 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing: start from -2128831035, then for each field multiply by 16777619
+		/// FNV-1 style mixing: start from -2128831035, then for each field multiply by 16777619
 		/// and XOR its hash, in declaration order; unchecked lets the products wrap instead of
 		/// throwing.
 		/// </summary>

@@ -129,8 +129,8 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// Children is cast to object so its hash comes from the list identity, which matches the
-		/// reference check in Equals; adding items does not change it.
+		/// Children's hash comes from the list identity, which matches the reference check in
+		/// Equals; adding items does not change it.
 		/// </summary>
 		public override int GetHashCode() {
 			return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseLayoutData.GetHashCode()) * FNV1Hash.Prime ^ Children.GetHashCode()) * FNV1Hash.Prime ^ BottomEdgeBehavior.GetHashCode()) * FNV1Hash.Prime ^ TopEdgeBehavior.GetHashCode()) * FNV1Hash.Prime ^ LeftEdgeBehavior.GetHashCode()) * FNV1Hash.Prime ^ FlowDirection.GetHashCode()) * FNV1Hash.Prime ^ RightEdgeBehavior.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();

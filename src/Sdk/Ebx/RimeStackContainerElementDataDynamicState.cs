@@ -141,8 +141,7 @@ namespace Sdk.Ebx
             // overflow.
             unchecked
             {
-                // FNV-1 style constants; the cast reinterprets the offset basis, which does not
-                // fit in int, as a negative int.
+                // FNV-1 style constants; FNV1Hash.Init is the offset basis as a negative int.
 
                 int hash = FNV1Hash.Init;
                 // Throws if BaseLayoutData or Children has been set to null, although Equals

@@ -361,7 +361,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// FNV-1a style fold: start from the offset basis times the prime, then XOR each field's
+        /// FNV-1 style fold: start from the offset basis times the prime, then XOR each field's
         /// hash and multiply by 16777619, all unchecked so overflow wraps. Text or PlaceholderText
         /// being null throws here, since GetHashCode is called on them directly.
         /// </summary>

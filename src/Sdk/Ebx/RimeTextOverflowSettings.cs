@@ -188,7 +188,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start from the offset basis 2166136261 and multiply by the prime
+        /// FNV-1 style mixing: start from the offset basis 2166136261 and multiply by the prime
         /// 16777619 before each XOR. Overflow wraps because the project does not check arithmetic
         /// here.
         /// </summary>

@@ -194,7 +194,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            // Hash is FNV-1a style: offset basis -2128831035 multiplied once by the prime
+            // Hash is FNV-1 style: offset basis -2128831035 multiplied once by the prime
             // 16777619, then each field's hash is XORed in and the running value multiplied by the
             // prime again, in declaration order. The order must match the field order used here;
             // reordering changes every hash. Arithmetic wraps in 32 bits, so overflow is expected

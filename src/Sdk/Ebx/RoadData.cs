@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start at the 32-bit offset basis 2166136261 and, for each field,
+        /// FNV-1 style mixing: start at the 32-bit offset basis 2166136261 and, for each field,
         /// multiply by the prime 16777619 and then XOR in the field's hash; the field order changes
         /// the result.
         /// </summary>
@@ -92,8 +92,8 @@ namespace Sdk.Ebx {
             // unchecked lets the multiplications wrap silently; in a checked build they would
             // overflow and throw.
             unchecked {
-                // 2166136261 is above int.MaxValue, so the cast keeps the same 32 bits as the
-                // negative int -2128831035.
+                // FNV1Hash.Init is 2166136261 as the negative int -2128831035, the same 32
+                // bits.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ UserMaskRight.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ UserMaskLeft.GetHashCode();

@@ -406,12 +406,11 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // Unchecked so the 32-bit multiply wraps instead of throwing when the project is built
-            // with overflow checking enabled; the cast of the seed to int also relies on this
-            // wrap.
+            // with overflow checking enabled.
             unchecked
             {
-                // FNV-1a style seed and prime, but the field is multiplied in before the XOR, so
-                // the order differs from textbook FNV-1a; the result only needs to stay consistent
+                // FNV-1 style seed and prime, but the field is multiplied in before the XOR, so
+                // the order differs from textbook FNV-1; the result only needs to stay consistent
                 // with Equals, which compares this one field. Changing the seed or prime changes
                 // every stored hash value but not equality.
                 int result = FNV1Hash.Init;

@@ -66,8 +66,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// The offset basis does not fit in int, so the cast reinterprets its bits as a
-				// negative value.
+				// FNV1Hash.Init is the offset basis as a negative int.
 				int hashCode = FNV1Hash.Init;
 				hashCode = (hashCode * FNV1Hash.Prime) ^ m3.GetHashCode();
 				hashCode = (hashCode * FNV1Hash.Prime) ^ m0.GetHashCode();

@@ -362,10 +362,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// FNV-style mix: the seed 2166136261 does not fit in int, so the cast wraps it to
-        /// -2128831035 before each step multiplies by 16777619 and XORs in a member hash. A list
-        /// set to null makes this throw, while Equals still accepts it. Changing the member order
-        /// changes every hash value.
+        /// FNV-style mix: the seed FNV1Hash.Init is 2166136261 as an int, -2128831035; each step
+        /// multiplies by 16777619 and XORs in a member hash. A list set to null makes this throw,
+        /// while Equals still accepts it. Changing the member order changes every hash value.
         /// </summary>
         public override int GetHashCode() {
             return (((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)

@@ -80,8 +80,8 @@ namespace Sdk.Ebx
                 return false;
             }
             SampleBankResolveDesc sampleBankResolveDesc = (SampleBankResolveDesc)(obj);
-            // Casting CString to string compares the text, not the instances, so equal names in
-            // separate objects still match.
+            // CString's == compares the text, not the instances, so equal names in separate
+            // objects still match.
             return PropertyPrefix == sampleBankResolveDesc.PropertyPrefix && NameFormatString == sampleBankResolveDesc.NameFormatString && TokenType == sampleBankResolveDesc.TokenType && TokenCount == sampleBankResolveDesc.TokenCount;
         }
 

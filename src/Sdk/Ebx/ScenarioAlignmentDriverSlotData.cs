@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 		}
 		
 		public override int GetHashCode() {
-			// This is the FNV-1a offset basis, with 16777619 as the FNV prime, folded over each
+			// This is the FNV-1 offset basis, with 16777619 as the FNV prime, folded over each
 			// field's hash. Overflow wraps silently because the code is unchecked by default.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ this.TranslationWeight.GetHashCode();

@@ -76,7 +76,7 @@ public class ScenarioControllerDbInputBinding
     {
         unchecked
         {
-            // This starts from the FNV-1a offset basis. The cast wraps it to a negative int inside
+            // This starts from the FNV-1 offset basis. The cast wraps it to a negative int inside
             // unchecked.
             int result = FNV1Hash.Init;
             // Each step multiplies by the FNV prime and then XORs in a list's reference-based

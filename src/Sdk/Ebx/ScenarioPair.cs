@@ -23,8 +23,8 @@ namespace Sdk.Ebx
         protected System.Guid _ScenarioGuid;
 
         /// <summary>
-        /// Two pairs are equal only when both the string and the GUID match. Comparing through
-        /// string casts compares text, not references.
+        /// Two pairs are equal only when both the string and the GUID match. CString's ==
+        /// compares text, not references.
         /// </summary>
         public override bool Equals(object obj)
         {

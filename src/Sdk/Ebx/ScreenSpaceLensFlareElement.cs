@@ -243,7 +243,7 @@ public class ScreenSpaceLensFlareElement
     }
 
     /// <summary>
-    /// FNV-1a style mix: it starts from the 2166136261 offset basis and multiplies by the 16777619
+    /// FNV-1 style mix: it starts from the 2166136261 offset basis and multiplies by the 16777619
     /// prime, then XORs in each field in the same order that Equals compares them. unchecked lets
     /// the products wrap around.
     /// </summary>

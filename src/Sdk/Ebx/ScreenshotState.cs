@@ -702,9 +702,9 @@ namespace Sdk.Ebx
                 return false;
             }
             Sdk.Ebx.ScreenshotState d = ((Sdk.Ebx.ScreenshotState)(obj));
-            // The three CString fields are cast to string and compared with ==, so equality rests
-            // on the converted text. GetHashCode calls CString.GetHashCode instead, so equal
-            // states hash alike only if CString hashes by that same text.
+            // The three CString fields are compared with CString's ==, so equality rests on their
+            // text. GetHashCode calls CString.GetHashCode instead, so equal states hash alike
+            // only if CString hashes by that same text.
             return (((((((((((((((((((((((((((((((((((((((((ExplicitFileName) == (d.ExplicitFileName)) 
                         && ((RenderLayers) == (d.RenderLayers))) 
                         && ((GpuCaptureName) == (d.GpuCaptureName))) 

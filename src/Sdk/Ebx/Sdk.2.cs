@@ -183,8 +183,7 @@ namespace Sdk.Ebx
             // instead of wrapping.
             unchecked
             {
-                // FNV-1a offset basis; the cast wraps the unsigned constant to a negative int,
-                // which is only legal as a constant here because the block is unchecked.
+                // FNV-1 offset basis as an int.
                 int hash = FNV1Hash.Init;
                 // Each step multiplies by the FNV prime, then XORs in one field; the order of
                 // fields changes the result, so keep it matching the Equals comparison.

@@ -407,7 +407,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			int hashCode = FNV1Hash.Init; // FNV offset basis
-			// The cast to object hashes the list's identity, which matches the reference
+			// The list's GetHashCode hashes its identity, which matches the reference
 			// comparison in Equals.
 			hashCode = unchecked((hashCode * FNV1Hash.Prime) ^ (Ratings.GetHashCode())); // FNV prime
 			hashCode = unchecked((hashCode * FNV1Hash.Prime) ^ (Level.GetHashCode())); // FNV prime

@@ -350,10 +350,10 @@ namespace Sdk.Ebx {
         }
         
         /// <summary>
-        /// FNV-1a-style combine: start from the 32-bit offset basis 2166136261, which reads back as
-        /// -2128831035 once cast to int. For each field, multiply by the prime 16777619 and XOR in
-        /// the field's hash. The unchecked block lets the multiply wrap instead of throwing.
-        /// Swapping the two lines changes the result, so keep min before max.
+        /// FNV-1-style combine: start from the 32-bit offset basis 2166136261, which is
+        /// -2128831035 as an int. For each field, multiply by the prime 16777619 and XOR in the
+        /// field's hash. The unchecked block lets the multiply wrap instead of throwing. Swapping
+        /// the two lines changes the result, so keep min before max.
         /// </summary>
         public override int GetHashCode() {
             unchecked { 

@@ -127,9 +127,9 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// The hash starts from 0x811C9DC5 and, for each field in turn, multiplies by 16777619
-			// and then XORs in that field's hash. The unchecked cast is needed because 0x811C9DC5
-			// (2166136261) is above int.MaxValue, so it becomes -2128831035. Field order changes
-			// the result, so keep it in step with Equals if fields are added.
+			// and then XORs in that field's hash. As an int, 0x811C9DC5 (2166136261) is
+			// -2128831035. Field order changes the result, so keep it in step with Equals if
+			// fields are added.
 			var hash = FNV1Hash.Init;
 			// Multiplying Name, Key and Value in this order mixes each field into the running
 			// value. Swapping two fields with equal hashes would still change the result, because

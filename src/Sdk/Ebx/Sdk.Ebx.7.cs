@@ -100,8 +100,8 @@ namespace Sdk.Ebx {
       // Multiplication by the prime overflows int for almost any input, so the arithmetic must
       // stay unchecked. In a checked build context it would otherwise throw OverflowException.
       unchecked {
-        // The cast of 2166136261 to int only compiles inside unchecked, because the value exceeds
-        // int.MaxValue. It becomes the negative number -2128831035 with the same bit pattern.
+        // FNV1Hash.Init is 2166136261 as an int: the negative number -2128831035 with the same
+        // bit pattern.
         var hash = FNV1Hash.Init;
         // Seeds the hash with the FNV offset basis and folds in one field with the FNV prime. The
         // field's hash is the list's reference hash, which stays consistent with the reference

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 			return Brush == t.Brush && BlendOp == t.BlendOp && ParameterHash == t.ParameterHash;
 		}
 		public override int GetHashCode() {
-			// FNV-1a style constants; unchecked lets the multiply wrap instead of throwing on
+			// FNV-1 style constants; unchecked lets the multiply wrap instead of throwing on
 			// overflow.
 			unchecked {
 				int hash = FNV1Hash.Init;

@@ -55,8 +55,7 @@ namespace Sdk.Ebx {
 		public override Int32 GetHashCode() {
             #region -- Compiled (Release) --
 
-            // The seed cast and the wrapping multiplications need unchecked to compile and not
-            // throw.
+            // The wrapping multiplications need unchecked not to throw.
             unchecked
             {
                 var hash = FNV1Hash.Init;

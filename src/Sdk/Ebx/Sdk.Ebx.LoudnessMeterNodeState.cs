@@ -150,8 +150,7 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// Uses the same multiply-then-XOR FNV-style mixing as the other node-state types. The seed
-		/// cast needs unchecked because 2166136261 is above Int32.MaxValue.
+		/// Uses the same multiply-then-XOR FNV-style mixing as the other node-state types.
 		/// </summary>
 		public override Int32 GetHashCode() {
             #region -- Compiled (Release) --

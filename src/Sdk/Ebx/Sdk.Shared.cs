@@ -471,8 +471,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			NextGenStatsBallIndicatorData val = (NextGenStatsBallIndicatorData)obj;
-			// The string fields are compared after a cast to string, so those two comparisons are
-			// made on string values.
+			// The string fields are compared with CString's ==, so those two comparisons are made
+			// on their text.
 			return
 				object.Equals(NextGenStatsBallPosition, val.NextGenStatsBallPosition) && 
 				object.Equals(TeamSecondaryColor, val.TeamSecondaryColor) && 

@@ -324,8 +324,7 @@ namespace Sdk.Ebx
             // overflow checking enabled would throw here instead of letting the value wrap.
             unchecked
             {
-                // The cast of this constant compiles only inside the unchecked block. 2166136261
-                // is above int.MaxValue and becomes -2128831035.
+                // FNV1Hash.Init is 2166136261 as an int, -2128831035.
                 var hash = FNV1Hash.Init;
                 // Each step multiplies by the FNV prime and then XORs in one property's hash. A
                 // property's position in the chain therefore affects the result, so swapping two
@@ -777,7 +776,7 @@ namespace Sdk.Ebx
 
             var dataFirst = this;
             var dataSecond = (MovieSubtitleData)obj;
-            // Data is compared as text via the string cast, while the times use exact float
+            // Data is compared as text via CString's ==, while the times use exact float
             // equality.
             return (dataFirst.Data == dataSecond.Data)
                 && (dataFirst.StartTime == dataSecond.StartTime)

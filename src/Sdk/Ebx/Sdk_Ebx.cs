@@ -222,7 +222,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// The seed and multiplier are the FNV-1a 32-bit offset basis and prime, folded with
+			// The seed and multiplier are the FNV-1 32-bit offset basis and prime, folded with
 			// one field's hash. Any change must still give equal hashes for objects that Equals
 			// treats as equal.
 			return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OffsetOrHash.GetHashCode();

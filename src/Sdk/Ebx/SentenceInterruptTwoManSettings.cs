@@ -70,8 +70,8 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             unchecked {
                 int hash = FNV1Hash.Init * FNV1Hash.Prime;
-                // Calls GetHashCode on each CString directly. Unlike the string casts in Equals,
-                // this has no guard for a null name field.
+                // Calls GetHashCode on each CString directly. Unlike Equals, this has no guard
+                // for a null name field.
                 hash = (hash ^ InterruptTwoManPatchName.GetHashCode()) * FNV1Hash.Prime;
                 hash = (hash ^ InterruptTwoManIsColorQuietParamName.GetHashCode()) * FNV1Hash.Prime;
                 hash = (hash ^ InterruptTwoManInterfaceName.GetHashCode()) * FNV1Hash.Prime;

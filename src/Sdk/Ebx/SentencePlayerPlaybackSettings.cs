@@ -119,8 +119,8 @@ public class SentencePlayerPlaybackSettings : DataContainer
     /// </summary>
     protected virtual CString GetId()
     {
-        // The cast means a never-assigned __id counts as unset only if CString converts that way
-        // to an empty string.
+        // A never-assigned __id counts as unset only if CString's == treats it as an empty
+        // string.
         if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)

@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			SentenceTranscriptionData sentenceTranscriptionData = (SentenceTranscriptionData)obj;
-			// Casting both sides to string compares text content rather than object identity.
+			// CString's == compares text content rather than object identity.
 			if (Transcription == sentenceTranscriptionData.Transcription)
 			{
 				return StringId == sentenceTranscriptionData.StringId;

@@ -287,8 +287,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// Casting the offset basis to int keeps its bits and reads it as the negative
-				// value -2128831035.
+				// FNV1Hash.Init is the offset basis as the negative value -2128831035.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ StartTime.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ Duration.GetHashCode();

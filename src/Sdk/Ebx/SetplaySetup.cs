@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // FNV-1a style constants, with offset basis 2166136261 and prime 16777619;
+                // FNV-1 style constants, with offset basis 2166136261 and prime 16777619;
                 // unchecked lets the multiply wrap instead of throwing on overflow.
                 int hash = FNV1Hash.Init;
                 // Uses the list's reference hash, matching the reference comparison in Equals so

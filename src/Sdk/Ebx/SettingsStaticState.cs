@@ -42,7 +42,7 @@ public class SettingsStaticState
         if (obj == null || obj is not SettingsStaticState o)
             return false;
 
-        // Casting to string compares the text rather than the CString wrappers.
+        // CString's == compares the text rather than the CString wrappers.
         return Identifier == o.Identifier && FieldFlagChanged0 == o.FieldFlagChanged0 && BaseStream == o.BaseStream;
     }
 

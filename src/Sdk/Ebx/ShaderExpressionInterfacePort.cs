@@ -88,8 +88,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             unchecked {
                 #pragma warning disable 0252
-                // FNV-1a style seed and prime; unchecked lets the multiply wrap, so the cast of
-                // 2166136261 becomes a negative int rather than an overflow error.
+                // FNV-1 style seed and prime; unchecked lets the multiply wrap.
                 int hash = FNV1Hash.Init;
                 // Each field is folded in order, so swapping two fields' values changes the hash
                 // even when the set of values is the same.

@@ -12,8 +12,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected SkyShader _SkyShader = new SkyShader();
         /// <summary>
-        /// The only object member left unassigned at construction. Equals compares it through a
-        /// string cast, so it is matched by text content rather than by reference.
+        /// The only object member left unassigned at construction. Equals compares it with
+        /// CString's ==, so it is matched by text content rather than by reference.
         /// </summary>
         protected CString _DxShaderDebugInfoShaderFilter;
         protected MergeRenderPlanesShader _MergeRenderPlanesShader = new MergeRenderPlanesShader();

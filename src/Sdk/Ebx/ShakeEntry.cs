@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
 		}
 		
 		/// <summary>
-		/// Combines fields with the FNV-1a offset basis and prime. The unchecked multiply wraps, so
+		/// Combines fields with the FNV-1 offset basis and prime. The unchecked multiply wraps, so
 		/// large products never throw.
 		/// </summary>
 		public override int GetHashCode()

@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 		}
 		
 		/// <summary>
-		/// Same FNV-1a combination as the other value types. Changing the field order changes every
+		/// Same FNV-1 combination as the other value types. Changing the field order changes every
 		/// hash.
 		/// </summary>
 		public override int GetHashCode()

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
 		}
 		
 		/// <summary>
-		/// Two-step FNV-1a combine of Value and Enabled.
+		/// Two-step FNV-1 combine of Value and Enabled.
 		/// </summary>
 		public override int GetHashCode()
 		{

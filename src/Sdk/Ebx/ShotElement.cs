@@ -119,8 +119,7 @@ namespace Sdk.Ebx
             // OverflowException in a checked build.
             unchecked
             {
-                // 2166136261 does not fit in an int, so the cast turns it into the negative value
-                // with the same bits.
+                // FNV1Hash.Init is 2166136261 as the negative int with the same bits.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ TargetPos.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ Trajectory.GetHashCode();

@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			// FNV-1a style seed and prime: the hash starts at 2166136261, and each field
+			// FNV-1 style seed and prime: the hash starts at 2166136261, and each field
 			// multiplies it by 16777619 and then XORs in that field's hash.
 			int hash = FNV1Hash.Init;
 			// Overflow from the multiplication is meant to wrap. Under checked arithmetic it would

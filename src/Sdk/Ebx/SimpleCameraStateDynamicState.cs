@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 		/// <filterpriority>2</filterpriority>
 		public override int GetHashCode()
 		{
-			// This is an FNV-1a style fold: start from the offset basis 2166136261, then for each
+			// This is an FNV-1 style fold: start from the offset basis 2166136261, then for each
 			// field multiply by the prime 16777619 and XOR in the field's hash. The unchecked cast
 			// lets the product wrap around instead of throwing. It hashes the same fields as
 			// Equals, so equal instances get equal hashes.

@@ -84,8 +84,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The basis exceeds int.MaxValue, so unchecked is needed to reinterpret it as a
-            // negative int.
+            // FNV1Hash.Init is the basis as a negative int.
             int hash = FNV1Hash.Init;
             // The multiplications overflow and wrap in the default unchecked context. A build with
             // checked arithmetic enabled would throw here.

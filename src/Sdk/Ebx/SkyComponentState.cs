@@ -915,8 +915,8 @@ public class SkyComponentState {
 		// The multiplications overflow int on nearly every step. Unchecked makes them wrap instead
 		// of throwing, even when the project enables overflow checking.
 		unchecked {
-			// These are the FNV offset basis and prime. The cast reinterprets the unsigned offset
-			// basis as a negative int, and only its bit pattern matters.
+			// These are the FNV offset basis and prime. FNV1Hash.Init is the offset basis as a
+			// negative int, and only its bit pattern matters.
 			int hash = FNV1Hash.Init;
 			// Each step multiplies the running value and then XORs in the next member's hash. The
 			// result depends on member order, so reordering these lines changes every stored or

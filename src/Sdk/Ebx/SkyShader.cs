@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Combines member hashes with the FNV-1a offset basis and prime. Class-typed members hash
+        /// Combines member hashes with the FNV-1 offset basis and prime. Class-typed members hash
         /// through their own GetHashCode, matching their own Equals.
         /// </summary>
         public override int GetHashCode() {

@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 			}
 
 			global::Sdk.Ebx.SmallBlockArenaSettings settings = (global::Sdk.Ebx.SmallBlockArenaSettings)obj;
-			// Id is compared as a string after a cast, so equality follows the text and not the
+			// Id is compared as text by CString's ==, so equality follows the text and not the
 			// CString instance.
 			return this.Id == settings.Id && this.ReserveSize == settings.ReserveSize && this.MaxAllocationSize == settings.MaxAllocationSize && this.AssertOnLeaks == settings.AssertOnLeaks && this.Enabled == settings.Enabled && this.TrackAllocations == settings.TrackAllocations;
 		}

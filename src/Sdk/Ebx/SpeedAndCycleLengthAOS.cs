@@ -42,8 +42,8 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			// Starts from (int)2166136261, which is -2128831035. unchecked is needed for that
-			// constant cast to compile, and it lets the multiplications wrap.
+			// Starts from FNV1Hash.Init, which is -2128831035. unchecked is needed for the
+			// constant product to compile, and it lets the multiplications wrap.
 			return unchecked(((((FNV1Hash.Init * FNV1Hash.Prime) ^ Speed.GetHashCode()) * FNV1Hash.Prime) ^ CycleLength.GetHashCode()));
 		}
 		protected Vec4 _Speed = new Vec4();

@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start at 2166136261, multiply by 16777619, then XOR each field
+        /// FNV-1 style mixing: start at 2166136261, multiply by 16777619, then XOR each field
         /// hash. The Vec4 hashes come from EqualityComparer default, in step with their Equals.
         /// </summary>
         public override int GetHashCode()

@@ -318,7 +318,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start from the offset basis 0x811C9DC5, then for each field
+        /// FNV-1 style mixing: start from the offset basis 0x811C9DC5, then for each field
         /// multiply by the prime 0x01000193 and XOR in the field's hash, wrapping on overflow
         /// inside unchecked.
         /// </summary>

@@ -101,8 +101,8 @@ namespace Sdk.Ebx {
                 return false;
             }
             StaminaPlayerInfoData other = (StaminaPlayerInfoData)obj;
-            // The strings are compared after casting to string, so two CString values that hold
-            // the same text are equal even when they are separate objects.
+            // The strings are compared with CString's ==, so two CString values that hold the
+            // same text are equal even when they are separate objects.
             return this.PlayerRole == other.PlayerRole
                 && this.PlayerLastName == other.PlayerLastName
                 && this.PlayerFirstName == other.PlayerFirstName

@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // Starts from the FNV-1a 32-bit offset basis and folds in each field as multiply by
+            // Starts from the FNV-1 32-bit offset basis and folds in each field as multiply by
             // the FNV prime, then XOR. Because int.GetHashCode returns the value itself, the hash
             // depends on the field order used here.
             return (

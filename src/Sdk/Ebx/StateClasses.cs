@@ -153,8 +153,7 @@ public class SnapshotAudioNodeState
 	/// </summary>
 	public override int GetHashCode() {
 		unchecked {
-			// 2166136261 is above int.MaxValue, so the cast needs the unchecked block and wraps to
-			// a negative seed.
+			// FNV1Hash.Init is 2166136261 wrapped to a negative seed.
 			int hash = FNV1Hash.Init;
 			hash = hash * FNV1Hash.Prime ^ SnapshotAsset.GetHashCode();
 			// Interfaces is dereferenced here. Setting it to null makes GetHashCode throw.

@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// FNV-1a style fold over the same four fields Equals compares, so equal objects give equal
+		/// FNV-1 style fold over the same four fields Equals compares, so equal objects give equal
 		/// hashes; unchecked lets the multiplies wrap instead of throwing.
 		/// </summary>
 		public override int GetHashCode() {

@@ -55,7 +55,7 @@ namespace Sdk.Ebx
             return true;
         }
         /// <summary>
-        /// FNV-1a style mix: offset basis 2166136261, prime 16777619. It uses the same two fields
+        /// FNV-1 style mix: offset basis 2166136261, prime 16777619. It uses the same two fields
         /// as Equals so that equal presets hash alike. unchecked lets the multiply wrap around.
         /// </summary>
         public override int GetHashCode()

@@ -168,7 +168,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // FNV-1a style seed and prime, folded per field; unchecked lets the multiply wrap
+                // FNV-1 style seed and prime, folded per field; unchecked lets the multiply wrap
                 // instead of throwing.
                 int hash = FNV1Hash.Init;
                 // Field order here fixes the hash value; keep it in step with Equals if fields are

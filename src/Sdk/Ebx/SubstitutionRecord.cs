@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// Overflow in the multiply wraps silently because of unchecked, and that wrapping is
-			// intended. The cast of 2166136261 to int also relies on it.
+			// intended.
 			unchecked {
 				// FNV-1 style mixing with the 32-bit offset basis and prime. Each step multiplies
 				// and then XORs, so the field order changes the result. Keep it in line with

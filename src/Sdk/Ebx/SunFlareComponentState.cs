@@ -1478,14 +1478,13 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// The hash is built FNV-1a style: it starts from the FNV offset basis, and for each
+		/// The hash is built FNV-1 style: it starts from the FNV offset basis, and for each
 		/// property multiplies by the FNV prime and then XORs in that property's hash. The
 		/// properties are visited in the same order as in Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// 2166136261 does not fit in an int, so the cast is done in an unchecked context and
-			// gives the same bit pattern as a negative int.
+			// FNV1Hash.Init is 2166136261 as the negative int with the same bit pattern.
 			int hash = FNV1Hash.Init;
 			// Each step multiplies before it mixes, so the result depends on the order of the
 			// properties. Reordering these lines changes every hash value even when the data stays

@@ -17,8 +17,7 @@ namespace Sdk.Ebx {
         /// type instead, so an empty id never reaches the caller.
         /// </summary>
         protected virtual CString GetId() {
-            // The cast to string comes before the comparison with "" so the check runs on the text
-            // and not on the CString object.
+            // CString's == compares with "" by the text, not the CString object.
             if (this.__id == "") {
                 // The module prefix is only added when the global flag is set, the class attribute
                 // is present and its namespace is non-empty; otherwise the bare type name is used.

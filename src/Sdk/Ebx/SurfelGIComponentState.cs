@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// This follows the FNV-1a pattern: the offset basis 2166136261 and the prime 16777619,
+        /// This follows the FNV-1 pattern: the offset basis 2166136261 and the prime 16777619,
         /// folding in each field hash in order.
         /// </summary>
         public override int GetHashCode()

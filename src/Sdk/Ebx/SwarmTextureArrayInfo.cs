@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // This cast covers only the empty id; any other stored id is returned unchanged.
+            // This covers only the empty id; any other stored id is returned unchanged.
             if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)

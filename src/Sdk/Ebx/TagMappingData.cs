@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         }
         
         /// <summary>
-        /// FNV-1a-style mixing seeded with the 32-bit offset basis and multiplied by prime
+        /// FNV-1-style mixing seeded with the 32-bit offset basis and multiplied by prime
         /// 16777619, wrapping on overflow since the project is unchecked by default.
         /// </summary>
         public override int GetHashCode() {

@@ -166,15 +166,14 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Uses the FNV-1a style offset basis 2166136261 and prime 16777619, folding in one field
+        /// Uses the FNV-1 style offset basis 2166136261 and prime 16777619, folding in one field
         /// per step; the unchecked block lets the multiply wrap instead of throwing.
         /// </summary>
         public override int GetHashCode()
         {
             unchecked
             {
-                // The cast to int relies on the unchecked block, because 2166136261 exceeds
-                // int.MaxValue and wraps to a negative value.
+                // FNV1Hash.Init is 2166136261 wrapped to a negative int.
                 var hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ this.Transform.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ this.SkinningJointIdsSecondEnd.GetHashCode();

@@ -141,9 +141,9 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if (obj == null || !(obj is TeamsRow)) return false;
             var o = (TeamsRow)obj;
-            // TeamName is compared after casting to string, so two rows with equal text but
-            // distinct CString instances still count as equal; keep GetHashCode consistent with
-            // this if the comparison changes.
+            // TeamName is compared with CString's ==, so two rows with equal text but distinct
+            // CString instances still count as equal; keep GetHashCode consistent with this if
+            // the comparison changes.
             return TeamName == o.TeamName && LeftCornerKickTakerId == o.LeftCornerKickTakerId && TeamId == o.TeamId && LongKickTakerId == o.LongKickTakerId && Trait1VWeak == o.Trait1VWeak && RightFreeKickTakerId == o.RightFreeKickTakerId && RivalTeam == o.RivalTeam && PenaltyTakerId == o.PenaltyTakerId && Trait1VStrong == o.Trait1VStrong && Trait1VEqual == o.Trait1VEqual && CaptainId == o.CaptainId && LeftFreeKickTakerId == o.LeftFreeKickTakerId && RightCornerKickTakerId == o.RightCornerKickTakerId && OverallRating == o.OverallRating && OpponentWeakThreshold == o.OpponentWeakThreshold && OpponentStrongThreshold == o.OpponentStrongThreshold;
         }
 

@@ -488,9 +488,9 @@ namespace Sdk.Ebx
 				return false;
 			}
 			TelemetrySDKPinEventHeaderModifier o = (TelemetrySDKPinEventHeaderModifier)obj;
-			// Each CString is cast to string before comparison, so values compare by text, not by
-			// wrapper identity. FieldFlagChanged0 is compared last, and equality holds only if it
-			// matches too.
+			// Each CString is compared with its own ==, so values compare by text, not by wrapper
+			// identity. FieldFlagChanged0 is compared last, and equality holds only if it matches
+			// too.
 			if (titleIdType == o.titleIdType && isPlayer == o.isPlayer && isMlu == o.isMlu && playerIdType == o.playerIdType && clientIp == o.clientIp && isSession == o.isSession && subs == o.subs && gameId == o.gameId && playerId == o.playerId && experimentId == o.experimentId && playerIdMap == o.playerIdMap && currentLevel == o.currentLevel && sessionId == o.sessionId && modeType == o.modeType && dateOfBirth == o.dateOfBirth && platform == o.platform && currentLevelName == o.currentLevelName && deviceIdMap == o.deviceIdMap && macAddress == o.macAddress && map == o.map && expInfo == o.expInfo && gameType == o.gameType && gameMode == o.gameMode && titleId == o.titleId && releaseType == o.releaseType && customEventHeader == o.customEventHeader)
 			{
 				return FieldFlagChanged0 == o.FieldFlagChanged0;

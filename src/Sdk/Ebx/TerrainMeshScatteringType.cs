@@ -334,7 +334,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a style combine: start at 2166136261 (cast to int), then for each field
+            // FNV-1 style combine: start at 2166136261 (FNV1Hash.Init), then for each field
             // multiply by 16777619 and XOR in its hash. The unchecked block lets the multiply wrap
             // around instead of throwing.
             return unchecked((((FNV1Hash.Init * FNV1Hash.Prime ^ Position.GetHashCode()) * FNV1Hash.Prime ^ BurnMap.GetHashCode()) * FNV1Hash.Prime ^ UpdateSequence.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode());

@@ -365,7 +365,7 @@ namespace Sdk.Ebx
             // first step.
             unchecked
             {
-                // FNV-1a offset basis (2166136261) stored as a signed int. Each step multiplies by
+                // FNV-1 offset basis (2166136261) stored as a signed int. Each step multiplies by
                 // the FNV prime 16777619 and then XORs in the next field's hash.
                 int hash = FNV1Hash.Init;
                 // Example: -2128831035 * 16777619 wraps to a 32-bit value, which is then XORed
@@ -376,8 +376,8 @@ namespace Sdk.Ebx
                 hash = (hash * FNV1Hash.Prime) ^ OverlayColor.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ Image.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ TextureInput.GetHashCode();
-                // Text is hashed through its own GetHashCode, while Equals compares it through the
-                // string cast.
+                // Text is hashed through its own GetHashCode, while Equals compares it with
+                // CString's ==.
                 hash = (hash * FNV1Hash.Prime) ^ Text.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ TypeSetter.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ Scale.GetHashCode();

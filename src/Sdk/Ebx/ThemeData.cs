@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// This mixes the two field hashes in FNV-1a style: it starts from the offset basis
+        /// This mixes the two field hashes in FNV-1 style: it starts from the offset basis
         /// 2166136261 and multiplies by the prime 16777619, with unchecked letting the int wrap.
         /// </summary>
         public override int GetHashCode()

@@ -174,7 +174,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// This is FNV-1a style mixing: it starts from the offset basis 2166136261 and multiplies
+		/// This is FNV-1 style mixing: it starts from the offset basis 2166136261 and multiplies
 		/// by the prime 16777619 before each XOR. The unchecked block lets the multiply wrap around
 		/// instead of throwing. Each field's position in the sequence changes the result, so
 		/// reordering these lines changes every hash.

@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// This uses the same FNV-1a style fold as the other settings types: basis 2166136261 and
+		/// This uses the same FNV-1 style fold as the other settings types: basis 2166136261 and
 		/// prime 16777619, with unchecked wrap-around. The result depends on the order of these
 		/// lines.
 		/// </summary>

@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// This uses FNV-1a style mixing over Enabled then Value, with unchecked multiply
+		/// This uses FNV-1 style mixing over Enabled then Value, with unchecked multiply
 		/// wrap-around.
 		/// </summary>
 		public override int GetHashCode()

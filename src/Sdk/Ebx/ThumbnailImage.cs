@@ -434,9 +434,8 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // The multiplier and start value follow the 32-bit FNV-1 pattern; the cast of
-            // 2166136261 to int relies on the unchecked block, since the value exceeds
-            // int.MaxValue and becomes -2128831035.
+            // The multiplier and start value follow the 32-bit FNV-1 pattern;
+            // FNV1Hash.Init is 2166136261 as an int, -2128831035.
             unchecked // Overflow is fine, just wrap
             {
                 int hash = FNV1Hash.Init;

@@ -41,8 +41,8 @@ namespace Sdk.Ebx {
 				return false;
 
 			TimelineDebugMobu data = (TimelineDebugMobu)obj;
-			// Compares the two strings by value after the cast, so two instances holding equal
-			// text count as equal.
+			// Compares the two strings by value through CString's ==, so two instances holding
+			// equal text count as equal.
 			return MobuString == data.MobuString &&
 				StartTime == data.StartTime &&
 				EndTime == data.EndTime;
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 				// unchecked lets the product wrap instead of throwing.
 				int hash = FNV1Hash.Init;
 
-				// Throws if MobuString is null, while Equals treats the casts as plain values.
+				// Throws if MobuString is null, while Equals compares with CString's ==.
 				hash = (hash * FNV1Hash.Prime) ^ MobuString.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ StartTime.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ EndTime.GetHashCode();

@@ -22,8 +22,8 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			// This cast assumes that an unset CString converts to an empty string here. A
-			// non-empty id is always returned as it is.
+			// This assumes that an unset CString equals an empty string here. A non-empty
+			// id is always returned as it is.
 			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)

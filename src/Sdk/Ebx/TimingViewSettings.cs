@@ -606,14 +606,13 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a-style fold. It starts from the offset basis 2166136261 and, for each field,
+		/// FNV-1-style fold. It starts from the offset basis 2166136261 and, for each field,
 		/// multiplies by 16777619 and then XORs in the field's hash. The multiply wraps silently in
 		/// the default unchecked context.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// unchecked is needed because 2166136261 is above int.MaxValue. Seen as an int, the
-			// constant is -2128831035.
+			// Seen as an int, the offset basis 2166136261 is -2128831035.
 			int hash = FNV1Hash.Init;
 			// The field order here is the same as in Equals. Reordering fields changes every hash
 			// value, but not which objects compare equal.

@@ -1131,8 +1131,7 @@ namespace Sdk.Ebx {
 		/// flag or one bool still tend to hash apart.
 		/// </summary>
 		public override int GetHashCode() {
-			// The seed and the multiplier are the 32-bit FNV offset basis and prime. The seed does
-			// not fit in a signed int, hence the unchecked cast.
+			// The seed and the multiplier are the 32-bit FNV offset basis and prime.
 			int hash = FNV1Hash.Init;
 			// Each step multiplies the running value and then XORs in the next member's hash.
 			// Reordering these lines changes every resulting hash, though not equality. The

@@ -122,7 +122,7 @@ namespace Sdk.Ebx
             // unchecked lets the multiplications wrap around instead of throwing on overflow.
             unchecked
             {
-                // FNV-1a offset basis 2166136261 cast to int, combined per field with prime
+                // FNV-1 offset basis 2166136261 as an int, combined per field with prime
                 // 16777619; field order changes the result.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ FinalValue.GetHashCode();

@@ -42,8 +42,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            // Uses an FNV-1a-style mix. 2166136261 is larger than int.MaxValue, so it is cast
-            // unchecked. Multiplying by 16777619 wraps around on overflow.
+            // Uses an FNV-1-style mix. Multiplying by 16777619 wraps around on overflow.
             int hash = FNV1Hash.Init;
             hash = (hash * FNV1Hash.Prime) ^ this.CinematicSequence.GetHashCode();
             hash = (hash * FNV1Hash.Prime) ^ this.Weight.GetHashCode();

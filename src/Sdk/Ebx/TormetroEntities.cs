@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode()
         {
-            // FNV-1a style fold: start from the offset basis -2128831035, multiply by the prime
+            // FNV-1 style fold: start from the offset basis -2128831035, multiply by the prime
             // 16777619, then XOR in each field's hash, repeating for every field. The product is
             // unchecked, so overflow wraps instead of throwing. Any field compared in Equals must
             // also be folded in here, or equal records could hash differently.

@@ -25,12 +25,10 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Lets the constant cast below compile and lets the products wrap instead of throwing
-			// under overflow checking.
+			// Lets the products wrap instead of throwing under overflow checking.
 			unchecked
 			{
-				// 2166136261 exceeds int.MaxValue, so the cast gives 2166136261 - 4294967296 =
-				// -2128831035.
+				// FNV1Hash.Init is 2166136261 - 4294967296 = -2128831035.
 				int hashCode = FNV1Hash.Init;
 				hashCode = (hashCode * FNV1Hash.Prime) ^ TeleportSerial.GetHashCode();
 				hashCode = (hashCode * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();

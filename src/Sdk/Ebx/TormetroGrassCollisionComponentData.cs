@@ -323,8 +323,7 @@ namespace Sdk.Ebx
     	{
             unchecked // Overflow is fine, just wrap
             {
-    	        // FNV-1a 32-bit offset basis; the cast keeps the bit pattern, giving a negative
-    	        // int.
+    	        // FNV-1 32-bit offset basis, as a negative int.
     	        int hash = FNV1Hash.Init;
 	            // Each step multiplies by the FNV prime before mixing in the next field, so
 	            // swapping two bone values changes the hash.

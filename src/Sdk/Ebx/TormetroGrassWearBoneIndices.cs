@@ -41,8 +41,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Permits the (int) cast of 2166136261 and lets each multiply by 16777619 wrap modulo
-			// 2^32 without throwing.
+			// Lets each multiply by 16777619 wrap modulo 2^32 without throwing.
 			unchecked
 			{
 				// The start value is 2166136261 - 4294967296 = -2128831035.

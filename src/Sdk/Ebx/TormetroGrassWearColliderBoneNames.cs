@@ -42,8 +42,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Lets the 2166136261 cast and the repeated multiplication by 16777619 wrap rather
-			// than fail.
+			// Lets the repeated multiplication by 16777619 wrap rather than fail.
 			unchecked
 			{
 				// (int)2166136261 is 2166136261 - 4294967296 = -2128831035.

@@ -79,8 +79,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// 2166136261 does not fit an int, so the cast wraps it to a negative start value
-				// inside unchecked.
+				// FNV1Hash.Init is 2166136261 as a negative start value.
 				var hash = FNV1Hash.Init;
 				// Multiply then xor for each field; unchecked lets the products overflow and wrap
 				// rather than throw.

@@ -89,7 +89,7 @@ public class TrainerShotTimingIndicatorStaticState
 	}
 
 	/// <summary>
-	/// FNV-1a style mix: offset basis 2166136261 stored as an int, and prime 16777619. Overflow
+	/// FNV-1 style mix: offset basis 2166136261 stored as an int, and prime 16777619. Overflow
 	/// wraps in the default unchecked context. The result depends on field order, so keep it in
 	/// step with Equals.
 	/// </summary>

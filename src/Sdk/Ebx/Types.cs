@@ -182,7 +182,7 @@ namespace Sdk.Ebx
 		{
             unchecked
             {
-                // FNV-1a style mix: start from the 32-bit offset basis and, for each field,
+                // FNV-1 style mix: start from the 32-bit offset basis and, for each field,
                 // multiply by the FNV prime and then XOR. Wrapping in unchecked lets the multiply
                 // overflow instead of throwing.
                 int hash = FNV1Hash.Init;

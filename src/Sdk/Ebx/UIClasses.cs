@@ -235,9 +235,9 @@ namespace Sdk.Ebx
 				return false;
 			}
 			UIPreset d = (UIPreset)obj;
-			// Both sides are cast to string, so AssetName and DisplayName compare by their text
-			// rather than by CString reference. Any field added to this class must also join this
-			// chain and the hash below, or two equal presets could hash differently.
+			// AssetName and DisplayName compare by their text through CString's ==, rather than
+			// by CString reference. Any field added to this class must also join this chain and
+			// the hash below, or two equal presets could hash differently.
 			return (Color == d.Color) && AssetName == d.AssetName && IconTexture == d.IconTexture && DisplayName == d.DisplayName && Tags == d.Tags && Index == d.Index && LayerIdx == d.LayerIdx && GlobalIdHash == d.GlobalIdHash && FocusedState == d.FocusedState && SelectedState == d.SelectedState && IsRecipe == d.IsRecipe && HasLayers == d.HasLayers;
 		}
 

@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             int hash = FNV1Hash.Init;
             unchecked {
-                // The cast to object forces the reference-based hash, matching the reference
+                // The lists' own GetHashCode is reference-based, matching the reference
                 // equality above.
                 hash = (hash * FNV1Hash.Prime) ^ Vertices.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ NonPremultipliedColors.GetHashCode();

@@ -56,8 +56,8 @@ namespace Sdk.Ebx
 
     public override int GetHashCode()
     {
-      // The (object) casts hash the list instances, not their contents. Changing the elements
-      // leaves the hash the same.
+      // The lists hash by instance, not their contents. Changing the elements leaves the hash
+      // the same.
       return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Indices.GetHashCode()) * FNV1Hash.Prime ^ this.Vertices.GetHashCode()) * FNV1Hash.Prime ^ this.Uvs.GetHashCode()) * FNV1Hash.Prime ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ this.Texture.GetHashCode();
     }
   }

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             UIImmediateModeFontLookup data = ((UIImmediateModeFontLookup)(obj));
-            // The path is cast to string so the comparison uses text equality.
+            // The path compares by text through CString's ==.
             return ((this.FontAssetPath == data.FontAssetPath) 
                         && (this.Language == data.Language));
         }

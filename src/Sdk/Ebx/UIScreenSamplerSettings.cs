@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         }
         
         public override int GetHashCode() {
-            // FNV-1a style seed and prime; multiplication wraps inside unchecked, so overflow
+            // FNV-1 style seed and prime; multiplication wraps inside unchecked, so overflow
             // never throws.
             int hash = FNV1Hash.Init;
             unchecked {

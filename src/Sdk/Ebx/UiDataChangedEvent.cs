@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is UiDataChangedEvent))
                 return false;
             UiDataChangedEvent s = (UiDataChangedEvent)obj;
-            // Strings compare by content after the string cast, and widgetHandle by value through
+            // Strings compare by content through CString's ==, and widgetHandle by value through
             // its own Equals, so two events with distinct but equal handles are equal.
             return (newValue == s.newValue && oldValue == s.oldValue && widgetName == s.widgetName && widgetId == s.widgetId && object.Equals(widgetHandle, s.widgetHandle) && propertyName == s.propertyName);
         }

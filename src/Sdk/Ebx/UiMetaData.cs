@@ -59,12 +59,12 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing: seed 2166136261 and prime 16777619, each field multiplied in then
+        /// FNV-1 style mixing: seed 2166136261 and prime 16777619, each field multiplied in then
         /// XORed.
         /// </summary>
         public override Int32 GetHashCode()
         {
-            // The seed exceeds Int32.MaxValue, so it is reinterpreted unchecked as a negative int.
+            // FNV1Hash.Init is the seed as a negative int.
             Int32 hash = FNV1Hash.Init;
             // Multiplication wraps silently in the default unchecked context; order of the fields
             // changes the result, so keep it fixed.

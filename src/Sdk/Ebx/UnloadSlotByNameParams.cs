@@ -63,7 +63,7 @@ namespace Sdk.Ebx
                 return false;
             }
             UnloadSlotByNameParams val = (UnloadSlotByNameParams)obj;
-            // Casting to string makes the comparison by text rather than by CString identity.
+            // CString's == compares by text rather than by CString identity.
             return Slot == val.Slot && View == val.View && Direction == val.Direction && SkipTransition == val.SkipTransition;
         }
 

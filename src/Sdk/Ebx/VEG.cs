@@ -542,11 +542,10 @@ namespace Sdk.Ebx {
         }
 
         public override System.Int32 GetHashCode() {
-            // The cast needs unchecked because 2166136261 exceeds Int32.MaxValue. As an Int32 it
-            // reads -2128831035. Each field step multiplies by 16777619 and then XORs in that
-            // field's hash, and the multiply wraps on overflow instead of throwing. Equals
-            // compares these same three fields, so a field added to one must be added to the other
-            // to keep equal objects at equal hashes.
+            // As an Int32, 2166136261 reads -2128831035. Each field step multiplies by 16777619
+            // and then XORs in that field's hash, and the multiply wraps on overflow instead of
+            // throwing. Equals compares these same three fields, so a field added to one must be
+            // added to the other to keep equal objects at equal hashes.
             System.Int32 hash = FNV1Hash.Init;
             unchecked {
                 hash = ((hash * FNV1Hash.Prime) ^ (this.WorldTransform.GetHashCode()));

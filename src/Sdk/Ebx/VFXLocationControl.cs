@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style hash over every field that Equals compares, with wrapping arithmetic under
+		/// FNV-1 style hash over every field that Equals compares, with wrapping arithmetic under
 		/// unchecked.
 		/// </summary>
 		public override int GetHashCode() {

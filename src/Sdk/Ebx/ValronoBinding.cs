@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a style hash over the same seven fields as Equals, in declaration order, so
+				// FNV-1 style hash over the same seven fields as Equals, in declaration order, so
 				// equal bindings hash equal. Changing the order or set of fields changes every
 				// hash, and dropping a field from one method but not the other breaks hash-based
 				// lookups.

@@ -219,8 +219,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // 2166136261 is above int.MaxValue, so it must be cast unchecked. It becomes the
-            // negative int -2128831035.
+            // FNV1Hash.Init is 2166136261 as the negative int -2128831035.
             var hash = FNV1Hash.Init;
             // The multiplication overflows almost every time. Without unchecked it would throw in
             // a checked build instead of wrapping.

@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a style mix, seeded with 2166136261 and multiplied by 16777619 per field, over
+            // FNV-1 style mix, seeded with 2166136261 and multiplied by 16777619 per field, over
             // the same fields Equals compares. Keep the two lists in step, or equal objects could
             // hash differently. Unchecked lets the multiply wrap instead of throwing.
             return unchecked(((((((FNV1Hash.Init * FNV1Hash.Prime ^ DamageAngleMultiplierCurve.GetHashCode()) * FNV1Hash.Prime ^ VerticalFactor.GetHashCode()) * FNV1Hash.Prime ^ MaxHealth.GetHashCode()) * FNV1Hash.Prime ^ MinDamageAngle.GetHashCode()) * FNV1Hash.Prime ^ MaxShieldHealth.GetHashCode()) * FNV1Hash.Prime ^ DamageAngleMultiplier.GetHashCode()) * FNV1Hash.Prime ^ UseDamageAngleCalculation.GetHashCode());

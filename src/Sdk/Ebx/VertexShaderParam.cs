@@ -134,8 +134,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The cast of 2166136261 needs unchecked because the value exceeds int.MaxValue. It
-            // becomes a negative int.
+            // FNV1Hash.Init is 2166136261 as a negative int.
             int hash = FNV1Hash.Init;
 
             hash = (hash * FNV1Hash.Prime) ^ Value.GetHashCode();

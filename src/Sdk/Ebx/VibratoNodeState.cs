@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// Folds each field's hash in the style of FNV-1a: multiply by 16777619, then XOR. The fold
+    /// Folds each field's hash in the style of FNV-1: multiply by 16777619, then XOR. The fold
     /// order matches Equals, and products wrap on overflow. Any field added to Equals must be added
     /// here too, or equal objects could hash differently.
     /// </summary>

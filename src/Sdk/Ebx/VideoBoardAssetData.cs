@@ -126,8 +126,7 @@ namespace Sdk.Ebx
 			// FNV-1
 			unchecked
 			{
-				// 2166136261 does not fit in Int32. The cast inside unchecked gives it a negative
-				// value with the same bit pattern.
+				// FNV1Hash.Init is 2166136261 as a negative int with the same bit pattern.
 				Int32 result = FNV1Hash.Init;
 
 				// Calls GetHashCode on each slot value directly, so every slot must hold a value.

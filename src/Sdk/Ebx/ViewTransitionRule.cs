@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             unchecked {
-                // FNV-1a offset basis and prime, folded per field; any field added to Equals must
+                // FNV-1 offset basis and prime, folded per field; any field added to Equals must
                 // be folded in here too, or equal rules may hash apart.
                 int hash = FNV1Hash.Init;
                 // unchecked lets the multiply wrap silently instead of throwing on overflow.

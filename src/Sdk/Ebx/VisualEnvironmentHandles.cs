@@ -315,7 +315,6 @@ namespace Sdk.Ebx
       // offsets together. Otherwise equal records could hash differently, or a handle could be
       // ignored.
       hash = FNV1Hash.Prime * hash ^ SkyCelestialRotation.GetHashCode();
-      // hash is already an int, so this cast leaves the value unchanged.
       return hash;
     }
   }

@@ -147,8 +147,7 @@ namespace Sdk.Ebx
             // Overflow is fine, just wrap
             unchecked
             {
-                // The constant is larger than int.MaxValue, so the cast only compiles inside
-                // unchecked. It becomes the negative bit-equivalent int.
+                // FNV1Hash.Init is the constant as the negative bit-equivalent int.
                 int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ _PosBegin.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ _PosEnd.GetHashCode();

@@ -148,7 +148,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // A null id also passes through the string cast; its result is compared with "" here.
+            // A null id is compared with "" here through CString's ==.
             if (__id == "")
             {
                 // When the global flag is set and the class meta names a namespace, the result is,

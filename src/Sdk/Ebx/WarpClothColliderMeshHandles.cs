@@ -26,7 +26,7 @@ public class WarpClothColliderMeshHandles
     }
 
     /// <summary>
-    /// Compares by reference because each side is cast to object before ==.
+    /// Compares by reference because one side is cast to object before ==.
     /// </summary>
     public override bool Equals(object obj)
     {

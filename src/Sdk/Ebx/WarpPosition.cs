@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// The hash is the FNV-1a offset basis multiplied once by the FNV prime, then XORed with
+        /// The hash is the FNV-1 offset basis multiplied once by the FNV prime, then XORed with
         /// the field's hash; unchecked lets the multiplication wrap around instead of throwing.
         /// </summary>
         public override int GetHashCode()

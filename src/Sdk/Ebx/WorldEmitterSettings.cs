@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
 			return (object.Equals(NormalAtlasMipmapCount, d.NormalAtlasMipmapCount) && object.Equals(NormalAtlasHeight, d.NormalAtlasHeight) && object.Equals(BaseAtlasMipmapCount, d.BaseAtlasMipmapCount) && object.Equals(BaseAtlasWidth, d.BaseAtlasWidth) && object.Equals(BaseAtlasHeight, d.BaseAtlasHeight) && object.Equals(NormalAtlasWidth, d.NormalAtlasWidth));
 		}
 		/// <summary>
-		/// FNV-1a style mixing over the six fields in declaration order; a null field throws here
+		/// FNV-1 style mixing over the six fields in declaration order; a null field throws here
 		/// because GetHashCode is called directly.
 		/// </summary>
 		public override Int32 GetHashCode() {

@@ -316,7 +316,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a-style mixing: the running value is multiplied by the prime 16777619 and XORed
+        /// FNV-1-style mixing: the running value is multiplied by the prime 16777619 and XORed
         /// with each field's hash, starting from the offset basis 2166136261. It must cover the
         /// same fields as Equals, so that equal instances get equal hashes.
         /// </summary>
