@@ -191,7 +191,7 @@ namespace Sdk.Ebx {
 #pragma warning disable CS1718
             // This list must name the same fields as GetHashCode. If a field is added to one and
             // not the other, equal objects can hash differently.
-            bool equal =
+            return
                 (velCompLinear == d.velCompLinear) &&
                 (velCompBlendLinear == d.velCompBlendLinear) &&
                 (velCompAngular == d.velCompAngular) &&
@@ -206,7 +206,6 @@ namespace Sdk.Ebx {
                 (backwardLimit == d.backwardLimit) &&
                 (radialLimit == d.radialLimit);
 #pragma warning restore CS1718
-            return equal;
         }
 
         /// <summary>

@@ -93,8 +93,7 @@ namespace Sdk.Ebx
 		{
 			// FNV-1 style mixing: start from the offset basis, multiply by the prime, then xor
 			// each field's hash; unchecked lets the product wrap instead of throwing.
-			int hash_offset = FNV1Hash.Init;
-			var hash = hash_offset;
+			int hash = FNV1Hash.Init;
 			// Throws if Filter has been set to null, since it is dereferenced without a check.
 			hash = unchecked(hash * FNV1Hash.Prime) ^ Filter.GetHashCode();
 			hash = unchecked(hash * FNV1Hash.Prime) ^ KDIndexToClipIndex.GetHashCode();

@@ -89,8 +89,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int seed = FNV1Hash.Init;
-            int hash = seed;
+            int hash = FNV1Hash.Init;
             hash = unchecked((hash * FNV1Hash.Prime) ^ DofQuality.GetHashCode());
             hash = unchecked((hash * FNV1Hash.Prime) ^ Platform.GetHashCode());
             hash = unchecked((hash * FNV1Hash.Prime) ^ SettingsQuality.GetHashCode());

@@ -68,8 +68,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int seed = FNV1Hash.Init;
-            int hash = seed;
+            int hash = FNV1Hash.Init;
             hash = unchecked((hash * FNV1Hash.Prime) ^ ProjectId.GetHashCode());
             hash = unchecked((hash * FNV1Hash.Prime) ^ Platform.GetHashCode());
             return hash;

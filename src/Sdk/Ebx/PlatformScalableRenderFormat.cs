@@ -240,8 +240,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            int seed = FNV1Hash.Init;
-            int hash = seed;
+            int hash = FNV1Hash.Init;
             hash = unchecked((hash * FNV1Hash.Prime) ^ Ios.GetHashCode());
             hash = unchecked((hash * FNV1Hash.Prime) ^ Default.GetHashCode());
             hash = unchecked((hash * FNV1Hash.Prime) ^ Ps5.GetHashCode());

@@ -60,10 +60,10 @@ namespace Sdk.Ebx {
 				EbxClassMetaAttribute classAttribute;
 				if (GlobalAttributes.DisplayModuleInClassId == true && (classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType())) != null)
 				{
-					string displayId = classAttribute.Namespace;
-					if (displayId != "")
+					string module = classAttribute.Namespace;
+					if (module != "")
 					{
-						return (CString)(displayId + "." + GetType().Name);
+						return (CString)(module + "." + GetType().Name);
 					}
 				}
 				return GetType().Name;

@@ -75,9 +75,8 @@ namespace Sdk.Ebx
 				int hash = FNV1Hash.Init;
 				// Bind starts non-null, but assigning null through the setter makes this line
 				// throw.
-				int num2 = ((hash * FNV1Hash.Prime ^ Bind.GetHashCode()) * FNV1Hash.Prime ^ Poses.GetHashCode()) * FNV1Hash.Prime;
-				bool flag = RotationNormalization;
-				return num2 ^ flag.GetHashCode();
+				hash = ((hash * FNV1Hash.Prime ^ Bind.GetHashCode()) * FNV1Hash.Prime ^ Poses.GetHashCode()) * FNV1Hash.Prime;
+				return hash ^ RotationNormalization.GetHashCode();
 			}
 		}
 

@@ -62,8 +62,8 @@ namespace Sdk.Ebx {
 				int hash = FNV1Hash.Init;
 				// Reference hashes of the lists, which agrees with the reference comparison done
 				// in Equals.
-				int num2 = hash * FNV1Hash.Prime ^ Transforms.GetHashCode();
-				return num2 * FNV1Hash.Prime ^ JointIndices.GetHashCode();
+				hash = hash * FNV1Hash.Prime ^ Transforms.GetHashCode();
+				return hash * FNV1Hash.Prime ^ JointIndices.GetHashCode();
 			}
 		}
 

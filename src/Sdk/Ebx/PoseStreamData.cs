@@ -91,8 +91,8 @@ namespace Sdk.Ebx {
 				int hash = FNV1Hash.Init;
 				// Each step is (hash * 0x1000193) ^ next, taken in the order Dofs, SqtNames, Sqts,
 				// DofNames; changing that order changes every stored hash.
-				int num2 = (((hash * FNV1Hash.Prime ^ Dofs.GetHashCode()) * FNV1Hash.Prime ^ SqtNames.GetHashCode()) * FNV1Hash.Prime ^ Sqts.GetHashCode()) * FNV1Hash.Prime;
-				return num2 ^ DofNames.GetHashCode();
+				hash = (((hash * FNV1Hash.Prime ^ Dofs.GetHashCode()) * FNV1Hash.Prime ^ SqtNames.GetHashCode()) * FNV1Hash.Prime ^ Sqts.GetHashCode()) * FNV1Hash.Prime;
+				return hash ^ DofNames.GetHashCode();
 			}
 		}
 

@@ -62,9 +62,8 @@ namespace Sdk.Ebx {
 				int hash = FNV1Hash.Init;
 				// float.GetHashCode may still differ for 0.0 and -0.0, so values that Equals
 				// treats as equal can hash apart.
-				int num2 = (hash * FNV1Hash.Prime ^ x.GetHashCode()) * FNV1Hash.Prime;
-				float num3 = z;
-				return num2 ^ num3.GetHashCode();
+				hash = (hash * FNV1Hash.Prime ^ x.GetHashCode()) * FNV1Hash.Prime;
+				return hash ^ z.GetHashCode();
 			}
 		}
 

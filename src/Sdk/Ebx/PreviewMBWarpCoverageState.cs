@@ -185,8 +185,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // FNV1Hash.Init is the offset basis as a negative int.
-            int seed = FNV1Hash.Init;
-            int hash = seed;
+            int hash = FNV1Hash.Init;
             // Multiplication wraps silently in unchecked context. Overflow here is expected, not
             // an error.
             hash = unchecked((hash * FNV1Hash.Prime) ^ MoveAngle.GetHashCode());

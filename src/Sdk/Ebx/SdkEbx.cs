@@ -285,33 +285,32 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is MovieStaticState))
                 return false;
 
-            var dataFirst = this;
-            var dataSecond = (MovieStaticState)obj;
+            var other = (MovieStaticState)obj;
             // Floats are compared with ==, so 0.0f and -0.0f count as equal here.
-            return (dataFirst.FullScreenDefaultColor == dataSecond.FullScreenDefaultColor)
-                && (dataFirst.SubtitleName == dataSecond.SubtitleName)
-                && (dataFirst.AudioTrackId == dataSecond.AudioTrackId)
-                && (dataFirst.MovieName == dataSecond.MovieName)
-                && (dataFirst.LanguageOverride == dataSecond.LanguageOverride)
-                && (dataFirst.BufferSize == dataSecond.BufferSize)
-                && (dataFirst.DecoderThreads == dataSecond.DecoderThreads)
-                && (dataFirst.StopFrame == dataSecond.StopFrame)
-                && (dataFirst.FieldFlagChanged0 == dataSecond.FieldFlagChanged0)
-                && (dataFirst.DebugIndex == dataSecond.DebugIndex)
-                && (dataFirst.SyncAudioEndThreshold == dataSecond.SyncAudioEndThreshold)
-                && (dataFirst.AspectRatio == dataSecond.AspectRatio)
-                && (dataFirst.SyncAudioStartThreshold == dataSecond.SyncAudioStartThreshold)
-                && (dataFirst.SyncAudioPitch == dataSecond.SyncAudioPitch)
-                && (dataFirst.TextureCount == dataSecond.TextureCount)
-                && (dataFirst.UseSimTime == dataSecond.UseSimTime)
-                && (dataFirst.Loop == dataSecond.Loop)
-                && (dataFirst.SyncAudioToSim == dataSecond.SyncAudioToSim)
-                && (dataFirst.StreamInNextMovie == dataSecond.StreamInNextMovie)
-                && (dataFirst.Preload == dataSecond.Preload)
-                && (dataFirst.IsNormalMap == dataSecond.IsNormalMap)
-                && (dataFirst.DisableWorldRendering == dataSecond.DisableWorldRendering)
-                && (dataFirst.DebugHandle == dataSecond.DebugHandle)
-                && (dataFirst.ParameterBlock == dataSecond.ParameterBlock);
+            return (FullScreenDefaultColor == other.FullScreenDefaultColor)
+                && (SubtitleName == other.SubtitleName)
+                && (AudioTrackId == other.AudioTrackId)
+                && (MovieName == other.MovieName)
+                && (LanguageOverride == other.LanguageOverride)
+                && (BufferSize == other.BufferSize)
+                && (DecoderThreads == other.DecoderThreads)
+                && (StopFrame == other.StopFrame)
+                && (FieldFlagChanged0 == other.FieldFlagChanged0)
+                && (DebugIndex == other.DebugIndex)
+                && (SyncAudioEndThreshold == other.SyncAudioEndThreshold)
+                && (AspectRatio == other.AspectRatio)
+                && (SyncAudioStartThreshold == other.SyncAudioStartThreshold)
+                && (SyncAudioPitch == other.SyncAudioPitch)
+                && (TextureCount == other.TextureCount)
+                && (UseSimTime == other.UseSimTime)
+                && (Loop == other.Loop)
+                && (SyncAudioToSim == other.SyncAudioToSim)
+                && (StreamInNextMovie == other.StreamInNextMovie)
+                && (Preload == other.Preload)
+                && (IsNormalMap == other.IsNormalMap)
+                && (DisableWorldRendering == other.DisableWorldRendering)
+                && (DebugHandle == other.DebugHandle)
+                && (ParameterBlock == other.ParameterBlock);
         }
 
         /// <summary>
@@ -481,19 +480,18 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is MovieStreamDynamicState))
                 return false;
 
-            var dataFirst = this;
-            var dataSecond = (MovieStreamDynamicState)obj;
+            var other = (MovieStreamDynamicState)obj;
             // The lists are compared with ==, which for List<T> compares references, not contents.
             // Two states hold equal lists only if they share the same list instances.
-            return (dataFirst.ChunkReqId == dataSecond.ChunkReqId)
-                && (dataFirst.ChunkPresentationTime == dataSecond.ChunkPresentationTime)
-                && (dataFirst.ChunkDataSize == dataSecond.ChunkDataSize)
-                && (dataFirst.ChunkNum == dataSecond.ChunkNum)
-                && (dataFirst.ChunkDataOffset == dataSecond.ChunkDataOffset)
-                && (dataFirst.LastChunkNum == dataSecond.LastChunkNum)
-                && (dataFirst.NextChunkNum == dataSecond.NextChunkNum)
-                && (dataFirst.FieldFlagOverride0 == dataSecond.FieldFlagOverride0)
-                && (dataFirst.FieldFlagChanged0 == dataSecond.FieldFlagChanged0);
+            return (ChunkReqId == other.ChunkReqId)
+                && (ChunkPresentationTime == other.ChunkPresentationTime)
+                && (ChunkDataSize == other.ChunkDataSize)
+                && (ChunkNum == other.ChunkNum)
+                && (ChunkDataOffset == other.ChunkDataOffset)
+                && (LastChunkNum == other.LastChunkNum)
+                && (NextChunkNum == other.NextChunkNum)
+                && (FieldFlagOverride0 == other.FieldFlagOverride0)
+                && (FieldFlagChanged0 == other.FieldFlagChanged0);
         }
 
         public override int GetHashCode()
@@ -688,23 +686,22 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is MovieStreamStaticState))
                 return false;
 
-            var dataFirst = this;
-            var dataSecond = (MovieStreamStaticState)obj;
+            var other = (MovieStreamStaticState)obj;
             // PrivateData is compared by list reference, like the lists in
             // MovieStreamDynamicState. A copied byte list with the same contents is not equal.
-            return (dataFirst.PrivateData == dataSecond.PrivateData)
-                && (dataFirst.ResourceGuid == dataSecond.ResourceGuid)
-                && (dataFirst.SamplesPerSecond == dataSecond.SamplesPerSecond)
-                && (dataFirst.VideoWidth == dataSecond.VideoWidth)
-                && (dataFirst.VideoHeight == dataSecond.VideoHeight)
-                && (dataFirst.unused == dataSecond.unused)
-                && (dataFirst.FormatGuid == dataSecond.FormatGuid)
-                && (dataFirst.ReqId == dataSecond.ReqId)
-                && (dataFirst.NumChannels == dataSecond.NumChannels)
-                && (dataFirst.BitsPerSample == dataSecond.BitsPerSample)
-                && (dataFirst.StreamKind == dataSecond.StreamKind)
-                && (dataFirst.VideoFps == dataSecond.VideoFps)
-                && (dataFirst.FieldFlagChanged0 == dataSecond.FieldFlagChanged0);
+            return (PrivateData == other.PrivateData)
+                && (ResourceGuid == other.ResourceGuid)
+                && (SamplesPerSecond == other.SamplesPerSecond)
+                && (VideoWidth == other.VideoWidth)
+                && (VideoHeight == other.VideoHeight)
+                && (unused == other.unused)
+                && (FormatGuid == other.FormatGuid)
+                && (ReqId == other.ReqId)
+                && (NumChannels == other.NumChannels)
+                && (BitsPerSample == other.BitsPerSample)
+                && (StreamKind == other.StreamKind)
+                && (VideoFps == other.VideoFps)
+                && (FieldFlagChanged0 == other.FieldFlagChanged0);
         }
 
         public override int GetHashCode()
@@ -774,13 +771,12 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is MovieSubtitleData))
                 return false;
 
-            var dataFirst = this;
-            var dataSecond = (MovieSubtitleData)obj;
+            var other = (MovieSubtitleData)obj;
             // Data is compared as text via CString's ==, while the times use exact float
             // equality.
-            return (dataFirst.Data == dataSecond.Data)
-                && (dataFirst.StartTime == dataSecond.StartTime)
-                && (dataFirst.StopTime == dataSecond.StopTime);
+            return (Data == other.Data)
+                && (StartTime == other.StartTime)
+                && (StopTime == other.StopTime);
         }
 
         public override int GetHashCode()
@@ -820,9 +816,8 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is MovieSubtitleHeader))
                 return false;
 
-            var dataFirst = this;
-            var dataSecond = (MovieSubtitleHeader)obj;
-            return (dataFirst.unused == dataSecond.unused);
+            var other = (MovieSubtitleHeader)obj;
+            return (unused == other.unused);
         }
 
         public override int GetHashCode()
@@ -929,11 +924,10 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is MovieTestStaticState))
                 return false;
 
-            var dataFirst = this;
-            var dataSecond = (MovieTestStaticState)obj;
-            return (dataFirst.StopFrame == dataSecond.StopFrame)
-                && (dataFirst.LanguageOverride == dataSecond.LanguageOverride)
-                && (dataFirst.FieldFlagChanged0 == dataSecond.FieldFlagChanged0);
+            var other = (MovieTestStaticState)obj;
+            return (StopFrame == other.StopFrame)
+                && (LanguageOverride == other.LanguageOverride)
+                && (FieldFlagChanged0 == other.FieldFlagChanged0);
         }
 
         public override int GetHashCode()

@@ -85,8 +85,7 @@ namespace Sdk.Ebx
         {
             // Seed and step form an FNV-style mix; unchecked lets the constant product wrap
             // instead of failing to compile.
-            const int multiplier = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
-            int hash = multiplier;
+            int hash = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
             // Each field is folded in order, so swapping these lines changes every hash; PinName
             // being null would throw here.
             hash = hash * FNV1Hash.Prime ^ PinName.GetHashCode();

@@ -48,8 +48,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            const int multiplier = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
-            int hash = multiplier;
+            int hash = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
             // A null FragmentPath throws here while Equals would still accept it.
             hash = hash * FNV1Hash.Prime ^ FragmentPath.GetHashCode();
             hash = hash * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();

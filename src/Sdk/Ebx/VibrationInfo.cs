@@ -79,8 +79,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            const int multiplier = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
-            int hash = multiplier;
+            int hash = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
             // Order of folding matches the Equals field list; both must change together when
             // fields are added.
             hash = hash * FNV1Hash.Prime ^ ControllerId.GetHashCode();

@@ -49,8 +49,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            const int multiplier = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
-            int hash = multiplier;
+            int hash = unchecked(FNV1Hash.Prime * FNV1Hash.Init);
             // Same seed and multiplier as the other records, so identical field values give
             // identical hashes across these types.
             hash = hash * FNV1Hash.Prime ^ ControllerId.GetHashCode();
