@@ -128,8 +128,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Casting 2166136261 to int inside unchecked gives -2128831035. The other classes here
-			// write that starting value directly.
+			// FNV1Hash.Init is the offset basis as an int.
 			int hash = FNV1Hash.Init;
 			// Each step multiplies by 16777619 and XORs in the next field. Swapping two lines
 			// changes the result for the same data.
@@ -333,8 +332,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var hashField = FNV1Hash.Init;
-			var hash = unchecked(hashField);
+			var hash = FNV1Hash.Init;
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (LocalOffset).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (BakedTexture).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (Guid).GetHashCode());
@@ -409,8 +407,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hashField = FNV1Hash.Init;
-			var hash = unchecked(hashField);
+			var hash = FNV1Hash.Init;
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (Transform).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (RefreshCounter).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (FieldFlagChanged0).GetHashCode());
@@ -484,8 +481,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			var hashField = FNV1Hash.Init;
-			var hash = unchecked(hashField);
+			var hash = FNV1Hash.Init;
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (BakedTexture).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (Guid).GetHashCode());
 			hash = unchecked((hash * FNV1Hash.Prime) ^ (Mode).GetHashCode());

@@ -50,13 +50,13 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            CreditsInfo descriptor = (CreditsInfo)obj;
-            return object.Equals(CreditsName, descriptor.CreditsName) && CreditsTexture == descriptor.CreditsTexture;
+            CreditsInfo other = (CreditsInfo)obj;
+            return object.Equals(CreditsName, other.CreditsName) && CreditsTexture == other.CreditsTexture;
         }
 
         public override int GetHashCode()
         {
-            // These are the FNV-1a offset basis and prime. The multiply wraps on overflow in the
+            // These are the FNV-1 offset basis and prime. The multiply wraps on overflow in the
             // default unchecked context and never throws.
             int hash = FNV1Hash.Init;
             hash = hash * FNV1Hash.Prime ^ CreditsName.GetHashCode();

@@ -119,13 +119,13 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            CreditsRollItem descriptor = (CreditsRollItem)obj;
-            return Text == descriptor.Text && object.Equals(LocalizedText, descriptor.LocalizedText) && object.Equals(TextSuffix, descriptor.TextSuffix) && Spacing == descriptor.Spacing && HeaderStyle == descriptor.HeaderStyle && ItemType == descriptor.ItemType;
+            CreditsRollItem other = (CreditsRollItem)obj;
+            return Text == other.Text && object.Equals(LocalizedText, other.LocalizedText) && object.Equals(TextSuffix, other.TextSuffix) && Spacing == other.Spacing && HeaderStyle == other.HeaderStyle && ItemType == other.ItemType;
         }
 
         public override int GetHashCode()
         {
-            // This is the FNV-1a offset basis. Each step multiplies by the FNV prime, then XORs in
+            // This is the FNV-1 offset basis. Each step multiplies by the FNV prime, then XORs in
             // one field hash. Overflow wraps silently.
             int hash = FNV1Hash.Init;
             hash = hash * FNV1Hash.Prime ^ Text.GetHashCode();

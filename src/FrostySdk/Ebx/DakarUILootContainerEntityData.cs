@@ -51,9 +51,9 @@ namespace FrostySdk.Ebx
 				// a namespace, it is just the class name.
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute ebx = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-					if(ebx != null && ebx.Namespace != "")
-						return ebx.Namespace + "." + GetType().Name;
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if(attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				// This fallback is computed on each read and is never stored back into __id, so
 				// renaming the class changes the shown id.
@@ -209,8 +209,8 @@ namespace FrostySdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a style seed: 2166136261 does not fit in int, so the unchecked cast wraps
-				// it to -2128831035 instead of failing to compile.
+				// FNV-1 style seed: FNV1Hash.Init is the offset basis 2166136261 as an int,
+				// -2128831035.
 				int hash = FNV1Hash.Init;
 				// Each step multiplies by the FNV prime and then XORs in one field, with overflow
 				// wrapping inside unchecked. The fields go in the same order as Equals compares
@@ -263,11 +263,11 @@ namespace FrostySdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					EbxClassMetaAttribute ebx = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// Both checks are needed. A missing attribute or an empty namespace would
 					// otherwise yield a leading "." in the id.
-					if(ebx != null && ebx.Namespace != "")
-						return ebx.Namespace + "." + GetType().Name;
+					if(attr != null && attr.Namespace != "")
+						return attr.Namespace + "." + GetType().Name;
 				}
 				return GetType().Name;
 			}

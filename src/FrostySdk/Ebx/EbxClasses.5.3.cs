@@ -396,11 +396,11 @@ namespace FrostySdk.Ebx
                 // is the bare class name.
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute tta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace falls through to the bare type
                     // name rather than producing a leading dot.
-                    if (tta != null && tta.Namespace != "")
-                        return tta.Namespace + "." + GetType().Name;
+                    if (attr != null && attr.Namespace != "")
+                        return attr.Namespace + "." + GetType().Name;
                 }
                 return GetType().Name;
             }
@@ -524,10 +524,9 @@ namespace FrostySdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a style constants: start from the 32-bit offset basis and, for each field,
+            // FNV-1 style constants: start from the 32-bit offset basis and, for each field,
             // multiply by the prime then xor in its hash. Arithmetic wraps silently because the
-            // project does not use checked context here; the unchecked cast is needed only because
-            // 2166136261 exceeds int.MaxValue.
+            // project does not use checked context here.
             int hash = FNV1Hash.Init;
             // The field order matters: swapping these two lines changes every hash, though
             // equality stays the same.
@@ -732,9 +731,9 @@ namespace FrostySdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute tta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (tta != null && tta.Namespace != "")
-                        return tta.Namespace + "." + GetType().Name;
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (attr != null && attr.Namespace != "")
+                        return attr.Namespace + "." + GetType().Name;
                 }
                 return GetType().Name;
             }
@@ -867,9 +866,9 @@ namespace FrostySdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    EbxClassMetaAttribute tta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (tta != null && tta.Namespace != "")
-                        return tta.Namespace + "." + GetType().Name;
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (attr != null && attr.Namespace != "")
+                        return attr.Namespace + "." + GetType().Name;
                 }
                 return GetType().Name;
             }

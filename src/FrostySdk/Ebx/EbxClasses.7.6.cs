@@ -55,8 +55,8 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is SegmentGrid))
                 return false;
 
-            SegmentGrid localRef = (SegmentGrid)obj;
-            return X == localRef.X;
+            SegmentGrid other = (SegmentGrid)obj;
+            return X == other.X;
         }
 
         /// <summary>
@@ -65,12 +65,11 @@ namespace FrostySdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The multiplications are meant to wrap on overflow. Without unchecked, the cast of
-            // 2166136261 would not compile as a constant, and a checked build could throw.
+            // The multiplications are meant to wrap on overflow. Without unchecked, a checked
+            // build could throw.
             unchecked
             {
-                // 2166136261 lies above int.MaxValue, so the cast stores it as -2128831035
-                // (2166136261 - 4294967296).
+                // FNV1Hash.Init is the offset basis as an int.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();
                 return hash;
@@ -235,13 +234,13 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is RoadblockGroupTagSpawnProbabilitySetting))
                 return false;
 
-            RoadblockGroupTagSpawnProbabilitySetting localRef = (RoadblockGroupTagSpawnProbabilitySetting)obj;
-            return GroupTag == localRef.GroupTag &&
-                StaticRoadblockSpawnProbability == localRef.StaticRoadblockSpawnProbability &&
-                SmashableRoadblockSpawnProbability == localRef.SmashableRoadblockSpawnProbability &&
-                SpikestripRoadblockSpawnProbability == localRef.SpikestripRoadblockSpawnProbability &&
-                VehicleRoadblockSpawnProbability == localRef.VehicleRoadblockSpawnProbability &&
-                Priority == localRef.Priority;
+            RoadblockGroupTagSpawnProbabilitySetting other = (RoadblockGroupTagSpawnProbabilitySetting)obj;
+            return GroupTag == other.GroupTag &&
+                StaticRoadblockSpawnProbability == other.StaticRoadblockSpawnProbability &&
+                SmashableRoadblockSpawnProbability == other.SmashableRoadblockSpawnProbability &&
+                SpikestripRoadblockSpawnProbability == other.SpikestripRoadblockSpawnProbability &&
+                VehicleRoadblockSpawnProbability == other.VehicleRoadblockSpawnProbability &&
+                Priority == other.Priority;
         }
 
         /// <summary>
@@ -389,10 +388,10 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is RoadDistanceMappedCubicBezier))
                 return false;
 
-            RoadDistanceMappedCubicBezier localRef = (RoadDistanceMappedCubicBezier)obj;
-            return DistanceMapped == localRef.DistanceMapped &&
-                StartUpVec == localRef.StartUpVec &&
-                EndUpVec == localRef.EndUpVec;
+            RoadDistanceMappedCubicBezier other = (RoadDistanceMappedCubicBezier)obj;
+            return DistanceMapped == other.DistanceMapped &&
+                StartUpVec == other.StartUpVec &&
+                EndUpVec == other.EndUpVec;
         }
 
         public override int GetHashCode()
@@ -440,10 +439,10 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is RoadProfile))
                 return false;
 
-            RoadProfile localRef = (RoadProfile)obj;
-            return Lanes == localRef.Lanes &&
-                Points == localRef.Points &&
-                ProfileLaneDirections == localRef.ProfileLaneDirections;
+            RoadProfile other = (RoadProfile)obj;
+            return Lanes == other.Lanes &&
+                Points == other.Points &&
+                ProfileLaneDirections == other.ProfileLaneDirections;
         }
 
         /// <summary>
@@ -484,8 +483,8 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is RoadProfileMapping))
                 return false;
 
-            RoadProfileMapping localRef = (RoadProfileMapping)obj;
-            return Mappings == localRef.Mappings;
+            RoadProfileMapping other = (RoadProfileMapping)obj;
+            return Mappings == other.Mappings;
         }
 
         public override int GetHashCode()

@@ -39,9 +39,8 @@ namespace FrostySdk.Ebx
 		public override bool Equals(object obj)
 		{
 			// A null or a different type is never equal.
-			bool flag = obj == null || !(obj is FootballOnScreenTextBoxData);
 			bool result;
-			if (flag)
+			if (obj == null || !(obj is FootballOnScreenTextBoxData))
 			{
 				result = false;
 			}
@@ -56,7 +55,7 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing with offset basis 2166136261 and prime 16777619; it must hash
+			// FNV-1 style mixing with offset basis 2166136261 and prime 16777619; it must hash
 			// the same fields that Equals compares.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime ^ this.Text.GetHashCode());

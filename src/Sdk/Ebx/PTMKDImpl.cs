@@ -91,10 +91,9 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the offset basis, multiply by the prime, then xor
+			// FNV-1 style mixing: start from the offset basis, multiply by the prime, then xor
 			// each field's hash; unchecked lets the product wrap instead of throwing.
-			int hash_offset = FNV1Hash.Init;
-			var hash = hash_offset;
+			int hash = FNV1Hash.Init;
 			// Throws if Filter has been set to null, since it is dereferenced without a check.
 			hash = unchecked(hash * FNV1Hash.Prime) ^ Filter.GetHashCode();
 			hash = unchecked(hash * FNV1Hash.Prime) ^ KDIndexToClipIndex.GetHashCode();

@@ -56,8 +56,8 @@ namespace Sdk.Ebx
                 return false;
             }
             PlatformProjectId other = (PlatformProjectId) obj;
-            // Both sides are cast to string so the comparison is on text, not reference identity
-            // of the CString wrappers.
+            // ProjectId compares by text through CString's ==, not by reference identity of the
+            // CString wrappers.
             return (ProjectId == other.ProjectId) 
                 && (Platform == other.Platform);
         }
@@ -68,8 +68,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int seed = FNV1Hash.Init;
-            int hash = seed;
+            int hash = FNV1Hash.Init;
             hash = unchecked((hash * FNV1Hash.Prime) ^ ProjectId.GetHashCode());
             hash = unchecked((hash * FNV1Hash.Prime) ^ Platform.GetHashCode());
             return hash;

@@ -184,10 +184,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The unchecked cast reinterprets the unsigned constant as a negative int instead of
-            // failing at compile time.
-            int seed = FNV1Hash.Init;
-            int hash = seed;
+            // FNV1Hash.Init is the offset basis as a negative int.
+            int hash = FNV1Hash.Init;
             // Multiplication wraps silently in unchecked context. Overflow here is expected, not
             // an error.
             hash = unchecked((hash * FNV1Hash.Prime) ^ MoveAngle.GetHashCode());
