@@ -113,12 +113,11 @@ namespace Sdk
 			{
 				unchecked
 				{
-					// FNV-1a style mix: start from the 32-bit offset basis, multiply by the FNV
+					// FNV-1 style mix: start from the 32-bit offset basis, multiply by the FNV
 					// prime, then XOR each field's hash. Unchecked lets the multiply wrap instead
 					// of throwing on overflow.
 					int hash = FNV1Hash.Init;
-					// Throws if EffectScript is null, while Equals compares through string casts
-					// and can treat two null scripts as equal. Set the field before using the
+					// Throws if EffectScript is null. Set the field before using the
 					// override as a dictionary or set key.
 					hash = (hash * FNV1Hash.Prime) ^ EffectScript.GetHashCode();
 					hash = (hash * FNV1Hash.Prime) ^ Language.GetHashCode();

@@ -334,8 +334,8 @@ namespace Sdk
                 unchecked
                 {
                     // ParameterName is hashed through CString.GetHashCode while Equals compares
-                    // the string conversions; if either side is unset, the hash call dereferences
-                    // a null reference where Equals only compares converted values.
+                    // the text; if either side is unset, the hash call dereferences
+                    // a null reference where Equals only compares text.
                     h = (h * FNV1Hash.Prime) ^ ParameterName.GetHashCode();
                     h = (h * FNV1Hash.Prime) ^ Depth.GetHashCode();
                     h = (h * FNV1Hash.Prime) ^ Height.GetHashCode();

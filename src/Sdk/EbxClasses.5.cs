@@ -321,8 +321,7 @@ namespace Sdk {
 				// This is an FNV-style fold. It starts from 0x811c9dc5 and multiplies by 0x1000193
 				// (16777619) before each field hash is XORed in. Since * binds tighter than ^,
 				// each step reads ((acc * prime) ^ fieldHash). The int arithmetic wraps on
-				// overflow instead of throwing. The unchecked cast is needed because 0x811c9dc5 is
-				// larger than int.MaxValue. The fields are folded in declaration order, so
+				// overflow instead of throwing. The fields are folded in declaration order, so
 				// reordering the terms changes every hash value.
 				return (((((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMinX.GetHashCode()) * FNV1Hash.Prime ^ Xres.GetHashCode()) * FNV1Hash.Prime ^ BlendDistance.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMaxX.GetHashCode()) * FNV1Hash.Prime ^ Weight.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMaxY.GetHashCode()) * FNV1Hash.Prime ^ DistanceOffsetAlongNormal.GetHashCode()) * FNV1Hash.Prime ^ Priority.GetHashCode()) * FNV1Hash.Prime ^ MetersPerProbe.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMinZ.GetHashCode()) * FNV1Hash.Prime ^ Zres.GetHashCode()) * FNV1Hash.Prime ^ Yres.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMinY.GetHashCode()) * FNV1Hash.Prime ^ BlendDistanceOverrideMaxZ.GetHashCode()) * FNV1Hash.Prime ^ AutoComputeResolution.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode();
 			}
@@ -509,7 +508,7 @@ namespace Sdk {
 					return false;
 				}
 				LightStaticState other = (LightStaticState)(obj);
-				// DebugName is compared as string values, after casting CString to string. Guid is
+				// DebugName is compared by its text. Guid is
 				// compared by value and TransformSpace by reference. Equal objects must therefore
 				// share one TransformSpaceHandle instance.
 				return DebugName == other.DebugName && Guid == other.Guid && (object)TransformSpace == (object)other.TransformSpace;

@@ -152,7 +152,7 @@ namespace Sdk
 
 			public override int GetHashCode()
 			{
-				// Combines field hashes FNV-1a style: seed 2166136261 (cast unchecked to int),
+				// Combines field hashes FNV-1 style: seed 2166136261 (as an int),
 				// then for each field multiply by 16777619 and XOR in that field's hash. The
 				// multiply wraps silently on overflow in the default unchecked context. Field
 				// order changes the result, so keep it in step with Equals.

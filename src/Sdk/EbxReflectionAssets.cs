@@ -102,8 +102,7 @@ namespace Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				// The cast reinterprets 2166136261 as a negative int. It needs unchecked because
-				// the constant exceeds int.MaxValue.
+				// FNV1Hash.Init is 2166136261 as a negative int.
 				int hash = FNV1Hash.Init;
 
 				hash = (hash * FNV1Hash.Prime) ^ this.deltaLtRt.GetHashCode();

@@ -67,7 +67,7 @@ namespace Sdk {
             #endregion
             #region GetHashCode
             public override int GetHashCode() {
-                // FNV-1a style hash: starts from offset basis -2128831035 multiplied by prime
+                // FNV-1 style hash: starts from offset basis -2128831035 multiplied by prime
                 // 16777619, then for each field XORs its hash and multiplies by the prime, in the
                 // order Ultra, Low, Med, High. Unchecked arithmetic lets products wrap instead of
                 // throwing on overflow.

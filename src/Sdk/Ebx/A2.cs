@@ -310,7 +310,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            // Mixes every field in FNV-1a style, with offset basis -2128831035 and prime 16777619,
+            // Mixes every field in FNV-1 style, with offset basis -2128831035 and prime 16777619,
             // one field after another. The order matters for the result, so a newly added field
             // should be folded in at the end. Every field compared in Equals also takes part here,
             // which keeps equal objects hashing alike.

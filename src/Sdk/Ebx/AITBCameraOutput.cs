@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // The cast compares by text, so only an exactly empty id falls back to the derived
+            // CString compares by its text, so only an exactly empty id falls back to the derived
             // name. Any other value, including whitespace, is returned unchanged.
             if (__id == "")
             {

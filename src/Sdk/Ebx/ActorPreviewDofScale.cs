@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is ActorPreviewDofScale))
 				return false;
 			ActorPreviewDofScale clsOther = ((ActorPreviewDofScale)(obj));
-			// DofName is cast to string so names compare by text; ScaleFactor uses exact float
+			// DofName compares by text through CString's == operator; ScaleFactor uses exact float
 			// equality.
 			return
 				this.DofName == clsOther.DofName &&

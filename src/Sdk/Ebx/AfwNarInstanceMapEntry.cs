@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a style seed 2166136261 and prime 16777619; unchecked lets the multiply
+				// FNV-1 style seed 2166136261 and prime 16777619; unchecked lets the multiply
 				// wrap instead of throwing on overflow.
 				int hash = FNV1Hash.Init;
 				hash = hash * FNV1Hash.Prime ^ Sound.GetHashCode();

@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             return ((this.BodyType.Equals(d.BodyType) && this.IsFemale.Equals(d.IsFemale)));
         }
         /// <summary>
-        /// FNV-1a style mixing in unchecked arithmetic, so overflow wraps instead of throwing; the
+        /// FNV-1 style mixing in unchecked arithmetic, so overflow wraps instead of throwing; the
         /// field order here changes the result.
         /// </summary>
         public override int GetHashCode() {

@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             AliasArenaSettings o = (AliasArenaSettings)obj;
-            // The values are compared after conversion to string, so two CString values with equal
+            // CString compares by its text, so two CString values with equal
             // text match.
             if (this.Id != o.Id) {
                 return false;

@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         }
         
         /// <summary>
-        /// FNV-1a style hash over the same five fields Equals compares, so equal instances hash
+        /// FNV-1 style hash over the same five fields Equals compares, so equal instances hash
         /// equally; unchecked lets overflow wrap.
         /// </summary>
         public override int GetHashCode()

@@ -357,9 +357,8 @@ namespace Sdk.Ebx
             unchecked
             {
                 // The hash starts from the 32-bit FNV offset basis and multiplies by the FNV prime
-                // before each XOR. The unchecked block is required: the (int)2166136261 constant
-                // cast would not compile outside it, and the products must wrap instead of
-                // throwing. For example, the seed becomes -2128831035.
+                // before each XOR. The unchecked block is required: the constant product would not
+                // compile outside it, and the products must wrap instead of throwing.
                 return (((((((((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^
                     (TableDef.GetHashCode())) * FNV1Hash.Prime) ^
                     (TurnSpeedDef.GetHashCode())) * FNV1Hash.Prime) ^

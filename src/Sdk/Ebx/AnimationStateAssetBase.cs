@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         }
         
         /// <summary>
-        /// FNV-1a style mix: offset basis 2166136261 times prime 16777619, XOR each field;
+        /// FNV-1 style mix: offset basis 2166136261 times prime 16777619, XOR each field;
         /// unchecked lets the multiply wrap.
         /// </summary>
         public override int GetHashCode()

@@ -299,8 +299,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// 2166136261 exceeds int.MaxValue, so the unchecked cast reinterprets its bits as a
-			// negative int.
+			// FNV1Hash.Init is the offset basis 2166136261 as an int.
 			int hash = FNV1Hash.Init;
 			hash = ((hash * FNV1Hash.Prime) ^ ContactPositionOffset.GetHashCode());
 			hash = ((hash * FNV1Hash.Prime) ^ SecondaryContactPositionOffset.GetHashCode());

@@ -83,8 +83,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// The multiplication is expected to overflow. unchecked makes it wrap instead of
-			// throwing in a checked build. It also lets 2166136261, which exceeds int.MaxValue, be
-			// cast to the int -2128831035.
+			// throwing in a checked build.
 			unchecked
 			{
 				int hash = FNV1Hash.Init;

@@ -123,8 +123,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // An explicit id wins even over Name. This cast expects __id to convert to a string
-            // comparable with "".
+            // An explicit id wins even over Name. CString compares with "" by its text.
             if (__id != "")
             {
                 return __id;

@@ -1058,8 +1058,8 @@ public class AttitudeData
 	public override int GetHashCode()
 	{
 		// The starting value and the multiplier 16777619 are the 32-bit FNV offset basis and
-		// prime. Each step multiplies by the prime, then XORs in one field's hash. 2166136261 does
-		// not fit in an int, so unchecked turns it into its two's-complement bit pattern.
+		// prime. Each step multiplies by the prime, then XORs in one field's hash. FNV1Hash.Init
+		// holds 2166136261 as its two's-complement bit pattern.
 		int hash = FNV1Hash.Init;
 		// The multiplication overflows on almost every step. It is meant to wrap modulo 2^32,
 		// which is the C# default; if the project is built in a checked context, this line throws

@@ -530,7 +530,7 @@ namespace Sdk.Ebx
 
         public override  int GetHashCode()
         {
-            // FNV-1a style mixing with offset basis -2128831035 and prime 16777619, in unchecked
+            // FNV-1 style mixing with offset basis -2128831035 and prime 16777619, in unchecked
             // arithmetic, so overflow wraps instead of throwing. The order of members changes the
             // result. It throws if either member is null, although Equals tolerates nulls.
             return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ BaseMappingData.GetHashCode()) * FNV1Hash.Prime) ^ Modifiers.GetHashCode();
@@ -593,7 +593,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is TransformNodeNameModifier)) return false;
             TransformNodeNameModifier rhs = (TransformNodeNameModifier)obj;
-            // Both CString members are cast to string and compared by value, so two modifiers with
+            // Both CString members compare by text, so two modifiers with
             // the same text are equal even when they hold different CString instances. Floats use
             // ==, so NaN never equals itself and 0.0 equals -0.0.
             return FieldName == rhs.FieldName && NodeNameModifier == rhs.NodeNameModifier && MaximumValue == rhs.MaximumValue && MinimumValue == rhs.MinimumValue && PropertyType == rhs.PropertyType && OverrideNodeName == rhs.OverrideNodeName;

@@ -561,8 +561,8 @@ namespace Sdk.Ebx
 			// FNV-style combine: start from the 32-bit offset basis, then for each field multiply
 			// by the prime and XOR in the field hash, with wrap-around allowed by unchecked.
 			int result = FNV1Hash.Init;
-			// ReactionName is dereferenced here, so a null name throws, while Equals only casts it
-			// to string and would compare it.
+			// ReactionName is dereferenced here, so a null name throws, while Equals would
+			// compare it.
 			result = (result * FNV1Hash.Prime) ^ ReactionName.GetHashCode();
 			result = (result * FNV1Hash.Prime) ^ Duration.GetHashCode();
 			result = (result * FNV1Hash.Prime) ^ ReactionAnimationType.GetHashCode();

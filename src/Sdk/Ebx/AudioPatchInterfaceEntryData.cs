@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing over the same fields Equals compares; unchecked lets the multiply
+		/// FNV-1 style mixing over the same fields Equals compares; unchecked lets the multiply
 		/// wrap instead of throwing on overflow.
 		/// </summary>
 		public override int GetHashCode() {

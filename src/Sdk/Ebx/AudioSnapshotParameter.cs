@@ -64,8 +64,8 @@ public class AudioSnapshotParameter
     
     public override int GetHashCode()
     {
-        // 2166136261 exceeds int.MaxValue, so unchecked reinterprets it as -2128831035. With
-        // 16777619 these are the 32-bit FNV offset basis and prime.
+        // FNV1Hash.Init is the 32-bit FNV offset basis 2166136261 as an int; with 16777619
+        // these are the offset basis and prime.
         int hash = FNV1Hash.Init;
         // Multiplying by 16777619 overflows int on nearly every step. Unchecked makes it wrap
         // instead of throwing in a checked build.

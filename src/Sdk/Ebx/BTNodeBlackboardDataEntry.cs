@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mix using the offset basis and prime; overflow wraps because arithmetic
+			// FNV-1 style mix using the offset basis and prime; overflow wraps because arithmetic
 			// is unchecked by default.
 			int hash = FNV1Hash.Init;
 			// Combines the same fields Equals compares, so equal entries produce equal hashes.

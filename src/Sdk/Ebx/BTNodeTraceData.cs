@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the 32-bit offset basis, then for each field
+			// FNV-1 style mixing: start from the 32-bit offset basis, then for each field
 			// multiply by the FNV prime and XOR in that field's hash.
 			int result = FNV1Hash.Init;
 			// unchecked lets the multiply wrap past int range instead of throwing when the project

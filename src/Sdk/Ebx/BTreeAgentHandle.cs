@@ -60,8 +60,7 @@ namespace Sdk.Ebx
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public  override int GetHashCode()
 		{
-			// 2166136261 does not fit in an int, so unchecked is needed, and the value becomes
-			// -2128831035.
+			// FNV1Hash.Init is 2166136261 as an int, -2128831035.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ agentId.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ behaviorTreeId.GetHashCode();

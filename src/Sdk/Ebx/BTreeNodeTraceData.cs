@@ -141,8 +141,7 @@ namespace Sdk.Ebx
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public  override int GetHashCode()
 		{
-			// unchecked turns the offset basis 2166136261 into -2128831035, because it exceeds
-			// int.MaxValue.
+			// FNV1Hash.Init is the offset basis 2166136261 as the int -2128831035.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ NodeTitle.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ ChildrenNodesIds.GetHashCode();

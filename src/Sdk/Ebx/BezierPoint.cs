@@ -91,7 +91,7 @@ public class BezierPoint
     }
 
     /// <summary>
-    /// FNV-1a style mixing: start from the offset basis times the prime, then XOR in each field and
+    /// FNV-1 style mixing: start from the offset basis times the prime, then XOR in each field and
     /// multiply by 16777619; unchecked wraparound is expected. Equal points give equal hashes
     /// because the same four fields are used as in Equals.
     /// </summary>

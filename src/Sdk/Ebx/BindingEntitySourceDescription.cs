@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing starts from the offset basis -2128831035 (2166136261 as
+			// FNV-1 style mixing starts from the offset basis -2128831035 (2166136261 as
 			// unsigned) with prime 16777619. unchecked covers only the first product, so the outer
 			// multiplications wrap only while the project compiles unchecked.
 			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Expression.GetHashCode()) * FNV1Hash.Prime ^ ObjectType.GetHashCode();

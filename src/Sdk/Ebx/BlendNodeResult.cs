@@ -122,8 +122,8 @@ namespace Sdk.Ebx
             unchecked
             {
                 var hash = FNV1Hash.Init;
-                // This calls GetHashCode on NodeName and FieldName directly, whereas Equals casts
-                // them to string before comparing.
+                // This calls GetHashCode on NodeName and FieldName directly, whereas Equals compares
+                // them with CString's == operator.
                 hash = (hash * FNV1Hash.Prime) ^ NodeName.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ FieldName.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ MaximumValue.GetHashCode();

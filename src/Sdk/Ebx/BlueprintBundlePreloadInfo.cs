@@ -65,8 +65,8 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // FNV-style mixing: the offset basis times the prime, then each field is XORed in and
-            // multiplied again, in declaration order. The unchecked cast lets 2166136261 wrap to a
-            // negative int instead of failing to compile.
+            // multiplied again, in declaration order. unchecked lets the constant product wrap
+            // instead of failing to compile.
             return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ ParentCompartment.GetHashCode()) * FNV1Hash.Prime ^ Compartment.GetHashCode());
         }
     }

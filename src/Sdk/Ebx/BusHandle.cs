@@ -34,8 +34,8 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			// Unchecked lets the multiply wrap; the FNV-1a offset basis 2166136261 casts to a
-			// negative int.
+			// Unchecked lets the multiply wrap; FNV1Hash.Init is the FNV-1 offset basis
+			// 2166136261 as an int.
 			unchecked
 			{
 				int hash = FNV1Hash.Init;

@@ -199,8 +199,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // Casting a null CString to string is assumed to compare unequal to "", so only an
-            // empty id triggers the fallback.
+            // CString compares by its text, so only an empty id triggers the fallback.
             if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)

@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// This is an FNV-1a style mix of the same two fields that Equals compares, so equal
+		/// This is an FNV-1 style mix of the same two fields that Equals compares, so equal
 		/// objects hash equally. The offset basis 2166136261 cast to int is -2128831035.
 		/// </summary>
 		public override int GetHashCode() {

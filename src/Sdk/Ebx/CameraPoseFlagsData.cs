@@ -282,7 +282,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style hash folded over the flags in declaration order: the seed 2166136261 is
+		/// FNV-1 style hash folded over the flags in declaration order: the seed 2166136261 is
 		/// multiplied by the prime 16777619, each flag hash is XORed in and the result is
 		/// multiplied again. Unchecked int arithmetic lets the products wrap instead of throwing.
 		/// </summary>

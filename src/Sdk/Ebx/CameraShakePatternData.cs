@@ -228,7 +228,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mix seeded with 2166136261 and multiplied by 16777619 each step; unchecked
+		/// FNV-1 style mix seeded with 2166136261 and multiplied by 16777619 each step; unchecked
 		/// lets the multiply wrap instead of throwing on overflow.
 		/// </summary>
 		public override int GetHashCode()

@@ -97,8 +97,8 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // Lists are cast to object so their reference hash is used, matching the reference
-            // equality above; floats use their own hash.
+            // Lists use their reference hash, matching the reference equality above; floats use
+            // their own hash.
             return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Transform.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeightsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIdsSecondEnd.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointIds.GetHashCode()) * FNV1Hash.Prime ^ SkinningJointWeights.GetHashCode()) * FNV1Hash.Prime ^ Radius.GetHashCode()) * FNV1Hash.Prime ^ HalfLength.GetHashCode();
         }
     }

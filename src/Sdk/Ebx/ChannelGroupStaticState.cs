@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// This is an FNV-1a style fold: it starts from offset basis 2166136261 and uses prime
+        /// This is an FNV-1 style fold: it starts from offset basis 2166136261 and uses prime
         /// 16777619. The multiply overflows and wraps, since the project does not check arithmetic.
         /// The lists add their reference hashes, which matches the reference-based Equals.
         /// </summary>

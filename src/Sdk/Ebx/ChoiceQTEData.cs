@@ -100,8 +100,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             int hash = FNV1Hash.Init;
             hash *= FNV1Hash.Prime;
-            // A null CString would throw here, while Equals tolerates null through the string
-            // cast; set the text fields before hashing.
+            // A null CString would throw here; set the text fields before hashing.
             hash ^= this.ButtonText2.GetHashCode();
             hash *= FNV1Hash.Prime;
             hash ^= this.ButtonText1.GetHashCode();

@@ -63,8 +63,7 @@ namespace Sdk.Ebx {
         /// unchecked by default.
         /// </summary>
         public override int GetHashCode() {
-            // unchecked is needed because 2166136261 is larger than int.MaxValue and wraps to a
-            // negative int.
+            // FNV1Hash.Init is 2166136261 as a negative int.
             int hash = FNV1Hash.Init;
             hash = ((hash * FNV1Hash.Prime) 
                         ^ this.CinematicInstanceEntry.GetHashCode());

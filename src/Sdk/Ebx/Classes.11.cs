@@ -513,7 +513,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			JuegoFrostbiteSetting juegoFrostbiteSetting = (JuegoFrostbiteSetting)obj;
-			// Comparison goes through the string conversion, so equality follows the text of both
+			// CString compares by its text, so equality follows the text of both
 			// strings.
 			if (Identifier != juegoFrostbiteSetting.Identifier || Value != juegoFrostbiteSetting.Value)
 			{

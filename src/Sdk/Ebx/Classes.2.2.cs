@@ -603,7 +603,7 @@ namespace Sdk.Ebx
 			}
 
 			MonitorInputEntry other = (MonitorInputEntry)obj;
-			// Casting to string compares the text of the names rather than the CString references,
+			// CString's == compares the text of the names rather than the CString instances,
 			// so two entries with equal names but separate CString objects count as equal.
 			return InputName == other.InputName
 				&& TextureInput == other.TextureInput
@@ -612,8 +612,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// InputName.GetHashCode is called directly, so a null InputName throws here even
-			// though Equals accepts two null names through the string cast.
+			// InputName.GetHashCode is called directly, so a null InputName throws here.
 			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ InputName.GetHashCode()) * FNV1Hash.Prime ^ TextureInput.GetHashCode()) * FNV1Hash.Prime ^ TextureHandleInput.GetHashCode();
 		}
 	}
@@ -651,8 +650,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// A null ActorName or Filename throws here, although Equals tolerates nulls after the
-			// string casts.
+			// A null ActorName or Filename throws here.
 			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ActorName.GetHashCode()) * FNV1Hash.Prime ^ Filename.GetHashCode();
 		}
 	}

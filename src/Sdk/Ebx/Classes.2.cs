@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			// FNV-1a style mix: -2128831035 is the 32-bit FNV offset basis as a signed int and
+			// FNV-1 style mix: -2128831035 is the 32-bit FNV offset basis as a signed int and
 			// 16777619 is the FNV prime. The hash is ((basis * prime) ^ Radius.GetHashCode()) *
 			// prime ^ CrowdPart.GetHashCode(). Only the first product sits in an explicit
 			// unchecked block, so the later multiplications wrap only while the project keeps its
@@ -788,7 +788,7 @@ namespace Sdk.Ebx {
 			}
 			CrowdPropDataRaw d = (CrowdPropDataRaw)obj;
 			// The Vec3 fields are compared by value through their own Equals. The CString fields
-			// are compared through their string conversion.
+			// are compared by their text.
 			return object.Equals(this.PropOffsetRotation, d.PropOffsetRotation) && object.Equals(this.PropOffsetTranslation, d.PropOffsetTranslation) && this.PositionName == d.PositionName && this.PropTargetBoneName == d.PropTargetBoneName && this.PropOffsetScale == d.PropOffsetScale && this.PropTargetBoneIndex == d.PropTargetBoneIndex;
 		}
 

@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // FNV-1 style mixing: start from the offset basis 2166136261, then for each field
-            // multiply by the prime 16777619 and XOR in its hash. The unchecked cast lets the
+            // multiply by the prime 16777619 and XOR in its hash. unchecked lets the
             // multiply wrap instead of raising an overflow exception. Reordering the fields
             // changes the result.
             return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PositionX.GetHashCode()) * FNV1Hash.Prime ^ PositionY.GetHashCode()) * FNV1Hash.Prime ^ PositionZ.GetHashCode()) * FNV1Hash.Prime ^ Pad.GetHashCode()) * FNV1Hash.Prime ^ IsAwayHardcoreUltra.GetHashCode()) * FNV1Hash.Prime ^ IsSeatEmpty.GetHashCode()) * FNV1Hash.Prime ^ IsHomeHardcoreUltra.GetHashCode();

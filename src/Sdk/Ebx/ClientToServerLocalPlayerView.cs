@@ -90,8 +90,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The unchecked cast lets the seed and products wrap rather than overflow; field order
-            // changes the result.
+            // unchecked lets the seed product wrap rather than overflow; field order changes the
+            // result.
             return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ IsActive.GetHashCode()) * FNV1Hash.Prime ^ CameraPos.GetHashCode()) * FNV1Hash.Prime ^ CameraForward.GetHashCode()) * FNV1Hash.Prime ^ CameraFov.GetHashCode());
         }
     }

@@ -970,9 +970,8 @@ namespace Sdk.Ebx {
         /// in the next property's hash.
         /// </summary>
         public override int GetHashCode() {
-            // The unchecked cast is needed because 2166136261 is larger than int.MaxValue. The
-            // multiplications after it wrap modulo 2^32 in the default unchecked context rather
-            // than throwing.
+            // The multiplications wrap modulo 2^32 in the default unchecked context rather than
+            // throwing.
             int hash = FNV1Hash.Init;
             // GetHashCode is called directly on the six reference-typed properties. If a setter
             // has stored null in one of them, this method throws NullReferenceException, while

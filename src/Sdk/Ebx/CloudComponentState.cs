@@ -172,8 +172,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // 2166136261 does not fit in an int, so the unchecked cast wraps it to -2128831035.
-            // The bit pattern is unchanged and is the usual FNV offset basis.
+            // FNV1Hash.Init is the usual FNV offset basis 2166136261 as an int, -2128831035.
             var hash = FNV1Hash.Init;
             // "*" binds tighter than "^", so this is (hash * 16777619) ^ x. The multiply overflows
             // on almost every step and relies on the default unchecked arithmetic; a checked build

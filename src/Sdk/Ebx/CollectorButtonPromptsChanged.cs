@@ -34,8 +34,7 @@ namespace Sdk.Ebx {
     /// compares, keeping equal objects on equal hashes.
     /// </summary>
     public override int GetHashCode() {
-      // The list hash is cast to object so its reference hash is used, matching the reference
-      // comparison in Equals.
+      // The list's reference hash is used, matching the reference comparison in Equals.
       return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PromptData.GetHashCode()) * FNV1Hash.Prime ^ Entity.GetHashCode()) * FNV1Hash.Prime ^ PlayerId.GetHashCode());
     }
   }

@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// This is FNV-1a style mixing: it starts from the offset basis 2166136261 and multiplies
+		/// This is FNV-1 style mixing: it starts from the offset basis 2166136261 and multiplies
 		/// by the prime 16777619 at each step. unchecked lets the multiplication wrap on overflow
 		/// instead of throwing. Every field that Equals compares must be mixed in here as well, or
 		/// equal values could hash differently.

@@ -223,7 +223,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// This is an FNV-1a style fold. The seed -2128831035 is the offset basis 2166136261 read
+		/// This is an FNV-1 style fold. The seed -2128831035 is the offset basis 2166136261 read
 		/// as a signed int. Each step multiplies by the prime 16777619 and XORs in the next field's
 		/// hash.
 		/// </summary>

@@ -133,7 +133,7 @@ namespace Sdk.Ebx
             // build would throw.
             unchecked
             {
-                // 2166136261 does not fit in int; the cast reinterprets it as -2128831035.
+                // FNV1Hash.Init is 2166136261 as an int, -2128831035.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ RawColor.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ Asset.GetHashCode();

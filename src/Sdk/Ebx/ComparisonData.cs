@@ -197,7 +197,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// An FNV-1a style fold. It starts from offset basis 2166136261 (written as -2128831035 as
+        /// An FNV-1 style fold. It starts from offset basis 2166136261 (written as -2128831035 as
         /// an int) and multiplies by prime 16777619 before each xor. Unchecked int wraparound is
         /// expected.
         /// </summary>

@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style combining: offset basis -2128831035 and prime 16777619, applied per
+			// FNV-1 style combining: offset basis -2128831035 and prime 16777619, applied per
 			// field as hash = (hash * prime) ^ field. Arithmetic wraps on overflow. It uses
 			// exactly the fields compared in Equals, so equal samplers hash alike.
 			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.Filter.GetHashCode()) * FNV1Hash.Prime ^ this.Address.GetHashCode()) * FNV1Hash.Prime ^ this.BindPoint.GetHashCode();

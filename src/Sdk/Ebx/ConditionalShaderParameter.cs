@@ -49,7 +49,7 @@ namespace Sdk.Ebx
                 return false;
             }
             ConditionalShaderParameter d = (ConditionalShaderParameter)obj;
-            // Both values are cast to string, so the comparison is by text content, not by CString
+            // CString compares by text content, not by CString
             // identity.
             return Value == d.Value &&
                    ConditionalAsset == d.ConditionalAsset;

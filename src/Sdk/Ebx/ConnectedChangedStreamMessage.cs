@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // The starting value wraps to a negative int under the unchecked cast.
+                // FNV1Hash.Init is the offset basis as a negative int.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ this.IsConnected.GetHashCode();
                 return hash;

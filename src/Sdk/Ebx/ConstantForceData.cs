@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// Uses the FNV-1a style offset basis and prime over the same four fields that Equals
+		/// Uses the FNV-1 style offset basis and prime over the same four fields that Equals
 		/// compares, so equal objects get equal hashes. unchecked lets the multiply wrap around
 		/// instead of throwing on overflow.
 		/// </summary>

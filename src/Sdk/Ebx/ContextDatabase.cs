@@ -94,10 +94,10 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a style mix: it starts at the offset basis 2166136261 and multiplies by the
+            // FNV-1 style mix: it starts at the offset basis 2166136261 and multiplies by the
             // prime 16777619 around each XOR. Like Equals, it uses the lists' reference hashes, so
-            // the two stay consistent with each other. unchecked lets the cast and the
-            // multiplications wrap around instead of throwing.
+            // the two stay consistent with each other. unchecked lets the multiplications wrap
+            // around instead of throwing.
             return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ IsValid.GetHashCode()) * FNV1Hash.Prime) ^ Penalties.GetHashCode()) * FNV1Hash.Prime) ^ PackedPenalties.GetHashCode()) * FNV1Hash.Prime ^ WeightedInputSourcesFlags.GetHashCode();
         }
 

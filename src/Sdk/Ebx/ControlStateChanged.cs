@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a style constants; unchecked allows the multiplications to wrap around
+				// FNV-1 style constants; unchecked allows the multiplications to wrap around
 				// instead of throwing.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ EntityHandle.GetHashCode();

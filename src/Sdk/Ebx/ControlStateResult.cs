@@ -54,8 +54,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// Starts from the FNV offset basis and mixes each flag in with the FNV prime. The
-				// cast reinterprets the uint's bits as a negative int.
+				// Starts from the FNV offset basis and mixes each flag in with the FNV prime.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ Pressed.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ Hovered.GetHashCode();

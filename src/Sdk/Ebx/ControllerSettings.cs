@@ -232,8 +232,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			// The cast goes through CString's conversion, so a null __id ends up compared as a
-			// string here.
+			// CString compares with "" by its text.
 			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)

@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mix: start at offset basis 2166136261, multiply by prime 16777619, then XOR
+        /// FNV-1 style mix: start at offset basis 2166136261, multiply by prime 16777619, then XOR
         /// each field hash; the multiplication wraps in unchecked context.
         /// </summary>
         public override Int32 GetHashCode()

@@ -1007,7 +1007,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			CoreSettings d = (CoreSettings)obj;
-			// String-typed fields are compared after conversion to string, which gives ordinal
+			// String-typed fields are compared by their text, which gives ordinal
 			// string equality. The scalar, enum and flag fields use their built-in ==. For Single
 			// fields that means NaN never equals NaN, so a record holding NaN is not equal even to
 			// itself.

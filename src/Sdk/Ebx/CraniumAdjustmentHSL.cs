@@ -73,8 +73,8 @@ public class CraniumAdjustmentHSL
     {
         unchecked
         {
-            // 2166136261 and 16777619 are the FNV offset basis and prime. 2166136261 does not fit
-            // in an int, so the cast relies on unchecked wrapping.
+            // 2166136261 and 16777619 are the FNV offset basis and prime; FNV1Hash.Init holds the
+            // basis as an int.
             int hashCode = FNV1Hash.Init;
             // Each step multiplies and then XORs, in the FNV-1 order, so the order Lightness, Hue,
             // Saturation changes the result.

@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            // FNV-1a style constants; the seed is cast unchecked because it exceeds int.MaxValue.
+            // FNV-1 style constants; FNV1Hash.Init is the offset basis as an int.
 
             int hash = FNV1Hash.Init;
             // Multiplication wraps silently unless the project enables checked arithmetic, which

@@ -234,9 +234,9 @@ namespace Sdk.Ebx {
     /// The result depends on field order, so reordering these lines changes every hash.
     /// </summary>
     public override int GetHashCode() {
-      // unchecked lets hash * p wrap around instead of throwing on overflow.
+      // unchecked lets the multiply wrap around instead of throwing on overflow.
       unchecked {
-        // The cast keeps the bit pattern of 2166136261, which is above int.MaxValue.
+        // FNV1Hash.Init keeps the bit pattern of 2166136261 in an int.
         int hash = FNV1Hash.Init;
 
         hash = (hash * FNV1Hash.Prime) ^ this.FSlider.GetHashCode();

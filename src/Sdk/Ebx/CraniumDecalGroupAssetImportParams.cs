@@ -81,8 +81,7 @@ namespace Sdk.Ebx
         }
         protected virtual CString GetId()
         {
-            // The comparison casts to string, so it tests the stored text and an empty id falls
-            // back to the type name.
+            // CString compares by its stored text, so an empty id falls back to the type name.
             if (__id == "")
             {
                 // With the global option on, a class in module "X" shows as

@@ -42,15 +42,15 @@ namespace Sdk.Ebx
         }
         
         /// <summary>
-        /// Combines the fields in declaration order with the FNV-1a offset basis and prime, so
+        /// Combines the fields in declaration order with the FNV-1 offset basis and prime, so
         /// reordering these lines changes every hash.
         /// </summary>
         public override int GetHashCode()
         {
             unchecked
             {
-                // 2166136261 exceeds int.MaxValue, so the cast wraps to a negative value inside
-                // unchecked; the multiplications below also wrap rather than throw.
+                // FNV1Hash.Init is the offset basis as a negative int; the multiplications below wrap
+                // rather than throw.
                 int h = FNV1Hash.Init;
                 h = (h * FNV1Hash.Prime) ^ DefaultFacialHairColors.GetHashCode();
                 h = (h * FNV1Hash.Prime) ^ DefaultHeadHairColors.GetHashCode();

@@ -73,7 +73,7 @@ namespace Sdk.Ebx
             if (obj is null) return false;
             if (!(obj is CraniumDefaultPresetConfig)) return false;
             CraniumDefaultPresetConfig o = (CraniumDefaultPresetConfig)obj;
-            // Strings are compared after casting to string, so the comparison is by text content,
+            // CStrings compare by text content,
             // not by CString instance.
             return DefaultIconTexture == o.DefaultIconTexture && PresetStringId == o.PresetStringId && SlotName == o.SlotName && LineupPresetStringId == o.LineupPresetStringId && CustomPresetStringId == o.CustomPresetStringId && NonePreset == o.NonePreset && CustomIconTexture == o.CustomIconTexture && CategoryStringId == o.CategoryStringId && RandomPresetStringId == o.RandomPresetStringId;
         }

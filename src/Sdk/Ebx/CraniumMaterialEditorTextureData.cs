@@ -65,9 +65,9 @@ namespace Sdk.Ebx
             unchecked // Overflow is fine, just wrap
             {
                 int hash = FNV1Hash.Init;
-                // FNV-1a style mixing with the offset basis 2166136261 and the prime 16777619.
-                // This calls TextureName.GetHashCode directly, whereas Equals compares the strings
-                // through a cast.
+                // FNV-1 style mixing with the offset basis 2166136261 and the prime 16777619.
+                // This calls TextureName.GetHashCode directly, whereas Equals compares the names
+                // with CString's == operator.
                 hash = hash * FNV1Hash.Prime ^ TextureName.GetHashCode();
                 hash = hash * FNV1Hash.Prime ^ MipMapCount.GetHashCode();
                 hash = hash * FNV1Hash.Prime ^ Width.GetHashCode();

@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			CraniumPopupClosedEventData craniumPopupClosedEventData = (CraniumPopupClosedEventData)obj;
-			// Strings are compared through their string conversion, so two different CString
+			// CStrings compare by their text, so two different CString
 			// instances with the same text are equal.
 			return this.StringData == craniumPopupClosedEventData.StringData && this.ButtonActionType == craniumPopupClosedEventData.ButtonActionType && this.PopupId == craniumPopupClosedEventData.PopupId && this.IntData == craniumPopupClosedEventData.IntData;
 		}

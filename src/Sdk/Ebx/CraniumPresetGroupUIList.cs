@@ -38,10 +38,10 @@ namespace Sdk.Ebx {
 	  }
 	  public override int GetHashCode() {
 		unchecked {
-			// 2166136261 and 16777619 are the 32-bit FNV offset basis and prime. The cast to int
-			// wraps the basis to a negative value inside unchecked, and each step multiplies then
-			// XORs one field hash. For example, with a first field hash of 0 the result is just
-			// the wrapped basis times 16777619, truncated to 32 bits.
+			// 2166136261 and 16777619 are the 32-bit FNV offset basis and prime; FNV1Hash.Init
+			// holds the basis as a negative int, and each step multiplies then XORs one field
+			// hash. For example, with a first field hash of 0 the result is just the basis times
+			// 16777619, truncated to 32 bits.
 			int hash = FNV1Hash.Init;
 			// The hash uses the list's reference hash, not its elements, which keeps it consistent
 			// with Equals. Replacing the list through the setter changes the hash, so an instance

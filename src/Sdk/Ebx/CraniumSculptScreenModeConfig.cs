@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode()
         {
             unchecked {
-                // These are the FNV-1a offset basis and prime. unchecked lets the multiply wrap
+                // These are the FNV-1 offset basis and prime. unchecked lets the multiply wrap
                 // without an overflow exception.
                 int result = FNV1Hash.Init;
                 // Hashing the list uses its reference hash, which agrees with the reference

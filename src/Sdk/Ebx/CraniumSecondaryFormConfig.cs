@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             CraniumSecondaryFormConfig casted = (CraniumSecondaryFormConfig)obj;
-            // Casting to string compares the text, not the CString instances.
+            // CString's == compares the text, not the CString instances.
             return DisplayName == casted.DisplayName &&
                    Region == casted.Region;
         }
@@ -37,8 +37,7 @@ namespace Sdk.Ebx {
         {
             unchecked {
                 int result = FNV1Hash.Init;
-                // This throws if DisplayName is null, though Equals tolerates a null name through
-                // the string cast.
+                // This throws if DisplayName is null.
                 result = (result * FNV1Hash.Prime) ^ DisplayName.GetHashCode();
                 result = (result * FNV1Hash.Prime) ^ Region.GetHashCode();
                 return result;

@@ -134,8 +134,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // unchecked lets the multiplications wrap on overflow instead of throwing. It also
-            // allows the cast of 2166136261, which exceeds int.MaxValue, to int.
+            // unchecked lets the multiplications wrap on overflow instead of throwing.
             unchecked
             {
                 // FNV-1 pattern: start from the offset basis 2166136261, then for each field

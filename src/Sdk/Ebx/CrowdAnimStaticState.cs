@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 			// exception in a checked build.
 			unchecked
 			{
-				// The cast reinterprets the unsigned basis as a signed int, giving -2128831035.
+				// FNV1Hash.Init is the unsigned basis as a signed int, -2128831035.
 				int hashCode = FNV1Hash.Init;
 				hashCode = (hashCode * FNV1Hash.Prime) ^ TranslationScaleCorrection.GetHashCode();
 				hashCode = (hashCode * FNV1Hash.Prime) ^ AnimCodeOps.GetHashCode();

@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            // FNV-1a-style mixing: -2128831035 is 2166136261 read as int, and 16777619 is the FNV
+            // FNV-1-style mixing: -2128831035 is 2166136261 read as int, and 16777619 is the FNV
             // prime. Each step multiplies by the prime, then XORs the next field's hash. unchecked
             // lets the multiplications wrap instead of throwing, for example when -2128831035 *
             // 16777619 overflows int.

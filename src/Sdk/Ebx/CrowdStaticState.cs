@@ -882,8 +882,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override Int32 GetHashCode()
         {
-            // The seed 2166136261 does not fit in Int32, so the unchecked cast reinterprets the
-            // bits as -2128831035.
+            // FNV1Hash.Init is the seed 2166136261 as an Int32, -2128831035.
             Int32 hash = FNV1Hash.Init;
             unchecked
             {

@@ -97,7 +97,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // The hash uses the FNV-1a constants: it starts from the offset basis times the prime,
+            // The hash uses the FNV-1 constants: it starts from the offset basis times the prime,
             // then xors each field in and multiplies. The order matters, so reordering fields
             // changes every stored hash.
             return ((((unchecked(FNV1Hash.Init * (int)16777619u) ^  this.ValronoGroup.GetHashCode()) * FNV1Hash.Prime ^  this.PlanarShadowValronoGroup.GetHashCode()) * FNV1Hash.Prime ^  this.ValronoScale.GetHashCode()) * FNV1Hash.Prime ^  this.FieldFlagChanged0.GetHashCode());

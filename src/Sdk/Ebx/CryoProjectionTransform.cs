@@ -71,8 +71,8 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The 2166136261 cast and the multiplications overflow int, so they must stay
-			// unchecked to wrap instead of throwing.
+			// The multiplications overflow int, so they must stay unchecked to wrap instead of
+			// throwing.
 			unchecked
 			{
 				int h = FNV1Hash.Init;

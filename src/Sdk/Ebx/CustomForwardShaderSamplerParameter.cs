@@ -305,7 +305,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // The hash calls Description.GetHashCode and Name.GetHashCode directly, so a null
-            // CString throws here although Equals only compares through casts.
+            // CString throws here.
             return ((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)
                 ^ this.Description.GetHashCode()) * FNV1Hash.Prime
                 ^ this.Name.GetHashCode()) * FNV1Hash.Prime

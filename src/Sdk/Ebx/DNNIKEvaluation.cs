@@ -48,7 +48,7 @@ namespace Sdk.Ebx
             // Multiplication wraps in unchecked, so large hashes overflow instead of throwing.
             unchecked
             {
-                // FNV-style seed and prime: each field is folded in as hash times p, then XOR with
+                // FNV-style seed and prime: each field is folded in as hash times the prime, then XOR with
                 // the field's hash.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ X.GetHashCode();

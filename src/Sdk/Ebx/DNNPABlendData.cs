@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		    // FNV-1 style: multiply by the prime, then XOR in each field hash. Reordering these
 		    // lines changes every stored hash value.
 		    unchecked { // Overflow is fine, just wrap
-		        // 2166136261 does not fit in an int, so the unchecked cast makes it -2128831035.
+		        // FNV1Hash.Init is 2166136261 as an int, -2128831035.
 		        int hash = FNV1Hash.Init;
 		
 		        // Each of the ten steps folds in one float's hash. Two fields swapping values

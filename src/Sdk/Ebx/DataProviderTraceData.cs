@@ -64,8 +64,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		public override int GetHashCode() {
 			unchecked {
-				// The cast reinterprets the 32-bit offset basis as a negative int, which the
-				// unchecked context permits.
+				// FNV1Hash.Init is the 32-bit offset basis as a negative int.
 				int result = FNV1Hash.Init;
 				result = (result * FNV1Hash.Prime) ^ DebugProviderName.GetHashCode();
 				result = (result * FNV1Hash.Prime) ^ DebugText.GetHashCode();

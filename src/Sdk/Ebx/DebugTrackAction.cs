@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId()
 		{
-			// The cast compares text content, so only an exactly empty id triggers the fallback.
+			// CString compares by its text, so only an exactly empty id triggers the fallback.
 			if (__id == "")
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)

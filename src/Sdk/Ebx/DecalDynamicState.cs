@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing: start at 2166136261 and multiply by 16777619 per field; unchecked
+		/// FNV-1 style mixing: start at 2166136261 and multiply by 16777619 per field; unchecked
 		/// lets the product wrap instead of throwing.
 		/// </summary>
 		public override int GetHashCode()

@@ -59,8 +59,8 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                // Inside unchecked, the cast turns 2166136261 into a negative int instead of
-                // failing at compile time; multiplication overflow then wraps silently.
+                // FNV1Hash.Init is 2166136261 as a negative int; multiplication overflow wraps
+                // silently.
                 int hash = FNV1Hash.Init;
 
                 hash = (hash * FNV1Hash.Prime) ^ this.Platform.GetHashCode();

@@ -147,7 +147,7 @@ namespace Sdk.Ebx {
             return (this.Direction==d.Direction)&&(this.TurbulenceMultiplier==d.TurbulenceMultiplier)&&(this.MicroVariation==d.MicroVariation)&&(this.Id==d.Id)&&(this.Variation==d.Variation)&&(this.DirectionVariationMultiplier==d.DirectionVariationMultiplier)&&(this.OscillationFrequency==d.OscillationFrequency)&&(this.OscillationAmplitude==d.OscillationAmplitude)&&(this.Strength==d.Strength)&&(this.VariationRate==d.VariationRate)&&(this.TurbulenceScale==d.TurbulenceScale)&&(this.FieldFlagChanged0==d.FieldFlagChanged0);
         }
         /// <summary>
-        /// FNV-1a style combining: start from the offset basis -2128831035, then for each field
+        /// FNV-1 style combining: start from the offset basis -2128831035, then for each field
         /// multiply by the prime 16777619 and XOR in the field's hash. The unchecked block lets the
         /// multiplication wrap around instead of throwing on overflow.
         /// </summary>

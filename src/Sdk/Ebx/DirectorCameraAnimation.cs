@@ -576,8 +576,7 @@ namespace Sdk.Ebx
             // relies on that wrap.
             unchecked
             {
-                // 2166136261 is the 32-bit FNV offset basis. It exceeds int.MaxValue, so the cast
-                // reinterprets its bits as a negative int.
+                // 2166136261 is the 32-bit FNV offset basis; FNV1Hash.Init holds it as a negative int.
                 int hash = FNV1Hash.Init;
                 // List hashes here are taken from the list objects, not their contents, matching
                 // the reference comparison in Equals. Any track set to null makes this call throw

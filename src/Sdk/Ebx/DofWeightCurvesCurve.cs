@@ -50,8 +50,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-style seed 2166136261 and prime 16777619. The seed exceeds int.MaxValue, so
-				// the cast relies on the unchecked block and wraps to a negative int.
+				// FNV-style seed 2166136261 and prime 16777619; FNV1Hash.Init holds the seed as a
+				// negative int.
 				var hash = FNV1Hash.Init;
 				// Multiply before xor; unchecked lets the multiplication wrap instead of throwing.
 				hash = (hash * FNV1Hash.Prime) ^ Start.GetHashCode();

@@ -962,8 +962,7 @@ namespace Sdk.Ebx {
 			// The multiplications overflow Int32 on almost every step. unchecked keeps them
 			// wrapping instead of throwing when the project builds with overflow checking on.
 			unchecked {
-				// 2166136261 does not fit in int. The cast reinterprets its bits, giving
-				// -2128831035 as the starting value.
+				// FNV1Hash.Init is 2166136261 as an int, -2128831035, the starting value.
 				int hash = FNV1Hash.Init;
 				// This calls the nested object's own GetHashCode, matching its Equals. If this slot
 				// holds null, this line throws.

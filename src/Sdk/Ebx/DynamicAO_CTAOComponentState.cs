@@ -255,7 +255,7 @@ public class DynamicAO_CTAOComponentState
     }
 
     /// <summary>
-    /// FNV-1a style mix: the offset basis is multiplied by the prime, then each field's hash is
+    /// FNV-1 style mix: the offset basis is multiplied by the prime, then each field's hash is
     /// XORed in and multiplied again. The unchecked context lets the products wrap instead of
     /// throwing.
     /// </summary>

@@ -61,8 +61,8 @@ namespace Sdk.Ebx {
         /// giving "TormetroBroadcastingShared.DynamicCullTagEntry"; otherwise it is the bare type name.
         /// </summary>
         protected virtual CString GetId() {
-            // This compares against "" through the CString-to-string conversion, so the result
-            // depends on what that conversion yields for an unset CString.
+            // This compares against "" through CString's == operator, so the result
+            // depends on what that operator gives for an unset CString.
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());

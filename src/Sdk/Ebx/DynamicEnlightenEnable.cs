@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // Standard FNV-1a offset basis and prime, applied per field; unchecked lets the
+                // Standard FNV-1 offset basis and prime, applied per field; unchecked lets the
                 // multiply wrap instead of throwing on overflow.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ Enable.GetHashCode();

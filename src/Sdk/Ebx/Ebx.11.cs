@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // The seed and multiplier are the 32-bit FNV-1a offset basis and prime; each field is
+            // The seed and multiplier are the 32-bit FNV-1 offset basis and prime; each field is
             // XORed in and the product multiplied again, wrapping silently under unchecked. Name
             // and ColliderName are dereferenced here, so a null CString throws, although Equals
             // compares them through string casts.

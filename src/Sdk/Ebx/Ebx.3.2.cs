@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a 32-bit offset basis written as a signed int; 16777619 is the FNV prime. Each
+			// FNV-1 32-bit offset basis written as a signed int; 16777619 is the FNV prime. Each
 			// field is folded in as multiply-then-xor, so swapping the order of these lines
 			// changes every hash value, though equality stays the same.
 			int hash = FNV1Hash.Init;

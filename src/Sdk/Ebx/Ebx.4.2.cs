@@ -549,7 +549,7 @@ namespace Sdk.Ebx {
 		}
 		public override int GetHashCode()
 		{
-			// FNV-1a style fold: start from the offset basis 2166136261, multiply by the prime
+			// FNV-1 style fold: start from the offset basis 2166136261, multiply by the prime
 			// 16777619, then XOR each field's hash in FieldIndex order. Equals compares the same
 			// two fields, so equal instances always hash alike; a field added to one method must
 			// be added to the other.

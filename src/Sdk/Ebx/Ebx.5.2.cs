@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             IntMapPair other = (IntMapPair)obj;
-            // Both Event values are cast to string before comparing, so two pairs are equal when
+            // Both Event values compare by text, so two pairs are equal when
             // their text and Key match, even if they hold distinct CString instances. Any change
             // to this rule must keep GetHashCode in step, or lookups in hashed collections will
             // miss.
@@ -278,9 +278,9 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode()
         {
-            // The hash folds both fields in FNV-1a style: it starts from the 32-bit FNV offset
-            // basis 2166136261 and uses the FNV prime 16777619. The basis is cast to int, so it
-            // becomes negative, and the first product is computed inside unchecked so that it may
+            // The hash folds both fields in FNV-1 style: it starts from the 32-bit FNV offset
+            // basis 2166136261 and uses the FNV prime 16777619. The basis is held as a negative
+            // int, and the first product is computed inside unchecked so that it may
             // wrap around. Event and Key are mixed in that order, so two pairs with the fields
             // swapped in value still hash differently.
             return ((unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Event.GetHashCode()) * FNV1Hash.Prime) ^ Key.GetHashCode());

@@ -214,8 +214,8 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// The hash folds each field into an FNV-style chain: start from the 32-bit offset
-			// basis 2166136261 cast to int, multiply by the prime 16777619 and XOR the next
-			// field's hash. The unchecked cast lets the basis wrap into a negative int instead of
+			// basis 2166136261 as an int, multiply by the prime 16777619 and XOR the next
+			// field's hash. unchecked lets the constant product wrap instead of
 			// failing to compile as a constant overflow.
 			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ PlayerIndex.GetHashCode()) * FNV1Hash.Prime ^ PlayerID.GetHashCode();
 		}
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// ChannelName.GetHashCode is called on the field directly, so a record whose name was
-			// never assigned can fail here even though Equals compares through a string cast.
+			// never assigned can fail here.
 			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ChannelName.GetHashCode()) * FNV1Hash.Prime ^ Weight.GetHashCode();
 		}
 	}

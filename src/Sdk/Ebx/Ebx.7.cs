@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		/// in a hashed collection.
 		/// </summary>
 		public override int GetHashCode() {
-			// FNV-1a style fold: -2128831035 is the 32-bit offset basis 2166136261 read as a
+			// FNV-1 style fold: -2128831035 is the 32-bit offset basis 2166136261 read as a
 			// signed int (2166136261 - 4294967296), and 16777619 is the FNV prime. Their product
 			// overflows int, and as a constant expression it would not compile without unchecked.
 			// The list is hashed by its reference to agree with Equals.

@@ -131,8 +131,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a offset basis; the unchecked block lets the 2166136261 literal wrap to a
-				// negative int instead of failing the cast.
+				// FNV-1 offset basis 2166136261 as a negative int.
 				int hash = FNV1Hash.Init;
 				// One FNV-style mix step over the single field, so two refs that compare equal in
 				// Equals also hash equal; add any new compared field here too.

@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             // If the id was never set, this compares an uninitialised CString, so the result
-            // depends on how CString converts to string.
+            // depends on how CString compares it with "".
             if (__id != "")
                 return this.__id;
             if (GlobalAttributes.DisplayModuleInClassId) {

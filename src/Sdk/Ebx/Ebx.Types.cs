@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style seed and prime, but each step multiplies before XOR, and the product
+			// FNV-1 style seed and prime: each step multiplies before XOR, and the product
 			// wraps rather than throwing, as long as the project leaves overflow checking off.
 			// Fields are mixed in declaration order, so reordering these lines changes every
 			// stored hash.

@@ -454,8 +454,8 @@ namespace Sdk.Ebx
             }
 
             global::Sdk.Ebx.BoneNameOverride tmp = (global::Sdk.Ebx.BoneNameOverride)obj;
-            // Both names are cast to string before comparing, so two distinct CString instances
-            // holding the same text compare equal.
+            // CString compares by its text, so two distinct CString instances holding the same
+            // text compare equal.
             return this.OverrideBoneName == tmp.OverrideBoneName && this.BoneIndex == tmp.BoneIndex;
         }
 

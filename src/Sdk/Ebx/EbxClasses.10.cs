@@ -133,8 +133,8 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			// These are the 32-bit FNV offset basis and prime. 2166136261 does not fit an int, so
-			// unchecked reinterprets it as -2128831035. Keep the fields in the same order in
+			// These are the 32-bit FNV offset basis and prime; FNV1Hash.Init holds 2166136261 as
+			// -2128831035. Keep the fields in the same order in
 			// Equals and GetHashCode so the two stay consistent.
 			// Each step multiplies by the prime and then XORs in the next field, so reordering the
 			// terms changes every hash value. Overflow wraps silently because checked arithmetic

@@ -1100,7 +1100,7 @@ namespace Sdk.Ebx {
         }
         public override int GetHashCode()
         {
-            // FNV-1a style mix: seed -2128831035 (2166136261 as unsigned) times prime 16777619,
+            // FNV-1 style mix: seed -2128831035 (2166136261 as unsigned) times prime 16777619,
             // then each field is XORed in and multiplied again. The unchecked context lets the
             // products wrap instead of throwing. The fields and their order match Equals, so equal
             // subsets always hash equally; adding a field to one means adding it to the other.

@@ -367,7 +367,7 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			// FNV-1a-style offset basis and prime, folded over every field that Equals compares;
+			// FNV-1-style offset basis and prime, folded over every field that Equals compares;
 			// fields must be added here and to Equals together or equal records could hash
 			// differently.
 			int h = FNV1Hash.Init;

@@ -238,7 +238,7 @@ namespace Sdk.Ebx
         public override bool Equals(object obj) => obj == null || !(obj is NetSizeRange other) ? false : object.Equals(Range, other.Range) && NetSize == other.NetSize;
 
         /// <summary>
-        /// Mixes fields with the FNV-1a prime and offset basis, so the result depends on field
+        /// Mixes fields with the FNV-1 prime and offset basis, so the result depends on field
         /// order: swapping Range and NetSize changes the hash. It must stay consistent with Equals,
         /// which compares the same two fields.
         /// </summary>

@@ -450,7 +450,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a style seed (offset basis 2166136261, cast to int as -2128831035) mixed
+				// FNV-1 style seed (offset basis 2166136261, as the int -2128831035) mixed
 				// with the 32-bit FNV prime 16777619 below; unchecked lets each multiply wrap
 				// instead of throwing OverflowException in checked builds.
 				int hash = FNV1Hash.Init;

@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		{ 
 			unchecked
 			{
-				// Hash starts from the 32-bit FNV offset basis cast to int and multiplies by the
+				// Hash starts from the 32-bit FNV offset basis as an int and multiplies by the
 				// FNV prime; unchecked lets the multiply wrap instead of throwing on overflow.
 				return FNV1Hash.Init * FNV1Hash.Prime ^ this.PlayerId.GetHashCode();
 			}
@@ -973,7 +973,7 @@ namespace Sdk.Ebx
 				return false;
 			} 
 			OnScreenshotComparisonFailed d = (OnScreenshotComparisonFailed)obj;
-			// Screenshot names are compared after conversion to string, so two CString instances
+			// Screenshot names compare by text, so two CString instances
 			// holding the same text count as equal.
 			return object.Equals(EntityHandle, d.EntityHandle) && ScreenshotName == d.ScreenshotName;
 		}

@@ -526,8 +526,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// The hash starts from 2166136261 and multiplies by 16777619, the 32-bit FNV-1a
-				// offset basis and prime. The cast to int only reinterprets the bits, and
+				// The hash starts from 2166136261 and multiplies by 16777619, the 32-bit FNV-1
+				// offset basis and prime. FNV1Hash.Init holds the basis as an int, and
 				// unchecked lets each multiply wrap instead of throwing OverflowException.
 				int hash = FNV1Hash.Init;
 				// The fields are mixed in the same order Equals compares them, so records that
@@ -666,7 +666,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// This uses the same FNV-1a scheme as the message types: start from the offset
+				// This uses the same FNV-1 scheme as the message types: start from the offset
 				// basis, multiply by the prime, then XOR in each field, with wrapping arithmetic.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ ColourModifier.GetHashCode();

@@ -1145,7 +1145,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Combines the three members in FNV-1a style. -2128831035 is the 32-bit FNV offset basis
+		/// Combines the three members in FNV-1 style. -2128831035 is the 32-bit FNV offset basis
 		/// as a signed int, and 16777619 is the FNV prime. Equal parameters must hash equally, so
 		/// this has to use the same three members that Equals compares.
 		/// </summary>

@@ -981,7 +981,7 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			// Names are compared as strings after casting, so two ports whose names hold the same
+			// Names compare by text, so two ports whose names hold the same
 			// text are equal even when the CString instances differ.
 			return this.Name == other.Name
 				&& this.Realm == other.Realm;
@@ -992,8 +992,7 @@ namespace Sdk.Ebx
 			unchecked
 			{
 				int hash = FNV1Hash.Init;
-				// Calls GetHashCode on Name directly, so a null Name throws here, while Equals
-				// compares it only after the string cast.
+				// Calls GetHashCode on Name directly, so a null Name throws here.
 				hash = (hash * FNV1Hash.Prime) ^ this.Name.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ this.Realm.GetHashCode();
 				return hash;

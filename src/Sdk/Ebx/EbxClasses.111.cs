@@ -560,7 +560,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style combine over the same three floats that Equals compares, so equal
+			// FNV-1 style combine over the same three floats that Equals compares, so equal
 			// entries always hash alike. The multiply is unchecked, so overflow wraps instead of
 			// throwing.
 			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ OutputValue.GetHashCode()) * FNV1Hash.Prime ^ RangeStart.GetHashCode()) * FNV1Hash.Prime ^ RangeEnd.GetHashCode();
@@ -1042,7 +1042,7 @@ namespace Sdk.Ebx
 			{
 				return __id;
 			}
-			// Name is cast to string for the comparison, so only a non-empty Name is used; an
+			// CString compares with "" by its text, so only a non-empty Name is used; an
 			// empty one falls through to the class-based Id.
 			if (_Name != "")
 			{

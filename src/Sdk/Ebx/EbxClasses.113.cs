@@ -366,9 +366,8 @@ public class ResourceRefStaticState
 	}
 	public override int GetHashCode()
 	{
-		// Seeds the hash with the 32-bit FNV offset basis; the unchecked cast is needed because
-		// 2166136261 exceeds int.MaxValue and would not compile as a constant conversion
-		// otherwise, giving -2128831035.
+		// Seeds the hash with the 32-bit FNV offset basis, which FNV1Hash.Init holds as
+		// -2128831035.
 		var hash = FNV1Hash.Init;
 		// Each step multiplies by the FNV prime 16777619 then XORs one member; overflow wraps
 		// silently, and the order of members changes the result, so keep it matching the field

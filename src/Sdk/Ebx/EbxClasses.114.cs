@@ -90,8 +90,8 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style mixing: start from the 32-bit offset basis, then for each field
-			// multiply by 16777619 and XOR in that field's hash. The cast reinterprets 2166136261
+			// FNV-1 style mixing: start from the 32-bit offset basis, then for each field
+			// multiply by 16777619 and XOR in that field's hash. FNV1Hash.Init is 2166136261
 			// as the int -2128831035.
 			int hash = FNV1Hash.Init;
 			// Products wrap modulo 2^32 rather than throw, unless the project enables checked

@@ -408,8 +408,8 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Hashing starts from 2166136261 and multiplies by 16777619 before each XOR. The first
-			// step gives unchecked((int)2166136261u) = -2128831035, and the multiply wraps
+			// Hashing starts from 2166136261 and multiplies by 16777619 before each XOR.
+			// FNV1Hash.Init is -2128831035, and the multiply wraps
 			// silently. Reordering these lines changes every hash, so keep them in the same order
 			// as the comparisons in Equals.
 			int hash = FNV1Hash.Init;
@@ -755,7 +755,7 @@ namespace Sdk.Ebx
 			}
 			RimeScreenImplStaticState rimeScreenImplStaticState = (RimeScreenImplStaticState)obj;
 			// ScreenData and RenderTarget are compared with the PointerRef inequality operator
-			// (a value comparison), while DebugName is cast to string and compared by text. Two
+			// (a value comparison), while DebugName is compared by text. Two
 			// distinct CString instances with the same characters therefore count as equal.
 			if (ScreenData != rimeScreenImplStaticState.ScreenData || DebugName != rimeScreenImplStaticState.DebugName || RenderTarget != rimeScreenImplStaticState.RenderTarget || !object.Equals(ScreenSamplerSettings, rimeScreenImplStaticState.ScreenSamplerSettings) || FieldFlagChanged0 != rimeScreenImplStaticState.FieldFlagChanged0 || FieldOfView != rimeScreenImplStaticState.FieldOfView || RenderPass != rimeScreenImplStaticState.RenderPass || ViewId != rimeScreenImplStaticState.ViewId || LocalPlayerId != rimeScreenImplStaticState.LocalPlayerId || ZPlane != rimeScreenImplStaticState.ZPlane || ProjectionMode != rimeScreenImplStaticState.ProjectionMode || Compartment != rimeScreenImplStaticState.Compartment || UseGameViewProjection != rimeScreenImplStaticState.UseGameViewProjection || CenterScreen != rimeScreenImplStaticState.CenterScreen || ApplyRenderTargetSorting != rimeScreenImplStaticState.ApplyRenderTargetSorting || CreateRenderTargetStencil != rimeScreenImplStaticState.CreateRenderTargetStencil || (object)RenderViewHandle != rimeScreenImplStaticState.RenderViewHandle || (object)RootWidget != rimeScreenImplStaticState.RootWidget)
 			{

@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
 
         /// <span class='label label-red2 font-bold'>EBX FIELD HASHING METHOD</span>
         public override int GetHashCode() {
-            // Combines the fields with FNV-1a style mixing: start from the offset basis
+            // Combines the fields with FNV-1 style mixing: start from the offset basis
             // -2128831035 (0x811C9DC5), then for each field multiply by the prime 16777619
             // (0x01000193) and xor in that field's hash. The first multiply is folded into the
             // seed, so with FieldFlagChanged0 = 0 the first step yields unchecked(-2128831035 *
@@ -398,7 +398,7 @@ namespace Sdk.Ebx {
 
         /// <span class='label label-red2 font-bold'>EBX FIELD HASHING METHOD</span>
         public override int GetHashCode() {
-            // Uses the same FNV-1a style chain as the grid list state, mixing in the same eleven
+            // Uses the same FNV-1 style chain as the grid list state, mixing in the same eleven
             // fields that Equals compares, in the same order. Float fields use float.GetHashCode,
             // which is consistent with the == comparison in Equals except for NaN. NaN never
             // compares equal, so an object holding NaN is not equal to itself.

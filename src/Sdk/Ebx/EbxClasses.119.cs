@@ -275,8 +275,7 @@ namespace Sdk.Ebx
     		// instead of throwing when the project builds with overflow checking.
     		unchecked
     		{
-    			// The starting value does not fit in int, so the cast reinterprets its bits as a
-    			// negative int; that needs the unchecked context above.
+    			// FNV1Hash.Init is the starting value as a negative int.
     			int hash = FNV1Hash.Init;
     			
     			// The first step mixes into the fixed seed, so an entry with all default fields

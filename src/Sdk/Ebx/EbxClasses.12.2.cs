@@ -98,7 +98,7 @@ namespace Sdk.Ebx
             }
 
             PlayerStatElement pe = (PlayerStatElement)obj;
-            // Equality compares ActorName through its string conversion and all three other fields
+            // Equality compares ActorName by its text and all three other fields
             // by value, so two elements with the same text and values are equal even when the
             // CString instances differ.
             return (this.ActorName == pe.ActorName) && (this.PlayerStatValue == pe.PlayerStatValue) && (this.PlayerStatType == pe.PlayerStatType) && (this.PlayerStatPeriod == pe.PlayerStatPeriod);

@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// This uses the FNV-1a offset basis and prime, with each field's hash XORed in after a
+		/// This uses the FNV-1 offset basis and prime, with each field's hash XORed in after a
 		/// multiply. Field order matters: swapping ScrollPosition and ScrollSpeed changes the
 		/// result even for the same values.
 		/// </summary>

@@ -795,8 +795,8 @@ public class SetPieceIndicatorFrame : DataContainer
     /// </summary>
     protected virtual CString GetId()
     {
-        // Only an explicitly empty id triggers the fallback; the comparison goes through the
-        // string conversion of CString.
+        // Only an explicitly empty id triggers the fallback; CString compares with "" by its
+        // text.
         if (__id == "")
         {
             if (GlobalAttributes.DisplayModuleInClassId)

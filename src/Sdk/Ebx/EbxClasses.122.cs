@@ -260,15 +260,15 @@ namespace Sdk.Ebx
             }
 
             ShaderSamplerParameterBase b = (ShaderSamplerParameterBase)obj;
-            // Name is compared after casting both sides to string, so two CString values holding
+            // Name compares by text, so two CString values holding
             // the same text count as equal. Any field added to this class must be added here and
             // to GetHashCode in the same position, or equal objects can hash differently.
             return (Name == b.Name && TextureType == b.TextureType && SampleCount == b.SampleCount && AddressU == b.AddressU && AddressW == b.AddressW && AddressV == b.AddressV && ValueType == b.ValueType && MagFilter == b.MagFilter && TextureFormat == b.TextureFormat && BorderColor == b.BorderColor && MinFilter == b.MinFilter && MipFilter == b.MipFilter && AnisotropicQuality == b.AnisotropicQuality && HwPcfFilterEnable == b.HwPcfFilterEnable);
         }
         public override int GetHashCode()
         {
-            // The hash folds every field Equals compares, FNV-1a style: start from the offset
-            // basis 2166136261 cast to int, then for each field multiply by the prime 16777619 and
+            // The hash folds every field Equals compares, FNV-1 style: start from the offset
+            // basis 2166136261 as an int, then for each field multiply by the prime 16777619 and
             // xor in that field's hash. Only the first multiply is marked unchecked, so the result
             // relies on the project compiling without overflow checking; under checked arithmetic
             // the outer multiplies would throw.

@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// FNV-1a style mix: -2128831035 is the 32-bit offset basis 2166136261 read as a signed
+		/// FNV-1 style mix: -2128831035 is the 32-bit offset basis 2166136261 read as a signed
 		/// int, and 16777619 is the FNV prime. Each step XORs one member's hash into the running
 		/// value and then multiplies. Only the seed product is explicitly unchecked, so the later
 		/// multiplications would throw if the project compiled in checked mode. Every member

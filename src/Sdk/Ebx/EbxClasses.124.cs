@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             StartGameProperties d = (StartGameProperties)obj;
-            // JuegoName and Name are cast to string so each pair compares as text with string ==.
+            // JuegoName and Name compare as text through CString's ==.
             // Two null names count as equal.
             return PitchSizes == d.PitchSizes && JuegoName == d.JuegoName && NetSizes == d.NetSizes && Name == d.Name && GameIndex == d.GameIndex && GameType == d.GameType && IsSmallSided == d.IsSmallSided && AllowWalls == d.AllowWalls;
         }

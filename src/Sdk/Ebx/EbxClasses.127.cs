@@ -614,7 +614,7 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            // Both names are cast to string before comparing, so equality goes by text rather than
+            // Both names compare by text rather than
             // by CString instance.
             return this.ParameterName == d.ParameterName && this.Value == d.Value;
         }

@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Folds the four references into one hash in FNV-1a style: start from the offset basis
+			// Folds the four references into one hash in FNV-1 style: start from the offset basis
 			// 2166136261 and, for each field, multiply by the prime 16777619, then XOR in that
 			// field's hash. The fields go in a fixed order (CameraOverrides, GameplayCameras,
 			// ReplayCameras, UICaptureCameras), and reordering them changes every result. This

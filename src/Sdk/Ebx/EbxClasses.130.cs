@@ -848,8 +848,7 @@ namespace Sdk.Ebx {
         /// while it is a key in a hashed collection.
         /// </summary>
         public override int GetHashCode() {
-            // The offset basis 2166136261 is above int.MaxValue, so it needs an unchecked cast. It
-            // becomes the negative int -2128831035.
+            // FNV1Hash.Init is the offset basis 2166136261 as the negative int -2128831035.
             int hash = FNV1Hash.Init;
             // The multiply may overflow and wrap, which the hash relies on. Field order changes
             // the result, so keep it in step with Equals if fields are added.

@@ -191,7 +191,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			VisualEnvironmentStaticState visualEnvironmentStaticState = (VisualEnvironmentStaticState)obj;
-			// DebugName is compared after casting to string, so two CString instances holding the
+			// DebugName compares by text, so two CString instances holding the
 			// same text count as equal. GetHashCode must give equal results for such pairs.
 			return ((DebugName == visualEnvironmentStaticState.DebugName && FieldFlagChanged0 == visualEnvironmentStaticState.FieldFlagChanged0) && TransformSpace == visualEnvironmentStaticState.TransformSpace);
 		}

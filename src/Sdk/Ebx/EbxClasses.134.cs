@@ -462,7 +462,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
 		{
 			CString result;
-			// An empty id means it was never set. The cast to string makes this a text comparison.
+			// An empty id means it was never set. CString compares with "" by its text.
 			if (__id == "")
 			{
 					// With the global flag on and a non-empty Namespace in the class meta, the

@@ -146,7 +146,7 @@ public class WindowedBandPassFilterNodeState
 	/// </summary>
 	public override int GetHashCode () {
 		unchecked {
-			// FNV-1a offset basis, cast unchecked to int so the constant fits; every field folds
+			// FNV-1 offset basis as an int; every field folds
 			// in by multiplying with the FNV prime 16777619 then XOR. Keep the field list here the
 			// same as in Equals, or equal objects could hash differently.
 			int hash = FNV1Hash.Init;

@@ -683,7 +683,7 @@ namespace Sdk.Ebx
 
         /// <summary>
         /// Combines the four fields that Equals compares, so equal elements hash equally. The seed
-        /// is the FNV-1a 32-bit offset basis and 16777619 is the FNV prime, and each field is mixed
+        /// is the FNV-1 32-bit offset basis and 16777619 is the FNV prime, and each field is mixed
         /// in as (hash * 16777619) ^ field. The unchecked block lets the first product wrap instead
         /// of overflowing. Keep the field order and set in step with Equals.
         /// </summary>

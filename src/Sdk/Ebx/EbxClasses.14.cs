@@ -370,8 +370,7 @@ namespace Sdk.Ebx {
             // Overflow from the repeated multiplication is intended and wraps silently in this
             // block.
             unchecked {
-                // Starting value 2166136261 does not fit in int, so it is reinterpreted as
-                // -2128831035.
+                // FNV1Hash.Init is the starting value 2166136261 as -2128831035.
                 int hash = FNV1Hash.Init;
                 // Each step multiplies by 16777619 and then xors in the next field's hash, so
                 // field order affects the result. If VariableName is null this call throws.

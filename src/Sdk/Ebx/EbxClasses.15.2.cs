@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode() {
             unchecked {
-                // FNV-1a offset basis and prime, applied multiply-then-xor over each field in
+                // FNV-1 offset basis and prime, applied multiply-then-xor over each field in
                 // turn. The list's hash is its reference hash, so two lists with the same elements
                 // usually hash differently, matching Equals, which also compares references.
                 int result = FNV1Hash.Init;
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
                 return false;
             }
             var b = ((StadiumCanRainElement)obj);
-            // Both names are cast to string before comparing, so equality is by text. Hashing uses
+            // Both names compare by text. Hashing uses
             // ActorName's own hash, so CString's hash must agree with this text comparison for
             // dictionaries to work.
             return ActorName == b.ActorName && StadiumCanRainValue == b.StadiumCanRainValue;
@@ -365,8 +365,7 @@ namespace Sdk.Ebx
         public override int GetHashCode() {
             unchecked {
                 int result = FNV1Hash.Init;
-                // Throws when ActorName is null, because the field has no initializer; Equals
-                // tolerates a null name through the string cast.
+                // Throws when ActorName is null, because the field has no initializer.
                 result = result*FNV1Hash.Prime ^ this.ActorName.GetHashCode();
                 result = result*FNV1Hash.Prime ^ this.StadiumCanRainValue.GetHashCode();
                 return result;
@@ -405,8 +404,7 @@ namespace Sdk.Ebx
         public override int GetHashCode() {
             unchecked {
                 int result = FNV1Hash.Init;
-                // Throws when ActorName is null, because the field has no initializer; Equals
-                // tolerates a null name through the string cast.
+                // Throws when ActorName is null, because the field has no initializer.
                 result = result*FNV1Hash.Prime ^ this.ActorName.GetHashCode();
                 result = result*FNV1Hash.Prime ^ this.StadiumCanSnowValue.GetHashCode();
                 return result;
@@ -444,8 +442,7 @@ namespace Sdk.Ebx
         public override int GetHashCode() {
             unchecked {
                 int result = FNV1Hash.Init;
-                // Throws when ActorName is null, because the field has no initializer; Equals
-                // tolerates a null name through the string cast.
+                // Throws when ActorName is null, because the field has no initializer.
                 result = result*FNV1Hash.Prime ^ this.ActorName.GetHashCode();
                 result = result*FNV1Hash.Prime ^ this.StadiumFieldType.GetHashCode();
                 return result;

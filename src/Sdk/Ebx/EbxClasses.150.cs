@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            // FNV-1a style fold: start from the offset basis, then for each field multiply by the
+            // FNV-1 style fold: start from the offset basis, then for each field multiply by the
             // prime and XOR the field's hash; unchecked lets the products wrap instead of throwing
             // on overflow.
             return unchecked(((((FNV1Hash.Init) * FNV1Hash.Prime) ^ _Mixer.GetHashCode()) * FNV1Hash.Prime) ^ _MixerInstance.GetHashCode());

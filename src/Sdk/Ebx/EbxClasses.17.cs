@@ -59,10 +59,9 @@ public partial class IKCageDimensions
 
     public override int GetHashCode()
     {
-        // The unchecked cast turns the unsigned basis 2166136261 into the int -2128831035 without
-        // throwing.
+        // FNV1Hash.Init is the unsigned basis 2166136261 as the int -2128831035.
         int c = FNV1Hash.Init;
-        // This is FNV-1a style mixing: start from the offset basis 2166136261, then for each field
+        // This is FNV-1 style mixing: start from the offset basis 2166136261, then for each field
         // multiply by the prime 16777619 and XOR in its hash. The multiply wraps on overflow
         // because the project does not use checked arithmetic here.
         c = (c * FNV1Hash.Prime) ^ TolPos.GetHashCode();
@@ -99,7 +98,7 @@ public partial class ScaledPoint
     public override int GetHashCode()
     {
         int c = FNV1Hash.Init;
-        // The cast to object means the hash comes from the list reference, not from its elements,
+        // The hash comes from the list reference, not from its elements,
         // which keeps it consistent with the reference-based Equals above.
         c = (c * FNV1Hash.Prime) ^ TransformChain.GetHashCode();
         return c;

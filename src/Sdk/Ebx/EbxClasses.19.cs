@@ -161,8 +161,8 @@ public class ContextFieldMap
 		this.Float1 == comp.Float1;
 }
 public override int GetHashCode() {
-	// FNV-1 style combine: start from the 32-bit offset basis 2166136261 (cast to int it wraps to
-	// a negative value inside unchecked), then for each field multiply by the prime 16777619 and
+	// FNV-1 style combine: start from the 32-bit offset basis 2166136261 (as an int it is
+	// negative), then for each field multiply by the prime 16777619 and
 	// XOR in that field's hash. Fields go in the same order Equals compares them, so two instances
 	// that Equals accepts always hash alike.
 	return unchecked(

@@ -72,8 +72,8 @@ namespace Sdk.Ebx
             // XOR-ing mixes each property in turn. Swapping the two lines changes every hash.
             unchecked // Overflow is fine
             {
-                // 2166136261 does not fit in an int, so the cast keeps its bit pattern and starts
-                // the hash at -2128831035.
+                // FNV1Hash.Init keeps the bit pattern of 2166136261 and starts the hash at
+                // -2128831035.
                 int hash = FNV1Hash.Init;
                 // Wrap-around from the multiply is expected here; outside the unchecked block it
                 // could throw OverflowException under checked builds.

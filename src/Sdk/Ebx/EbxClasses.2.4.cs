@@ -47,14 +47,14 @@ namespace Sdk.Ebx
                 return false;
             }
             global::Sdk.Ebx.CoreDataTable coreDataTable = (global::Sdk.Ebx.CoreDataTable)obj;
-            // Names are compared through their string conversion, so two tables whose names have
+            // Names compare by text, so two tables whose names have
             // the same text count as equal.
             return TableName == coreDataTable.TableName && TableAsset == coreDataTable.TableAsset;
         }
 
         public override int GetHashCode()
         {
-            // Uses the FNV-1a offset basis and prime, with unchecked arithmetic so the
+            // Uses the FNV-1 offset basis and prime, with unchecked arithmetic so the
             // multiplications wrap instead of throwing. TableName is mixed in before TableAsset,
             // so reordering changes every hash. Keep this in step with Equals so that equal tables
             // always hash alike.

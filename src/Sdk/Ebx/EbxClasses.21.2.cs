@@ -455,14 +455,11 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // Seeds with the 32-bit FNV offset basis (2166136261), which does not fit in an
-                // int, so the cast needs the unchecked block to compile and run. Each field then
+                // Seeds with the 32-bit FNV offset basis (2166136261) as an int. Each field then
                 // folds in as hash = hash * 16777619 XOR field hash, which is the FNV-1 mixing
                 // order; overflow wraps silently by design.
                 int hash = FNV1Hash.Init;
-                // Calls GetHashCode on each CString directly, so a null text field throws here,
-                // even though Equals compares the same fields through string casts and treats two
-                // nulls as equal.
+                // Calls GetHashCode on each CString directly, so a null text field throws here.
                 hash = (hash * FNV1Hash.Prime) ^ this.ChoiceTextPre4.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ this.ChoiceTextPre1.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ this.ChoiceText1.GetHashCode();

@@ -319,7 +319,7 @@ namespace Sdk.Ebx
 			/// </summary>
 			public override int GetHashCode()
 			{
-				// This is an FNV-1a style mix. -2128831035 is the 32-bit FNV offset basis,
+				// This is an FNV-1 style mix. -2128831035 is the 32-bit FNV offset basis,
 				// 2166136261, read as a signed int, and 16777619 is the FNV prime. Each step
 				// multiplies by the prime and XORs in the next field's hash. The unchecked context
 				// covers only the first product, and the later multiplies wrap under the default

@@ -397,7 +397,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // FNV-1a style seed and prime over the one field, folded inside unchecked so the
+                // FNV-1 style seed and prime over the one field, folded inside unchecked so the
                 // multiply wraps instead of throwing; with Bits = 0 the hash is the seed times
                 // 16777619, wrapped to 32 bits.
                 int hash = FNV1Hash.Init;

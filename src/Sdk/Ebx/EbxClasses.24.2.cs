@@ -507,7 +507,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // The cast to string is what gets compared, so a CString holding no text takes the
+            // CString compares by its text, so a CString holding no text takes the
             // fallback path exactly like a field that was never assigned.
             if (__id == "")
             {

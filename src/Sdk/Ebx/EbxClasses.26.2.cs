@@ -85,9 +85,8 @@ namespace Sdk.Ebx {
         // overflow checks; the hash relies on that wraparound.
         unchecked
         {
-            // 2166136261 does not fit in an int, so the cast reinterprets its bits as a negative
-            // int; together with 16777619 these are the FNV-1 offset basis and prime, applied to
-            // whole field hashes rather than bytes.
+            // FNV1Hash.Init is 2166136261 as a negative int; together with 16777619 these are
+            // the FNV-1 offset basis and prime, applied to whole field hashes rather than bytes.
             int result = FNV1Hash.Init;
             // Only ModifierLogic feeds the hash, matching Equals, so two instances that compare
             // equal always hash equal; any field added to Equals must be added here too.

@@ -204,7 +204,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // FNV-1a style fold: start from 2166136261 times the prime 16777619, then for each
+            // FNV-1 style fold: start from 2166136261 times the prime 16777619, then for each
             // field XOR its hash and multiply by 16777619 again; unchecked lets the products wrap
             // silently instead of throwing on overflow.
             return ((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ _EnlightenAssetData.GetHashCode()) * FNV1Hash.Prime ^ _CellSetData.GetHashCode()) * FNV1Hash.Prime ^ _DefaultProbe.GetHashCode()) * FNV1Hash.Prime ^ _MaxDynamicUploadProbeCount.GetHashCode()) * FNV1Hash.Prime ^ _GiGridProbesDefaultProbeMode.GetHashCode()) * FNV1Hash.Prime ^ _EnableDynamicUpdates.GetHashCode()) * FNV1Hash.Prime ^ _SeamlessCells.GetHashCode();

@@ -377,7 +377,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            // Seeds with the FNV-1a 32-bit offset basis 2166136261 times the prime 16777619, then
+            // Seeds with the FNV-1 32-bit offset basis 2166136261 times the prime 16777619, then
             // for each field XORs its hash and multiplies by the prime again; unchecked lets the
             // products wrap instead of throwing on overflow.
             return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ AbilityMeterEffect.GetHashCode()) * FNV1Hash.Prime ^ MaxAbilityMeterPips.GetHashCode()) * FNV1Hash.Prime ^ CurAbilityMeterPips.GetHashCode()) * FNV1Hash.Prime ^ ShowAbilityMeter.GetHashCode());
@@ -498,7 +498,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is CalririoIgniteBlendRegion)) { return false; }
             var t = (CalririoIgniteBlendRegion)obj;
-            // RegionDescription is compared after a cast to string, so two CString values holding
+            // RegionDescription compares by text, so two CString values holding
             // the same text count as equal even when they are different instances.
             return RegionDescription == t.RegionDescription
             && BaseBodyBlend == t.BaseBodyBlend

@@ -198,7 +198,7 @@ namespace Sdk.Ebx
 		}
 		
 		/// <summary>
-		/// This is an FNV-1a-style mix. It starts from the 32-bit offset basis 2166136261, which
+		/// This is an FNV-1-style mix. It starts from the 32-bit offset basis 2166136261, which
 		/// becomes -2128831035 when read as a signed int. For each field it multiplies by the FNV
 		/// prime 16777619 and then XORs in the field hash. Because * binds tighter than ^, each
 		/// step is (result * 16777619) ^ hash.

@@ -257,7 +257,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-1 style mix: start from the 2166136261 basis, then multiply by the 16777619
-			// prime before each XOR. The basis is cast with unchecked because it does not fit in
+			// prime before each XOR. The constant product is unchecked because it does not fit in
 			// an int. Equal objects hash equally because only the three fields compared in Equals
 			// are used.
 			return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ CurveIndex.GetHashCode()) * FNV1Hash.Prime ^

@@ -460,7 +460,7 @@ namespace Sdk.Ebx
 			}
 
 			ShotDef other = (ShotDef)obj;
-			// The CString values are cast to string, so the comparison is by text content. Two
+			// The CString values compare by text content. Two
 			// separately built CStrings with the same characters count as equal.
 			return 
 				this.camera == other.camera &&
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = FNV1Hash.Init;
-			// Each CString member is hashed directly. The casts in Equals and the hashing here
+			// Each CString member is hashed directly. Equals and the hashing here
 			// must agree on content, so that equal text gives the same hash.
 			hash = (hash * FNV1Hash.Prime) ^ this.camera.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ this.startTimeType.GetHashCode();

@@ -934,7 +934,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // Seed -2128831035 and multiplier 16777619 are the 32-bit FNV-1a offset basis and
+                // Seed -2128831035 and multiplier 16777619 are the 32-bit FNV-1 offset basis and
                 // prime; unchecked lets the multiply wrap instead of throwing OverflowException.
                 var hash = FNV1Hash.Init;
                 // ActorName.GetHashCode() is called on the CString directly, so a null ActorName

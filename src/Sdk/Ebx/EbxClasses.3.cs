@@ -386,9 +386,8 @@ namespace Sdk.Ebx
             // build that checks arithmetic.
             unchecked
             {
-                // The offset basis is cast to int first because 2166136261 exceeds int.MaxValue;
-                // the cast keeps the same bit pattern. It is also multiplied by the prime once
-                // before any field is mixed in.
+                // FNV1Hash.Init is the offset basis 2166136261 as an int. It is multiplied by the
+                // prime once before any field is mixed in.
                 int hash = FNV1Hash.Init * FNV1Hash.Prime;
                 hash = (hash ^ Current.GetHashCode()) * FNV1Hash.Prime;
                 hash = (hash ^ Previous.GetHashCode()) * FNV1Hash.Prime;

@@ -794,7 +794,7 @@ namespace Sdk.Ebx
                         && (Size == other.Size))));
         }
         /// <summary>
-        /// Combines the three values in FNV-1a style, using the 32-bit offset basis (-2128831035 as
+        /// Combines the three values in FNV-1 style, using the 32-bit offset basis (-2128831035 as
         /// a signed int) and the prime 16777619. Each step XORs in one member hash, then multiplies
         /// by the prime.
         /// </summary>

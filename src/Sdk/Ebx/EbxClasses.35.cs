@@ -188,8 +188,7 @@ namespace Sdk.Ebx {
             // Unchecked lets the multiply wrap on overflow instead of throwing when the
             // surrounding build checks arithmetic.
             unchecked {
-                // The seed does not fit in int, so the cast reinterprets its bits as a negative
-                // value. This needs the unchecked context.
+                // FNV1Hash.Init is the seed as a negative int.
                 int result = FNV1Hash.Init;
                 // Each step multiplies the running value and then XORs in one field hash, so
                 // swapping two fields changes the result.

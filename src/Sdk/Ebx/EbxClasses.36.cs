@@ -276,8 +276,8 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode ()
         {
-            // Start from the 32-bit FNV-1a offset basis (2166136261 as unsigned, which casts to
-            // -2128831035) and fold each field with the FNV prime 16777619. Because the order of
+            // Start from the 32-bit FNV-1 offset basis (2166136261 as unsigned, -2128831035 as
+            // an int) and fold each field with the FNV prime 16777619. Because the order of
             // folding changes the result, reordering these lines changes every hash value.
             int h = FNV1Hash.Init;
             // Multiply first, then XOR, so each step is h = h * 16777619 ^ field. unchecked keeps
@@ -993,8 +993,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode ()
         {
-            // 2166136261 does not fit in int, so the cast needs unchecked and yields the same 32
-            // bits as a negative value.
+            // FNV1Hash.Init holds the 32 bits of 2166136261 as a negative int.
             int h = FNV1Hash.Init;
             h = unchecked((h * FNV1Hash.Prime) ^ GpuGraphExposableTextureType.GetHashCode());
             h = unchecked((h * FNV1Hash.Prime) ^ GpuExposableParameterType.GetHashCode());

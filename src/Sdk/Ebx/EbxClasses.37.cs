@@ -359,9 +359,9 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Folds the fields into the hash in declaration order, using the FNV-1a constants: the
-			// hash starts from the 32-bit offset basis 2166136261 (cast to int, so the value wraps
-			// to -2128831035) times the FNV prime 16777619. Each field then goes through an XOR
+			// Folds the fields into the hash in declaration order, using the FNV-1 constants: the
+			// hash starts from the 32-bit offset basis 2166136261 (as an int, -2128831035) times
+			// the FNV prime 16777619. Each field then goes through an XOR
 			// followed by another multiply by the prime. Reordering the terms changes every hash,
 			// though Equals stays unaffected. The arithmetic relies on unchecked overflow, so it
 			// must not be moved into a checked context.

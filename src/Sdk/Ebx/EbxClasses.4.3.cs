@@ -424,7 +424,7 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            // PlayerDescription is compared by its string conversion, so two CString values with
+            // PlayerDescription compares by its text, so two CString values with
             // the same text are equal even when they are distinct objects.
             if (this.PlayerDescription != entityAbility.PlayerDescription)
             {
@@ -450,7 +450,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// This is an FNV-1a style mix. It starts from the offset basis -2128831035, multiplied
+        /// This is an FNV-1 style mix. It starts from the offset basis -2128831035, multiplied
         /// once by the prime 16777619, then for each field it XORs in the field's hash and
         /// multiplies by the prime again. Wrapping is allowed by the project's default unchecked
         /// arithmetic.

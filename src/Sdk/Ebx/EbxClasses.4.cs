@@ -347,9 +347,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// 2166136261 and 16777619 are the 32-bit FNV offset basis and prime. The offset
-				// basis does not fit in an int, so the cast only compiles inside an unchecked
-				// block. Here it wraps to a negative start value.
+				// 2166136261 and 16777619 are the 32-bit FNV offset basis and prime. FNV1Hash.Init
+				// holds the basis as a negative int.
 				int hash = FNV1Hash.Init;
 				// Each step multiplies by the prime and then XORs in the next field (FNV-1 order),
 				// so the result depends on field order. Overflow during the multiply is intended

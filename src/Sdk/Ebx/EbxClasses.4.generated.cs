@@ -176,7 +176,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 		    // Combines the two field hashes in FNV style: start from the offset basis 2166136261
-		    // (cast to int it is -2128831035), multiply by 16777619 and XOR in each field hash in
+		    // (as an int it is -2128831035), multiply by 16777619 and XOR in each field hash in
 		    // declared order. The unchecked block lets the products wrap around instead of
 		    // throwing on overflow, so reordering the terms changes every hash.
 		    return unchecked((FNV1Hash.Init * FNV1Hash.Prime ^ this._MetaData.GetHashCode()) * FNV1Hash.Prime ^ this._FieldFlagChanged0.GetHashCode());

@@ -778,7 +778,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The unchecked context lets the constant cast and the repeated multiplications wrap
+            // The unchecked context lets the constant product and the repeated multiplications wrap
             // silently instead of throwing. Multiplication binds tighter than xor, so each step is
             // (h * 16777619) ^ memberHash. A null Transform or list assigned through a setter
             // throws NullReferenceException here.

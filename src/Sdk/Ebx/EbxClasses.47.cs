@@ -68,8 +68,8 @@ namespace Sdk.Ebx
             {
                 // The unchecked block lets the multiplications wrap instead of throwing
                 // OverflowException when the project is built with overflow checks on. The
-                // constants are the 32-bit FNV offset basis and prime. 2166136261 is larger than
-                // int.MaxValue, so the cast reinterprets its bits as -2128831035. Each field is
+                // constants are the 32-bit FNV offset basis and prime; FNV1Hash.Init holds
+                // 2166136261 as -2128831035. Each field is
                 // folded in by multiplying and then XOR-ing, so swapping the order of the lines
                 // changes every hash value.
                 int hash = FNV1Hash.Init;

@@ -304,7 +304,7 @@ namespace Sdk.Ebx {
 
             StadiumsRow o = (StadiumsRow)obj;
 
-            // Name is cast to string so the two names are compared by their text rather than by
+            // The two names are compared by their text rather than by
             // CString instance.
             return this.Name == o.Name &&
                    this.StadiumId == o.StadiumId &&
@@ -325,9 +325,7 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode()
         {
-            // The unchecked block is needed twice over. Casting the constant 2166136261 to int is
-            // a compile error outside it, because the value exceeds int.MaxValue. The repeated
-            // multiplications are also meant to wrap rather than throw.
+            // The unchecked block lets the repeated multiplications wrap rather than throw.
             unchecked
             {
                 // This is the 32-bit FNV offset basis, and 16777619 below is the FNV prime. Each
@@ -963,8 +961,8 @@ namespace Sdk.Ebx {
 
         public override int GetHashCode()
         {
-            // This needs the same unchecked context as StadiumsRow: the int cast of 2166136261 and
-            // the wrapping multiplications both depend on it.
+            // This needs the same unchecked context as StadiumsRow: the wrapping multiplications
+            // depend on it.
             unchecked
             {
                 // This uses the same FNV basis and prime, in the same field order as Equals.

@@ -371,8 +371,8 @@ namespace Sdk.Ebx {
 		/// does not change the hash.
 		/// </summary>
 		public override int GetHashCode() {
-			// FNV-style fold over the same six members that Equals reads: start at 2166136261 cast
-			// to int, then for each member multiply by 16777619 and XOR in its hash. unchecked
+			// FNV-style fold over the same six members that Equals reads: start at 2166136261 as
+			// an int, then for each member multiply by 16777619 and XOR in its hash. unchecked
 			// lets the products wrap instead of throwing on overflow.
 			return unchecked(
 				(((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.StringId.GetHashCode()) * FNV1Hash.Prime) ^ this.AdditionalLicenses.GetHashCode()) * FNV1Hash.Prime) ^ this.Licenses.GetHashCode()) * FNV1Hash.Prime) ^ this.UnlockGuid.GetHashCode()) * FNV1Hash.Prime) ^ this.UnlockScore.GetHashCode()) * FNV1Hash.Prime) ^ this.Identifier.GetHashCode()

@@ -193,8 +193,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            // This is the FNV-1 offset basis. It is above int.MaxValue, so it needs an unchecked
-            // cast to fit in an int.
+            // This is the FNV-1 offset basis, held in FNV1Hash.Init as an int.
             var hash = FNV1Hash.Init;
             // Each step multiplies by the FNV prime and then XORs in one field. The multiply wraps
             // on overflow, and because the multiply comes before each XOR, reordering these lines

@@ -796,7 +796,7 @@ namespace Sdk.Ebx
         
         public override int GetHashCode()
         {
-            // Hash uses the FNV-1a offset basis and prime, mixing one field at a time; unchecked
+            // Hash uses the FNV-1 offset basis and prime, mixing one field at a time; unchecked
             // lets the multiplications wrap instead of throwing. The list members contribute
             // reference-based hashes, consistent with the reference comparison in Equals.
             return unchecked((((((((((((((((((((((((((((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.HideAroundCameraRadii.GetHashCode()) * FNV1Hash.Prime) ^ this.AgentRangesToHide.GetHashCode()) * FNV1Hash.Prime) ^ this.LrvPartsToHideMask.GetHashCode()) * FNV1Hash.Prime) ^ this.PartMaskOverrides.GetHashCode()) * FNV1Hash.Prime) ^ this.AgentIdxToHide.GetHashCode()) * FNV1Hash.Prime) ^ this.HideAroundCameraPartMask.GetHashCode()) * FNV1Hash.Prime) ^ this.PartsToHideMask.GetHashCode()) * FNV1Hash.Prime) ^ this.LrvPartMaskOverrides.GetHashCode()) * FNV1Hash.Prime) ^ this.CrowdCount.GetHashCode()) * FNV1Hash.Prime) ^ this.AttendanceLevel.GetHashCode()) * FNV1Hash.Prime) ^ this.FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime) ^ this.UseCullIdCheck.GetHashCode()) * FNV1Hash.Prime) ^ this.UseDifferentLrvPerAgentPartMask.GetHashCode()) * FNV1Hash.Prime) ^ this.UseDifferentLrvPartMask.GetHashCode()) * FNV1Hash.Prime) ^ this.CullIdHandle.GetHashCode());

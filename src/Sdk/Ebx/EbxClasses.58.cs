@@ -392,7 +392,7 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-				// FNV-1a-style mixing over Day, Year, Month in that order; unchecked lets the
+				// FNV-1-style mixing over Day, Year, Month in that order; unchecked lets the
 				// multiply wrap instead of throwing on overflow. Uses the same three fields as
 				// Equals, so equal dates always hash equally.
 				unchecked { int h = FNV1Hash.Init; h = (h * FNV1Hash.Prime) ^ Day.GetHashCode(); h = (h * FNV1Hash.Prime) ^ Year.GetHashCode(); h = (h * FNV1Hash.Prime) ^ Month.GetHashCode(); return h; }

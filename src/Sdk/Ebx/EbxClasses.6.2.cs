@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			// Mixes the hashes of Name and UiSfxId into an FNV-1a style seed and prime, so two
+			// Mixes the hashes of Name and UiSfxId into an FNV-1 style seed and prime, so two
 			// events that are Equal (same Name text and same UiSfxId) get the same hash. Changing
 			// which fields Equals compares means changing this mix too.
 			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ UiSfxId.GetHashCode();

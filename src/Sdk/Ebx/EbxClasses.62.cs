@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // The FNV-1a 32-bit offset basis and prime are combined per field; unchecked lets the
+            // The FNV-1 32-bit offset basis and prime are combined per field; unchecked lets the
             // multiplications wrap instead of throwing in a checked build. This throws
             // NullReferenceException when DetachedSubLevelName is null, even though Equals
             // tolerates two null names.

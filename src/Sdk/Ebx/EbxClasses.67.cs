@@ -150,7 +150,7 @@ namespace Sdk.Ebx
             // that is produced. Any field added to Equals must also be added here, or equal
             // objects could still collide too often.
             int result = FNV1Hash.Init;
-            // Both the multiply and the cast of 2166136261 exceed int range, so unchecked is
+            // The multiply exceeds int range, so unchecked is
             // required. Without it, a checked build would throw OverflowException on the first
             // multiply.
             unchecked {

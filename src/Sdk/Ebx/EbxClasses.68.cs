@@ -795,7 +795,7 @@ namespace Sdk.Ebx
          }
 
          /// <summary>
-         /// This folds in the hash of each property, one after another, with the FNV-1a scheme. The
+         /// This folds in the hash of each property, one after another, with the FNV-1 scheme. The
          /// start is the 32-bit offset basis 0x811C9DC5, and the prime 0x01000193 is the
          /// multiplier. Each step is h = (h * 0x01000193) ^ field.GetHashCode(), so swapping two
          /// lines changes the result.

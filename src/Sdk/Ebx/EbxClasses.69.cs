@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// FNV-1a style mix: the seed is the 32-bit offset basis (-2128831035) times the prime
+		/// FNV-1 style mix: the seed is the 32-bit offset basis (-2128831035) times the prime
 		/// 16777619, then for each field the hash is XORed in and multiplied by the prime again.
 		/// The field order matches Equals. Changing it changes every hash but not equality.
 		/// </summary>

@@ -172,8 +172,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // Starts from the 32-bit FNV offset basis; the cast wraps it to -2128831035, which
-                // compiles only inside unchecked.
+                // Starts from the 32-bit FNV offset basis, which FNV1Hash.Init holds as -2128831035.
                 int hash = FNV1Hash.Init;
                 // FNV-1 step, multiply by the FNV prime and then XOR. unchecked lets the multiply
                 // wrap instead of throwing, so any Handle value, including 0 or UInt64.MaxValue,
@@ -644,7 +643,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // Offset basis 2166136261, held as the int -2128831035 after the unchecked cast.
+                // Offset basis 2166136261, held as the int -2128831035.
                 int hash = FNV1Hash.Init;
                 // The multiply wraps under unchecked. The field's own hash is XORed in after each
                 // multiply.

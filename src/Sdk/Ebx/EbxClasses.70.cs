@@ -94,7 +94,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            // FNV-1a style fold: the seed is the FNV offset basis times the FNV prime, computed
+            // FNV-1 style fold: the seed is the FNV offset basis times the FNV prime, computed
             // unchecked so the uint product wraps into int instead of failing; each field is then
             // XORed in and multiplied by 16777619. Field order matters, so reordering the terms
             // changes every stored hash.

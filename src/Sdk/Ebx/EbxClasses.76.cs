@@ -55,8 +55,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // FNV-1a style mixing, seeded with the 32-bit offset basis 2166136261 and
-                // multiplied by the prime 16777619. The cast wraps the basis to a negative int,
+                // FNV-1 style mixing, seeded with the 32-bit offset basis 2166136261 and
+                // multiplied by the prime 16777619. FNV1Hash.Init holds the basis as a negative int,
                 // and the unchecked block lets the multiplications overflow silently instead of
                 // throwing.
                 int hash = FNV1Hash.Init;

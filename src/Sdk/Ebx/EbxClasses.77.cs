@@ -685,8 +685,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // The cast compares the text to "". A freshly constructed object has __id unset, so
-            // what this branch does then depends on how CString converts that value to string.
+            // CString compares its text to "". A freshly constructed object has __id unset, so
+            // what this branch does then depends on how CString compares that value.
             if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
@@ -1171,7 +1171,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// This hash is FNV-1a style: it starts from the offset basis 2166136261, and for each
+        /// This hash is FNV-1 style: it starts from the offset basis 2166136261, and for each
         /// field it multiplies by the prime 16777619 and then XORs in that field's hash, in the
         /// order FieldFlagChanged0, Mesh, MeshDeformer, TransformSpace.
         /// </summary>

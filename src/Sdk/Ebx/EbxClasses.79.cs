@@ -123,8 +123,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // This is an FNV-style fold. The start value is cast unchecked because 2166136261 does
-            // not fit in an int.
+            // This is an FNV-style fold, starting from the offset basis 2166136261 as an int.
             int hash = FNV1Hash.Init;
             hash = hash * FNV1Hash.Prime ^ this.Transform.GetHashCode();
             hash = hash * FNV1Hash.Prime ^ this.Extents.GetHashCode();

@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // This is FNV-1a style mixing: start from 2166136261, then for each field multiply by
+            // This is FNV-1 style mixing: start from 2166136261, then for each field multiply by
             // 16777619 and XOR in that field's hash, in the listed order. The arithmetic wraps on
             // overflow instead of throwing, so large products are expected.
             return ((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ ColorScale.GetHashCode()) * FNV1Hash.Prime ^ Texture.GetHashCode()) * FNV1Hash.Prime ^ TextureScale.GetHashCode()) * FNV1Hash.Prime ^ GrainShadowThreshold.GetHashCode()) * FNV1Hash.Prime ^ GrainHighlightIntensity.GetHashCode()) * FNV1Hash.Prime ^ GrainSaturation.GetHashCode()) * FNV1Hash.Prime ^ GrainShadowIntensity.GetHashCode()) * FNV1Hash.Prime ^ GrainHighlightThreshold.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime ^ Enable.GetHashCode()) * FNV1Hash.Prime ^ RandomEnable.GetHashCode()) * FNV1Hash.Prime ^ LinearFilteringEnable.GetHashCode()) * FNV1Hash.Prime ^ GrainSaturationEnable.GetHashCode()) * FNV1Hash.Prime ^ GrainLuminanceControlEnable.GetHashCode();

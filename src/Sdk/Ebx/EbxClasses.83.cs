@@ -274,8 +274,8 @@ namespace Sdk.Ebx
             // throwing, even when the project is built with overflow checking on.
             unchecked
             {
-                // Starts from the FNV offset basis 2166136261. It is above int.MaxValue, so the
-                // cast only compiles inside unchecked and gives -2128831035.
+                // Starts from the FNV offset basis 2166136261, which FNV1Hash.Init holds as
+                // -2128831035.
                 int hash = FNV1Hash.Init;
                 // Each step multiplies by the FNV prime 16777619, with wraparound, and then XORs
                 // in one field. Swapping the order of these lines changes every hash value.

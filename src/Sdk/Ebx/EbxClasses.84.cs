@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         /// alike; keep both lists in step when fields are added.
         /// </summary>
         public override Int32 GetHashCode() {
-            // FNV-1a style seeds: offset basis 0x811C9DC5 and prime 0x01000193, with each step
+            // FNV-1 style seeds: offset basis 0x811C9DC5 and prime 0x01000193, with each step
             // multiplying first and then xoring in the next field's hash. Multiplication wraps
             // silently because the project does not use checked arithmetic, so large values never
             // throw.
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
             // The list is compared by reference, not by content, so separately loaded frames with
             // identical values are unequal unless they share it; widget data compares by value.
             if(this.TeamVTeamValues != d.TeamVTeamValues) return false;
-            // Names are compared through their string conversion, so two CString instances holding
+            // Names compare by text, so two CString instances holding
             // the same text count as equal.
             if(HomeTeamName != d.HomeTeamName) return false;
             if(AwayTeamName != d.AwayTeamName) return false;
@@ -234,7 +234,7 @@ namespace Sdk.Ebx {
             // Hashes the list reference, matching the reference comparison in Equals.
             hash = (hash * FNV1Hash.Prime) ^ this.TeamVTeamValues.GetHashCode();
             // Unlike Equals, this calls GetHashCode on the CString itself, so a null name throws
-            // here even though Equals handles it through the string cast.
+            // here.
             hash = (hash * FNV1Hash.Prime) ^ HomeTeamName.GetHashCode();
             hash = (hash * FNV1Hash.Prime) ^ AwayTeamName.GetHashCode();
             hash = (hash * FNV1Hash.Prime) ^ this.CommonWidgetData.GetHashCode();

@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
 		{
 			// The seed is the 32-bit FNV offset basis 2166136261 and each step multiplies by the
 			// FNV prime 16777619 then XORs the next field, so field order changes the result.
-			// Overflow wraps only because of the unchecked cast on the first product; the later
+			// Overflow wraps only because of the unchecked first product; the later
 			// multiplications rely on the project's default unchecked arithmetic and would throw
 			// if the build enables overflow checking.
 			return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ this.GearboxLockMode.GetHashCode()) * FNV1Hash.Prime ^ this.GearboxStatus.GetHashCode()) * FNV1Hash.Prime ^ this.GearStatus.GetHashCode()) * FNV1Hash.Prime ^ this.ClutchStatus.GetHashCode()) * FNV1Hash.Prime ^ this.Gear.GetHashCode()) * FNV1Hash.Prime ^ this.GearTimer.GetHashCode()) * FNV1Hash.Prime ^ this.InvertedTimer.GetHashCode()) * FNV1Hash.Prime ^ this.ClutchToggle.GetHashCode()) * FNV1Hash.Prime ^ this.IsGearboxInverted.GetHashCode();
@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
 			if(obj == null || !(obj is GeneratedTextureHandleParameter)) return false;
 			GeneratedTextureHandleParameter d = (GeneratedTextureHandleParameter)obj;
 			// Key is compared by value through ParamDbKeySerialized's own Equals, matching its hash.
-			// ParameterName is compared through its string conversion.
+			// ParameterName is compared by its text.
 			return ParameterName == d.ParameterName && object.Equals(Key, d.Key) && Handle == d.Handle;
 		}
 

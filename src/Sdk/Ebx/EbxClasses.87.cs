@@ -554,8 +554,8 @@ public class GForceData
     public override int GetHashCode()
     {
         // Folds the same thirteen fields, in declaration order, using the FNV constants 2166136261
-        // (offset basis) and 16777619 (prime). The unchecked cast lets 2166136261, which exceeds
-        // int.MaxValue, wrap to a negative int. Later multiplications in this expression also wrap
+        // (offset basis) and 16777619 (prime). unchecked lets the constant product
+        // wrap. Later multiplications in this expression also wrap
         // instead of throwing. Reordering the terms changes every resulting hash, though equality
         // is unaffected.
         return (((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Axis.GetHashCode()) * FNV1Hash.Prime ^ Smoothing.GetHashCode()) * FNV1Hash.Prime ^ Threshold.GetHashCode()) * FNV1Hash.Prime ^ MaxG.GetHashCode()) * FNV1Hash.Prime ^ AccelScale.GetHashCode()) * FNV1Hash.Prime ^ AimDirection.GetHashCode()) * FNV1Hash.Prime ^ AddGravity.GetHashCode()) * FNV1Hash.Prime ^ Value.GetHashCode()) * FNV1Hash.Prime ^ LastValue.GetHashCode()) * FNV1Hash.Prime ^ LastAccel.GetHashCode()) * FNV1Hash.Prime ^ Position.GetHashCode()) * FNV1Hash.Prime ^ Velocity.GetHashCode()) * FNV1Hash.Prime ^ ResetCount.GetHashCode();

@@ -305,10 +305,10 @@ namespace Sdk.Ebx {
 		}
 		public override int GetHashCode() {
 			// Hash mixes fields in the same order Equals compares them, in FNV style: the offset
-			// basis 2166136261 (cast to int) and the prime 16777619. Since * binds tighter than ^,
+			// basis 2166136261 (as an int) and the prime 16777619. Since * binds tighter than ^,
 			// each step is (h * 16777619) ^ field, so the first field is XORed after the seed has
 			// already been multiplied once. The unchecked block makes the multiplications wrap
-			// instead of throwing, and it also allows the constant cast, because 2166136261 does
+			// instead of throwing, and it also allows the constant product, which does
 			// not fit in an int. Reordering the fields changes every hash value.
 			return unchecked((((((((((((((FNV1Hash.Init * FNV1Hash.Prime ^
 				this.CellsRetainCameraRadius.GetHashCode()) * FNV1Hash.Prime ^

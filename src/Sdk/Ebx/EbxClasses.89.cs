@@ -89,12 +89,12 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is HarmonyEventInputState))
                 return false;
             var realObj = (HarmonyEventInputState)obj;
-            // Each CString is cast to string before comparing, so names are matched by text.
+            // Each CString compares by text, so names are matched by text.
             return (this.PatchName == realObj.PatchName) && (this.InterfaceName == realObj.InterfaceName) && (this.EventName == realObj.EventName) && (this.HarmonyEventState == realObj.HarmonyEventState) && (this.HarmonyCacheHandle == realObj.HarmonyCacheHandle);
         }
     
         /// <summary>
-        /// This is an FNV-1a style mix. -2128831035 is the 32-bit offset basis 2166136261 read as a
+        /// This is an FNV-1 style mix. -2128831035 is the 32-bit offset basis 2166136261 read as a
         /// signed int, and 16777619 is the FNV prime. The multiply wraps on overflow because the
         /// code runs unchecked by default.
         /// </summary>

@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-1a style combine: the offset basis times the prime, XORed with StateA's hash,
+			// FNV-1 style combine: the offset basis times the prime, XORed with StateA's hash,
 			// times the prime again, then XORed with StateB's hash. Since Equals compares both
 			// states, equal containers yield equal hashes only if GamePad_State hashes match
 			// whenever its Equals holds.

@@ -136,7 +136,7 @@ public class InstanceFilterFlagsData
   }
   public override int GetHashCode()
   {
-    // FNV-1a style mix: start from the offset basis times the prime, then XOR each field's hash
+    // FNV-1 style mix: start from the offset basis times the prime, then XOR each field's hash
     // and multiply by 16777619. Both flag words feed in, so it agrees with Equals: equal include
     // and exclude flags always give equal hashes.
     return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ includeFlags.GetHashCode()) * FNV1Hash.Prime) ^ excludeFlags.GetHashCode());
@@ -179,8 +179,7 @@ public class InstantReplayDesc : DataContainer
   public CString __Id { get { return GetId(); } set { __id = value; } }
   protected virtual CString GetId()
   {
-    // An empty __id means no explicit id has been set, so a name is built from the type instead. A
-    // null __id goes through the string cast before this comparison.
+    // An empty __id means no explicit id has been set, so a name is built from the type instead.
     if (__id == "")
     {
       // The namespace prefix is added only when the global flag is on and the class carries a

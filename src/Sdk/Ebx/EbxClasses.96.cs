@@ -880,9 +880,8 @@ namespace Sdk.Ebx
             // enabled.
             unchecked
             {
-                // Seeds the hash with the 32-bit FNV-1a offset basis; the cast wraps the uint
-                // constant 2166136261 to the negative int -2128831035 inside unchecked, so the bit
-                // pattern is kept without an overflow error.
+                // Seeds the hash with the 32-bit FNV-1 offset basis; FNV1Hash.Init holds 2166136261
+                // as the negative int -2128831035, keeping the bit pattern.
                 int result = FNV1Hash.Init;
                 // Each step multiplies by the FNV prime 16777619 and then XORs in one field's
                 // hash; multiplying before mixing means the same five values in a different order

@@ -45,9 +45,8 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // FNV-style combine: start from 2166136261 and, for each field, multiply by 16777619
-            // and XOR in that field's hash. The cast of 2166136261 to int only compiles inside
-            // unchecked, and it yields -2128831035. The multiplications are also meant to wrap
-            // rather than throw.
+            // and XOR in that field's hash. FNV1Hash.Init holds 2166136261 as -2128831035. The
+            // multiplications are meant to wrap rather than throw.
             return unchecked((FNV1Hash.Init * FNV1Hash.Prime ^ Name.GetHashCode()) * FNV1Hash.Prime ^ Parameter.GetHashCode());
         }
     }

@@ -903,8 +903,8 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // GetHashCode folds every field into one value, starting from 2166136261 and, for each
             // field in turn, multiplying by 16777619 and then XOR-ing in that field's hash. These
-            // are the FNV-1a offset basis and prime used on 32-bit ints. The cast is unchecked
-            // because 2166136261 is larger than int.MaxValue and wraps to a negative int.
+            // are the FNV-1 offset basis and prime used on 32-bit ints; FNV1Hash.Init holds the
+            // basis as a negative int.
             int result = FNV1Hash.Init;
             // Each multiply overflows and wraps silently, because C# integer arithmetic is
             // unchecked by default. This step comes before the XOR, so the result depends on field

@@ -210,7 +210,7 @@ namespace Sdk.Ebx
             return (object.Equals(this.Tint, cls.Tint) && (this.Texture == cls.Texture) && object.Equals(this.QuadCount, cls.QuadCount) && object.Equals(this.UVStart, cls.UVStart) && object.Equals(this.UVGrid, cls.UVGrid) && object.Equals(this.UVEnd, cls.UVEnd) && (this.DrawOrder == cls.DrawOrder) && (this.FieldFlagChanged0 == cls.FieldFlagChanged0) && (this.FieldFlagOverride0 == cls.FieldFlagOverride0) && (this.RandomSeed == cls.RandomSeed) && (this.NadirStop == cls.NadirStop) && (this.MinScale == cls.MinScale) && (this.ZenithStop == cls.ZenithStop) && (this.ScaleMultiplier == cls.ScaleMultiplier) && (this.MaxScale == cls.MaxScale) && (this.SkyEnvmapTintScale == cls.SkyEnvmapTintScale) && object.Equals(this.EnabledOnQualityLevels, cls.EnabledOnQualityLevels) && object.Equals(this.PlanarReflection, cls.PlanarReflection) && (this.Enable == cls.Enable) && (this.WriteAlpha == cls.WriteAlpha) && (this.RenderInSkyEnvMap == cls.RenderInSkyEnvMap));
         }
         /// <summary>
-        /// Folds each field's hash with the FNV-1a 32-bit offset basis (2166136261 read as int,
+        /// Folds each field's hash with the FNV-1 32-bit offset basis (2166136261 read as int,
         /// -2128831035) and prime 16777619. The basis is multiplied once before the first field.
         /// The unchecked context lets each multiply wrap around instead of throwing on overflow.
         /// Field order matters: swapping two fields changes the result.
@@ -337,7 +337,7 @@ namespace Sdk.Ebx
             return (object.Equals(this.RotationAxis, cls.RotationAxis) && (this.RotationY == cls.RotationY) && (this.Rotation == cls.Rotation) && (this.FieldFlagChanged0 == cls.FieldFlagChanged0) && (this.FieldFlagOverride0 == cls.FieldFlagOverride0) && (this.Enable == cls.Enable));
         }
         /// <summary>
-        /// FNV-1a style fold over the six fields, in the same order Equals checks them. For
+        /// FNV-1 style fold over the six fields, in the same order Equals checks them. For
         /// example, the seed is unchecked(-2128831035 * 16777619), then each step does (h *
         /// 16777619) ^ field hash.
         /// </summary>
@@ -529,7 +529,7 @@ namespace Sdk.Ebx
             return (object.Equals(this.Tint, cls.Tint) && (this.Texture == cls.Texture) && object.Equals(this.UVEnd, cls.UVEnd) && object.Equals(this.Scale, cls.Scale) && object.Equals(this.UVStart, cls.UVStart) && (this.Longitude == cls.Longitude) && (this.DrawOrder == cls.DrawOrder) && (this.Rotation == cls.Rotation) && (this.Latitude == cls.Latitude) && (this.SkyEnvmapTintScale == cls.SkyEnvmapTintScale) && (this.FieldFlagChanged0 == cls.FieldFlagChanged0) && (this.FieldFlagOverride0 == cls.FieldFlagOverride0) && object.Equals(this.EnabledOnQualityLevels, cls.EnabledOnQualityLevels) && object.Equals(this.PlanarReflection, cls.PlanarReflection) && (this.Enable == cls.Enable) && (this.RenderInSkyEnvMap == cls.RenderInSkyEnvMap) && (this.WriteAlpha == cls.WriteAlpha));
         }
         /// <summary>
-        /// FNV-1a style fold in the same field order as Equals, with unchecked wrap-around on every
+        /// FNV-1 style fold in the same field order as Equals, with unchecked wrap-around on every
         /// multiply.
         /// </summary>
         public override int GetHashCode()

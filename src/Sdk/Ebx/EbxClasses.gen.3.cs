@@ -136,9 +136,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// FNV-style mixing: start from the 32-bit FNV offset basis cast to int, then for each
-			// field multiply by the FNV prime 16777619 and XOR in that field's hash. The cast and
-			// the first product wrap instead of throwing.
+			// FNV-style mixing: start from the 32-bit FNV offset basis as an int, then for each
+			// field multiply by the FNV prime 16777619 and XOR in that field's hash. The first
+			// product wraps instead of throwing.
 			return (unchecked((FNV1Hash.Init * FNV1Hash.Prime) ^ Template.GetHashCode())) * FNV1Hash.Prime ^ TargetRef.GetHashCode();
 		}
 		protected PointerRef _Template;

@@ -95,10 +95,10 @@ namespace Sdk.Ebx {
 			return (PrimitiveCount == rhs.PrimitiveCount) && (PermutationCount == rhs.PermutationCount) && (IndirectDrawCallCount == rhs.IndirectDrawCallCount) && (InstanceCount == rhs.InstanceCount) && (DrawCallCount == rhs.DrawCallCount) && (PermutationGroupCount == rhs.PermutationGroupCount);
 		}
 		public override int GetHashCode() {
-			// Hash seeds with the 32-bit FNV-1a offset basis and folds each field in with the FNV
+			// Hash seeds with the 32-bit FNV-1 offset basis and folds each field in with the FNV
 			// prime, in the same order Equals compares them. Because the multiply comes before the
-			// xor, each step computes (h * prime) ^ field. The constants are cast to int and the
-			// expression is unchecked so that wraparound past Int32 range is expected and never
+			// xor, each step computes (h * prime) ^ field. The expression is unchecked so that
+			// wraparound past Int32 range is expected and never
 			// throws. Equal instances therefore always hash equally, so adding a field to Equals
 			// without adding it here, or the reverse, breaks dictionary and set lookups.
 			return unchecked((((((FNV1Hash.Init * FNV1Hash.Prime ^ PrimitiveCount.GetHashCode()) * FNV1Hash.Prime ^ PermutationCount.GetHashCode()) * FNV1Hash.Prime ^ IndirectDrawCallCount.GetHashCode()) * FNV1Hash.Prime ^ InstanceCount.GetHashCode()) * FNV1Hash.Prime ^ DrawCallCount.GetHashCode()) * FNV1Hash.Prime ^ PermutationGroupCount.GetHashCode());

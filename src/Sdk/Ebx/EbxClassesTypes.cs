@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var d = (EcsRenderMaterialParameterExpose)obj;
-			// Both names are cast to string, so equality is by text, not by CString instance.
+			// Both names compare by text, not by CString instance.
 			return ExposedName == d.ExposedName;
 		}
 

@@ -309,7 +309,7 @@ namespace Sdk.Ebx
 			}
 			// Options is compared with the list == operator, so this checks that both toggles hold
 			// the same list instance, not equal contents. Two toggles with identical options in
-			// separate lists are unequal. Display is cast to string so its text is compared rather
+			// separate lists are unequal. Display compares by its text rather
 			// than the CString instances.
 			if (Options == playCallAdjustmentToggle.Options && Display == playCallAdjustmentToggle.Display && Key == playCallAdjustmentToggle.Key && Backend == playCallAdjustmentToggle.Backend && DisplayType == playCallAdjustmentToggle.DisplayType)
 			{
@@ -432,7 +432,7 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			// Every CString is cast to string, so equality depends on the text alone. All five
+			// Every CString compares by text, so equality depends on the text alone. All five
 			// fields must match, including Value.
 			if (Con == playCallAdjustmentToggleOption.Con && Display == playCallAdjustmentToggleOption.Display && Description == playCallAdjustmentToggleOption.Description && Pro == playCallAdjustmentToggleOption.Pro && Value == playCallAdjustmentToggleOption.Value)
 			{

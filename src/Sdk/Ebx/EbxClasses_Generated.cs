@@ -98,9 +98,8 @@ namespace Sdk.Ebx
         {
             unchecked 
             { 
-                // FNV-1a offset basis; the cast wraps it to a negative int, which the unchecked
-                // block allows, and the multiplications below rely on the same wrap-around instead
-                // of throwing on overflow.
+                // FNV-1 offset basis as a negative int; the multiplications below rely on
+                // wrap-around instead of throwing on overflow.
                 int hash = FNV1Hash.Init;
                 // Each step multiplies the running hash before mixing in the next field, so the
                 // order of these lines is part of the result; reordering them gives different
@@ -568,7 +567,7 @@ namespace Sdk.Ebx
         {
             unchecked 
             { 
-                // Same FNV-1a style mixing as ShaderBufferDefinition, with one step per field in
+                // Same FNV-1 style mixing as ShaderBufferDefinition, with one step per field in
                 // the order Equals compares them; the unchecked block lets the multiplications
                 // wrap.
                 int hash = FNV1Hash.Init;

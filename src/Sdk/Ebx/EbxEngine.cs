@@ -200,8 +200,8 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // The seed and multiplier are the 32-bit FNV offset basis and prime; each step
-            // multiplies by the prime, then XORs in the next field's hash. The unchecked cast
-            // turns 2166136261 into the int -2128831035.
+            // multiplies by the prime, then XORs in the next field's hash. FNV1Hash.Init is
+            // 2166136261 as the int -2128831035.
             int hash = FNV1Hash.Init;
             // Multiplying by 16777619 overflows int after the first step or two, so wrapping must
             // stay enabled here or a checked build would throw.

@@ -255,8 +255,7 @@ public class FloatOption
 	/// </summary>
 	public override int GetHashCode()
 	{
-		// The unchecked cast reinterprets 2166136261, which is above int.MaxValue, as a negative
-		// int instead of failing at compile time.
+		// unchecked lets the constant product wrap instead of failing at compile time.
 		return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Name.GetHashCode()
 			) * FNV1Hash.Prime ^ Step.GetHashCode()
 			) * FNV1Hash.Prime ^ Max.GetHashCode()

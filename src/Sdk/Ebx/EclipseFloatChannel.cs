@@ -126,7 +126,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // FNV-1a style fold over all five fields in declaration order; changing the order
+                // FNV-1 style fold over all five fields in declaration order; changing the order
                 // changes every hash, so stored hashes would no longer match.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ KeyCount.GetHashCode();

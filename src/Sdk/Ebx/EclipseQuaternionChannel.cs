@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // Same unchecked FNV-1a fold as the float channel; only three fields feed it, so
+                // Same unchecked FNV-1 fold as the float channel; only three fields feed it, so
                 // it never hashes alike with a float channel by design.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ KeyCount.GetHashCode();

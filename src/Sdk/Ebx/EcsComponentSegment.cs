@@ -167,8 +167,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // A null CString is treated the same as an empty one only if its string conversion
-            // yields "", so changing that conversion changes this fallback.
+            // A null CString is treated the same as an empty one only if CString's == says it
+            // equals "", so changing that operator changes this fallback.
             if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)

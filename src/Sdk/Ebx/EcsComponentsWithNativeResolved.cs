@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style hash over the same field used by Equals. Offset basis 2166136261 wraps
+        /// FNV-1 style hash over the same field used by Equals. Offset basis 2166136261 wraps
         /// to a negative Int32 under unchecked.
         /// </summary>
         public override Int32 GetHashCode()

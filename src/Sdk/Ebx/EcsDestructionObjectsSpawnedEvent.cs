@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			unchecked {
-				// FNV-1a style mix: start from the offset basis, then for each field multiply by
+				// FNV-1 style mix: start from the offset basis, then for each field multiply by
 				// 16777619 and XOR in the field hash. Unchecked lets the multiply wrap instead of
 				// throwing on overflow. The hash changes if the field order here changes.
 				return ((((((FNV1Hash.Init * FNV1Hash.Prime) ^ this.OriginalBodyAngularVelocity.GetHashCode()) * FNV1Hash.Prime ^ this.OriginalBodyLinearVelocity.GetHashCode()) * FNV1Hash.Prime ^ this.DamageDone.GetHashCode()) * FNV1Hash.Prime ^ this.SpawnedEntities.GetHashCode()) * FNV1Hash.Prime ^ this.OldPartState.GetHashCode());

@@ -108,7 +108,7 @@ namespace Sdk.Ebx
             );
         }
         /// <summary>
-        /// Uses FNV-1a style constants: starts at the offset basis and multiplies by the prime
+        /// Uses FNV-1 style constants: starts at the offset basis and multiplies by the prime
         /// before each xor, with arithmetic left to wrap.
         /// </summary>
         public override int GetHashCode()

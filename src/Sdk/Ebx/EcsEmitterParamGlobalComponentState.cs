@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            // An FNV-1a style mix: start from the offset basis, then multiply by the FNV prime and
+            // An FNV-1 style mix: start from the offset basis, then multiply by the FNV prime and
             // XOR in each field's hash. The result overflows and wraps.
             return (((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ Parameter.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagOverride0.GetHashCode();
         }

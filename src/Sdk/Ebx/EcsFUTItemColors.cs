@@ -99,8 +99,8 @@ namespace Sdk.Ebx
             unchecked // Overflow is fine, just wrap
             {
                 int hash = FNV1Hash.Init;
-                            // FNV-1a-style mixing: the offset basis 2166136261 is cast to int so
-                            // it wraps to a negative value, and each step multiplies by the prime
+                            // FNV-1-style mixing: the offset basis 2166136261 is held as a negative int,
+                            // and each step multiplies by the prime
                             // 16777619 before XOR. Field order changes the result, so reordering
                             // these lines changes every hash.
                             hash = (hash * FNV1Hash.Prime) ^ this.HeaderTextColor.GetHashCode();

@@ -803,13 +803,10 @@ namespace Sdk.Ebx {
         /// and later lookups of that instance can fail.
         /// </summary>
         public override int GetHashCode() {
-            // The unchecked block is needed twice over. Casting the constant 2166136261, which is
-            // above int.MaxValue, to int would not compile in a checked context. The repeated
-            // multiplications also overflow by design and would throw OverflowException if the
-            // project compiled with overflow checking on.
+            // The repeated multiplications overflow by design and would throw OverflowException
+            // if the project compiled with overflow checking on; the unchecked block prevents that.
             unchecked {
-                // 2166136261 does not fit in an int, so the cast wraps it to -2128831035. The bit
-                // pattern is kept, and only its signed reading changes.
+                // FNV1Hash.Init holds the bit pattern of 2166136261 as -2128831035.
                 int hash = (FNV1Hash.Init);
                 // Each step first multiplies by 16777619, keeping the low 32 bits, and then XORs
                 // in the next hash. For example, with the running hash at 1, the step gives

@@ -203,7 +203,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// This is FNV-1a style mixing: start from the offset basis 2166136261, written as signed
+        /// This is FNV-1 style mixing: start from the offset basis 2166136261, written as signed
         /// -2128831035, then xor each field and multiply by the prime 16777619. unchecked is
         /// required because the first product is a constant that overflows int, and constant
         /// overflow fails to compile. Changing the field order changes every hash. A null

@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// This is an FNV-1a-style mix: the hash starts at the offset basis 2166136261, and each
+        /// This is an FNV-1-style mix: the hash starts at the offset basis 2166136261, and each
         /// step multiplies by the prime 16777619 and then XORs in one field's hash. The order is
         /// the same as in Equals. unchecked lets the multiplication wrap around instead of
         /// throwing. For example, with hash = 1, one step gives 16777619 XOR the field's hash.
@@ -118,8 +118,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode() {
             unchecked {
-                // The cast wraps the unsigned basis into a negative int with the same bit pattern.
-                // The unchecked block is what allows this constant to compile.
+                // FNV1Hash.Init is the unsigned basis as a negative int with the same bit pattern.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ HomePlayerName.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ AwayPlayerOutName.GetHashCode();

@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
         
         /// <inheritdoc/>
         public override int GetHashCode() {
-            // Seeds an FNV-1a style combine: the offset basis 2166136261 is cast to int, then
+            // Seeds an FNV-1 style combine: the offset basis 2166136261 as an int,
             // multiplied by the prime 16777619 inside unchecked so the overflow wraps.
             int result = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             // Each step XORs one field hash into the running value and multiplies by the FNV

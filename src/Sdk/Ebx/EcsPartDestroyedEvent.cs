@@ -54,8 +54,7 @@ namespace Sdk.Ebx {
 			// throwing.
 			unchecked
 			{
-				// 2166136261 does not fit in an int, so the cast wraps it to -2128831035 as the
-				// starting value.
+				// FNV1Hash.Init is 2166136261 as an int, -2128831035, the starting value.
 				int hash = FNV1Hash.Init;
 				// Each step multiplies by 16777619 and then XORs in a field hash, so changing the
 				// order of fields changes the result. This must stay consistent with Equals.

@@ -152,7 +152,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The cast is unchecked because 2166136261 exceeds int.MaxValue. The multiplications
+            // FNV1Hash.Init is 2166136261 as an int. The multiplications
             // below wrap silently in the default unchecked context.
             int hash = FNV1Hash.Init;
             // Reference members hash by their own GetHashCode. A member set to null throws here.

@@ -446,7 +446,7 @@ namespace Sdk.Ebx
 			// project checks arithmetic.
 			unchecked
 			{
-				// The cast needs unchecked because 2166136261 does not fit in an int.
+				// FNV1Hash.Init is the offset basis 2166136261 as an int.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ TextColor.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ Text.GetHashCode();

@@ -227,8 +227,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The offset basis 2166136261 does not fit in an int, so it must be cast unchecked; it
-            // wraps to -2128831035.
+            // FNV1Hash.Init is the offset basis 2166136261 as an int, -2128831035.
             var hash = FNV1Hash.Init;
             // Each step multiplies by the FNV prime 16777619 and then XORs in a hash. Overflow
             // wraps silently unless the project enables checked arithmetic.

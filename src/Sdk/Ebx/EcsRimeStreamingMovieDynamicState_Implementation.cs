@@ -29,7 +29,7 @@ public partial class EcsRimeStreamingMovieDynamicState
 
 	public override int GetHashCode()
 	{
-		// FNV-1a style fold: start from the offset basis, then for each field multiply by the
+		// FNV-1 style fold: start from the offset basis, then for each field multiply by the
 		// prime 16777619 and XOR the field hash. Field order must match between additions, and
 		// unchecked lets the products wrap instead of throwing.
 		return (((((((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ UvRect.GetHashCode()) * FNV1Hash.Prime ^ AddressV.GetHashCode()) * FNV1Hash.Prime ^ AddressU.GetHashCode()) * FNV1Hash.Prime ^ ResizeMode.GetHashCode()) * FNV1Hash.Prime ^ VerticalAlignment.GetHashCode()) * FNV1Hash.Prime ^ HorizontalAlignment.GetHashCode()) * FNV1Hash.Prime ^ UvBorderColor.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ FlipHorizontal.GetHashCode()) * FNV1Hash.Prime ^ UseLocaleDirection.GetHashCode()) * FNV1Hash.Prime ^ CanRender.GetHashCode()) * FNV1Hash.Prime ^ ShowPlaceholder.GetHashCode()) * FNV1Hash.Prime ^ FullScreen.GetHashCode()) * FNV1Hash.Prime ^ ClipToBounds.GetHashCode()) * FNV1Hash.Prime ^ FlipVertical.GetHashCode()) * FNV1Hash.Prime ^ StreamingMovie.GetHashCode();

@@ -206,8 +206,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // Uses the FNV offset basis and prime. The cast is unchecked because 2166136261 is
-            // above int.MaxValue.
+            // Uses the FNV offset basis and prime.
             int hash = FNV1Hash.Init;
             // Each step multiplies, then XORs in the next field hash. Under the default unchecked
             // context the multiplication wraps instead of throwing.

@@ -184,7 +184,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start from the offset basis -2128831035, then for each field
+        /// FNV-1 style mixing: start from the offset basis -2128831035, then for each field
         /// multiply by the prime 16777619 and xor in that field's hash. The fields follow the same
         /// order as in Equals.
         /// </summary>

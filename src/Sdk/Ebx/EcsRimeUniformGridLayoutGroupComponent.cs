@@ -226,7 +226,7 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			// FNV-1a style mixing: start from -2128831035, then for each property XOR in its hash
+			// FNV-1 style mixing: start from -2128831035, then for each property XOR in its hash
 			// and multiply by 16777619. "unchecked" covers only the first product, and the later
 			// multiplications overflow silently only if the project compiles unchecked, which is
 			// the C# default. The order of the terms changes the result but not correctness.

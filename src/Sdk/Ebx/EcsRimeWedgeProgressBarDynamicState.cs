@@ -216,12 +216,11 @@ namespace Sdk.Ebx {
         WholeSegmentsOnly == o.WholeSegmentsOnly);
     }
     /// <summary>
-    /// FNV-1a-style mix of the same fields that Equals compares; keep both lists in sync or equal
+    /// FNV-1-style mix of the same fields that Equals compares; keep both lists in sync or equal
     /// objects may hash differently.
     /// </summary>
     public override int GetHashCode() {
-      // unchecked lets the multiply wrap, e.g. 2166136261 is cast to the negative int -2128831035
-      // instead of throwing.
+      // unchecked lets the multiply wrap instead of throwing.
       unchecked {
         int hash = FNV1Hash.Init;
         hash = (hash * FNV1Hash.Prime) ^ HorizontalAlignment.GetHashCode();

@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			EcsShaderParamsComponentState other = (EcsShaderParamsComponentState)obj;
-			// Both names are converted to string before comparing, so text content decides
+			// Both names compare by text, so text content decides
 			// equality, not the CString instance.
 			return object.Equals(Vec4Value, other.Vec4Value) && ParameterName == other.ParameterName && ConditionalName == other.ConditionalName && TextureValue == other.TextureValue && (ValueType == other.ValueType) && ConditionalValue == other.ConditionalValue && FieldFlagChanged0 == other.FieldFlagChanged0 && FieldFlagOverride0 == other.FieldFlagOverride0 && BoolValue == other.BoolValue && object.Equals(ParameterKey, other.ParameterKey);
 		}

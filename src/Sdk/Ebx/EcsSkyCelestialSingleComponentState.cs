@@ -239,7 +239,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // FNV-1a offset basis and prime are used only as mixing constants; overflow wraps
+                // FNV-1 offset basis and prime are used only as mixing constants; overflow wraps
                 // inside unchecked instead of throwing, so any field combination yields a hash.
                 int hash = FNV1Hash.Init;
                 // Each step multiplies before XOR, so field order matters: reordering these lines

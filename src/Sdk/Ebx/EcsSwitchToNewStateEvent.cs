@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 
     public override int GetHashCode() {
       unchecked {
-        // FNV-1a offset basis, cast in an unchecked block so the overflowing constant fits an int.
+        // FNV-1 offset basis as an int.
         int hash = FNV1Hash.Init;
         // Throws if NewPartState was set to null.
         hash = (hash * FNV1Hash.Prime) ^ NewPartState.GetHashCode();

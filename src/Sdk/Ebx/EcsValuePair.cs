@@ -100,8 +100,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // The cast keeps the 32-bit pattern of 2166136261, which exceeds int.MaxValue and
-                // so becomes a negative int.
+                // FNV1Hash.Init keeps the 32-bit pattern of 2166136261 as a negative int.
 
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ (Value.GetHashCode() );

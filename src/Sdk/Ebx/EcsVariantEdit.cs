@@ -152,8 +152,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // The comparison converts __id to string, so an unset field reaches this check through
-            // CString's conversion rather than a direct null test.
+            // The comparison goes through CString's == operator, so an unset field reaches this
+            // check through that operator rather than a direct null test.
             if (__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId == true)

@@ -63,8 +63,7 @@ namespace Sdk.Ebx
             // overflows in a checked build.
             unchecked
             {
-                // 2166136261 does not fit in int; in the unchecked context the cast keeps its bit
-                // pattern as a negative int seed.
+                // FNV1Hash.Init keeps the bit pattern of 2166136261 as a negative int seed.
                 int hash = FNV1Hash.Init;
 
                 // The seed is multiplied once before any field is mixed in, so the result differs

@@ -196,7 +196,7 @@ namespace Sdk.Ebx {
 		}
 		
 		/// <summary>
-		/// FNV-1a style mixing with offset basis -2128831035 and prime 16777619, wrapped with
+		/// FNV-1 style mixing with offset basis -2128831035 and prime 16777619, wrapped with
 		/// unchecked so overflow wraps instead of throwing. GetHashCode is called on each CString
 		/// and on WidgetPrefab directly. Any field added to Equals must also be added here, or
 		/// equal objects could hash differently.

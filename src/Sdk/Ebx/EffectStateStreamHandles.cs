@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
             return true;
         }
         public override int GetHashCode() {
-            // FNV-1a offset basis; each step multiplies by the FNV prime 0x01000193 and XORs in
+            // FNV-1 offset basis; each step multiplies by the FNV prime 0x01000193 and XORs in
             // the field hash, wrapping on overflow because overflow checking is off by default.
             int hash = FNV1Hash.Init;
             // Uses the List reference hash, which matches the reference comparison in Equals;

@@ -66,8 +66,7 @@ namespace Sdk.Ebx {
         /// asks for it; for example this class becomes "Effect.EffectSystemSettings".
         /// </summary>
         protected virtual CString GetId() {
-            // Compares the CString after casting it to string; only the empty string triggers the
-            // fallback.
+            // CString compares by its text; only the empty string triggers the fallback.
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     var ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();

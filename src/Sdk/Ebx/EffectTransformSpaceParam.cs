@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
             return true;
         }
         public override int GetHashCode() {
-            // FNV-1a style mixing: start from the offset basis, then for each field multiply by
+            // FNV-1 style mixing: start from the offset basis, then for each field multiply by
             // the prime and XOR in the field hash, with unchecked wraparound.
             int hash = FNV1Hash.Init;
             hash = hash * FNV1Hash.Prime ^ Index.GetHashCode();

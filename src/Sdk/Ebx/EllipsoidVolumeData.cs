@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
             return true;
         }
         public override int GetHashCode() {
-            // FNV-1a style combination over all seven fields, in the same order as Equals.
+            // FNV-1 style combination over all seven fields, in the same order as Equals.
             int hash = FNV1Hash.Init;
             hash = hash * FNV1Hash.Prime ^ Center.GetHashCode();
             hash = hash * FNV1Hash.Prime ^ Radius.GetHashCode();

@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
             return true;
         }
         public override int GetHashCode() {
-            // FNV-1a style mixing over all thirteen fields in the same order as Equals; any field
+            // FNV-1 style mixing over all thirteen fields in the same order as Equals; any field
             // added must go in both places to keep equal objects hashing alike.
             int hash = FNV1Hash.Init;
             hash = hash * FNV1Hash.Prime ^ LightProbeSampleOffset.GetHashCode();

@@ -46,8 +46,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The 2166136261 literal is larger than int.MaxValue, so it is reinterpreted as a
-            // negative int inside unchecked.
+            // FNV1Hash.Init is 2166136261 as a negative int.
             int hash = FNV1Hash.Init;
 
             // Fields are mixed in the same order Equals compares them. Reordering these lines

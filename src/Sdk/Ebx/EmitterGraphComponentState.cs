@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
                 // overflow rather than throw.
                 int hash = FNV1Hash.Init;
 
-                // Each member folds in as hash = hash * p ^ memberHash. Changing the order of
+                // Each member folds in as hash = hash * FNV1Hash.Prime ^ memberHash. Changing the order of
                 // these steps changes the resulting value.
                 hash = (hash * FNV1Hash.Prime) ^ this.EmitterGraphOverrides.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ EmitterGraphSurfaceShader.GetHashCode();

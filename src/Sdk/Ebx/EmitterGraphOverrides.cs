@@ -279,8 +279,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // The unchecked cast keeps the 2166136261 constant as its 32-bit pattern rather than
-            // causing a compile-time overflow error.
+            // FNV1Hash.Init keeps the 2166136261 constant as its 32-bit pattern.
             int hash = FNV1Hash.Init;
 
             hash = (hash * FNV1Hash.Prime) ^ this.BoundingBoxMax.GetHashCode();

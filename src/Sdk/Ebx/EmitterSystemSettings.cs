@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // The comparison goes through the string conversion of CString, so only an empty
+            // CString compares with "" by its text, so only an empty
             // stored value triggers the fallback.
             if (__id == "")
             {

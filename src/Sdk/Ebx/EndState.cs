@@ -107,7 +107,7 @@ namespace Sdk.Ebx
     /// </summary>
     public override int GetHashCode()
     {
-      // FNV-1a style mix: start from the offset basis, then for each field multiply by the prime
+      // FNV-1 style mix: start from the offset basis, then for each field multiply by the prime
       // and XOR its hash. Unchecked lets the multiply wrap instead of throwing. Hashes the same
       // four fields as Equals, so equal states always hash alike.
       return (((unchecked((((((FNV1Hash.Init * FNV1Hash.Prime) ^ Time.GetHashCode()) * FNV1Hash.Prime) ^ QuantizedSpeed.GetHashCode()) * FNV1Hash.Prime) ^ InchesOffsetX.GetHashCode()) * FNV1Hash.Prime) ^ InchesOffsetZ.GetHashCode()));

@@ -235,7 +235,7 @@ public class EnlightenComponentState
 	}
 
 	/// <summary>
-	/// This is an FNV-1a style fold: start from the offset basis, then multiply by the FNV prime
+	/// This is an FNV-1 style fold: start from the offset basis, then multiply by the FNV prime
 	/// and XOR each field. It runs in the same field order as Equals, and unchecked lets the
 	/// multiplications wrap.
 	/// </summary>

@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a 32-bit offset basis; each field multiplies by the FNV prime 16777619 then
+				// FNV-1 32-bit offset basis; each field multiplies by the FNV prime 16777619 then
 				// XORs, and unchecked lets the product wrap instead of throwing.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ FieldFlagChanged0.GetHashCode();

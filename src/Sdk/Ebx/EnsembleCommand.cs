@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing. It starts from the 32-bit offset basis, multiplies by the prime
+        /// FNV-1 style mixing. It starts from the 32-bit offset basis, multiplies by the prime
         /// 0x1000193 and XORs in each field hash in declaration order, so reordering the terms
         /// changes every hash.
         /// </summary>

@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Same FNV-1a seed and prime as the other records here, applied to one field.
+        /// Same FNV-1 seed and prime as the other records here, applied to one field.
         /// </summary>
         public override int GetHashCode()
         {

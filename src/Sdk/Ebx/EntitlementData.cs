@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Folds the fields in declaration order using the FNV-1a seed and prime 0x1000193. Any
+        /// Folds the fields in declaration order using the FNV-1 seed and prime 0x1000193. Any
         /// reordering changes the resulting hash.
         /// </summary>
         public override int GetHashCode()

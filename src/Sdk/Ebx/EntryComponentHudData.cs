@@ -100,7 +100,7 @@ public class EntryComponentHudData {
   }
   
   public override Int32 GetHashCode() {
-    // FNV-1a style mixing: start from the offset basis times the prime 16777619, then XOR each
+    // FNV-1 style mixing: start from the offset basis times the prime 16777619, then XOR each
     // field hash and multiply again; unchecked overflow wraps rather than throws.
     return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ SeatType.GetHashCode()) * FNV1Hash.Prime ^ Index.GetHashCode()) * FNV1Hash.Prime ^ MaximizeMiniMapOnEntry.GetHashCode()) * FNV1Hash.Prime ^ Frustum.GetHashCode()) * FNV1Hash.Prime ^ Visible.GetHashCode();
   }

@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// An FNV-1a style mix: start from the offset basis 2166136261, then for each field
+        /// An FNV-1 style mix: start from the offset basis 2166136261, then for each field
         /// multiply by 16777619 and XOR in that field's hash. The unchecked cast lets the
         /// arithmetic wrap instead of throwing.
         /// </summary>

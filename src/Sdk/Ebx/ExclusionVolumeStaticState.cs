@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            // (int)2166136261 is -2128831035. The unchecked block lets the constant product wrap
+            // FNV1Hash.Init is -2128831035. The unchecked block lets the constant product wrap
             // instead of failing to compile.
             return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^
                 (TagMask.GetHashCode())) * FNV1Hash.Prime) ^

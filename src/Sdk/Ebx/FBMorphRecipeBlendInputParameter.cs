@@ -45,7 +45,7 @@ public class FBMorphRecipeBlendInputParameter
 	{
 		unchecked {
 			int hash = FNV1Hash.Init;
-			// This hashes the CString object directly, while Equals compares string casts. The
+			// This hashes the CString object directly, while Equals compares the CStrings. The
 			// hash must match for equal names.
 			hash = (hash * FNV1Hash.Prime) ^ BlendInputName.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ NodeId.GetHashCode();

@@ -55,12 +55,12 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start from the offset basis and, for each field, multiply by the
+        /// FNV-1 style mixing: start from the offset basis and, for each field, multiply by the
         /// prime then XOR in that field's hash.
         /// </summary>
         public override int GetHashCode()
         {
-            // The basis does not fit in int, so the unchecked cast keeps its bit pattern.
+            // FNV1Hash.Init keeps the bit pattern of the basis in an int.
             int hashCode = FNV1Hash.Init;
             // The multiply may overflow; in the default unchecked context it wraps rather than
             // throwing.

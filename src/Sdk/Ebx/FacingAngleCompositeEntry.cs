@@ -63,12 +63,12 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mix of all eight fields in declaration order; must cover the same fields as
+        /// FNV-1 style mix of all eight fields in declaration order; must cover the same fields as
         /// Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            // The unchecked cast keeps the bit pattern of the basis, which exceeds int range.
+            // FNV1Hash.Init keeps the bit pattern of the basis, which exceeds int range.
             int hashCode = FNV1Hash.Init;
             hashCode = (hashCode * FNV1Hash.Prime) ^ this.facingCompPerfOverride.GetHashCode();
             hashCode = (hashCode * FNV1Hash.Prime) ^ this.fromTargetId.GetHashCode();

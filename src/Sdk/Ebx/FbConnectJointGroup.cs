@@ -194,7 +194,7 @@ namespace Sdk.Ebx
 		
 		public override int GetHashCode()
 		{
-			// Chains FNV-1a style over every field, in the same order Equals compares them. The
+			// Chains FNV-1 style over every field, in the same order Equals compares them. The
 			// list hashes are reference based, which keeps this consistent with Equals. A null
 			// list would throw here.
 			return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Points.GetHashCode()) * FNV1Hash.Prime ^ Quats.GetHashCode()) * FNV1Hash.Prime ^ CurrentSequenceIndex.GetHashCode()) * FNV1Hash.Prime ^ NumPoints.GetHashCode()) * FNV1Hash.Prime ^ PreviousAlignValue.GetHashCode()) * FNV1Hash.Prime ^ PreviousTranslationAlignValue.GetHashCode()) * FNV1Hash.Prime ^ PreviousRotationAlignValue.GetHashCode()) * FNV1Hash.Prime ^ NewSequence.GetHashCode()) * FNV1Hash.Prime ^ CurrentlyAligning.GetHashCode()) * FNV1Hash.Prime ^ CurrentlyAligningRotation.GetHashCode()) * FNV1Hash.Prime ^ CurrentlyAligningTranslation.GetHashCode();

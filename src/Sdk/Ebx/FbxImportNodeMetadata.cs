@@ -187,7 +187,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-			// The cast wraps 2166136261, which is above int.MaxValue, to a negative int.
+			// FNV1Hash.Init is 2166136261 as a negative int.
 			int hash = FNV1Hash.Init;
 			// The multiply binds tighter than the xor, so each step scales the running hash first
 			// and then mixes in the next field.

@@ -238,8 +238,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // These are the FNV-1 offset basis and prime. The constant is cast unchecked because
-            // it does not fit in a signed int.
+            // These are the FNV-1 offset basis and prime.
 
             // Each step multiplies and then XORs in one property's hash. The order of the lines
             // matters: swapping two properties gives a different hash.

@@ -931,8 +931,8 @@ public class FcRimLightPbrSpotLightDynamicState
 	
 	public override int GetHashCode()
 	{
-		// Starts from the 32-bit FNV offset basis. The constant is above int.MaxValue, so
-		// unchecked is needed to reinterpret its bits as the negative int -2128831035.
+		// Starts from the 32-bit FNV offset basis, which FNV1Hash.Init holds as the
+		// negative int -2128831035.
 		int hash = FNV1Hash.Init;
 		// Each step multiplies by the 32-bit FNV prime and then XORs in one member's hash, so the
 		// result depends on the order of these lines. With the default unchecked context the

@@ -225,7 +225,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a-style fold over all fields in declaration order, with unchecked wraparound on
+        /// FNV-1-style fold over all fields in declaration order, with unchecked wraparound on
         /// overflow. A null ParameterName, BindingParameter or TextureParam throws here, unlike in
         /// Equals.
         /// </summary>

@@ -254,7 +254,7 @@ public class Fluid3DStaticState {
     }
 
     /// <summary>
-    /// Uses the FNV-1a style constants: offset basis -2128831035 and prime 16777619, with
+    /// Uses the FNV-1 style constants: offset basis -2128831035 and prime 16777619, with
     /// xor-then-multiply for each field.
     /// </summary>
     public override int GetHashCode() {

@@ -437,9 +437,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // unchecked lets the multiplications wrap instead of throwing in a checked build; the
-            // cast of 2166136261 to int yields a negative value and is also permitted only in an
-            // unchecked context.
+            // unchecked lets the multiplications wrap instead of throwing in a checked build.
             return unchecked((((((((((((((((((((((FNV1Hash.Init * FNV1Hash.Prime
                 ^ this.BulkVelocity.GetHashCode()) * FNV1Hash.Prime
                 ^ this.BoundaryMode.GetHashCode()) * FNV1Hash.Prime

@@ -37,8 +37,8 @@ namespace Sdk.Ebx {
       // checked build would throw instead of wrapping.
       unchecked
       {
-        // 2166136261 and 16777619 are the 32-bit FNV offset basis and prime. The cast wraps the
-        // basis to -2128831035, which is why unchecked must also cover this line.
+        // 2166136261 and 16777619 are the 32-bit FNV offset basis and prime; FNV1Hash.Init
+        // holds the basis as -2128831035.
         int hash = FNV1Hash.Init;
         // This is FNV-1 ordering: multiply first, then xor in the member hash. These calls are
         // made directly on the composite members, so a member set to null makes GetHashCode throw,

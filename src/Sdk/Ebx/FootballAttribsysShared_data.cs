@@ -118,8 +118,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // This is the FNV offset basis 2166136261. Read as int it is -2128831035, and
-            // unchecked keeps the cast from failing at compile time.
+            // This is the FNV offset basis 2166136261. Read as int it is -2128831035.
             int hash = FNV1Hash.Init;
             // Each step multiplies by the FNV prime 16777619 and XORs in the next flag, with
             // overflow wrapping silently. A bool hashes to 1 or 0, so flipping any single flag

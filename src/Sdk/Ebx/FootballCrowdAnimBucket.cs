@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
       // FNV-style mix seeded with the 32-bit offset basis; each step multiplies by the prime, then
       // XORs in one field, and unchecked lets the product wrap.
       int h = FNV1Hash.Init;
-      // The cast to object uses the list's reference hash, matching the reference comparison in
+      // The list's reference hash is used, matching the reference comparison in
       // Equals.
       h = unchecked(h * FNV1Hash.Prime) ^ AnimIndexList.GetHashCode();
       h = unchecked(h * FNV1Hash.Prime) ^ TotalWeights.GetHashCode();

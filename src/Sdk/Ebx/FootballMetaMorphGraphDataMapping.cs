@@ -68,7 +68,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is FootballMetaMorphGraphDataMapping))
                 return false;
             var other = (FootballMetaMorphGraphDataMapping)obj;
-            // Strings are compared after casting to string, so content decides equality, not the
+            // CStrings compare by text, so content decides equality, not the
             // CString instances.
             return GraphFieldName == other.GraphFieldName
                 && DataFieldName == other.DataFieldName
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a style mixing: start from the offset basis 0x811c9dc5, and for each field
+            // FNV-1 style mixing: start from the offset basis 0x811c9dc5, and for each field
             // multiply by the prime 0x01000193 and XOR in its hash. The product wraps in unchecked
             // int arithmetic rather than throwing.
             return (((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ GraphFieldName.GetHashCode())

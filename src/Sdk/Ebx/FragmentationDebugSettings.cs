@@ -60,8 +60,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style mixing over the same four fields Equals compares, keeping equal objects on
-			// equal hashes; the multiply wraps inside unchecked context only for the seed cast, so
-			// overflow behaviour follows the project's checked setting.
+			// equal hashes; overflow behaviour follows the project's checked setting.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ ForceSupportByName.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ AlternativeRemainingPacketBitCount.GetHashCode();

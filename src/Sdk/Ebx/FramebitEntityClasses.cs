@@ -197,9 +197,9 @@ namespace Sdk.Ebx {
 		public override int GetHashCode()
 		{
 			unchecked {
-				// FNV-1a style seed and prime: start from the 32-bit offset basis 2166136261, then
-				// for each field multiply by 16777619 and XOR in that field's hash. The cast and
-				// the multiplications wrap under unchecked, so overflow is expected and must not
+				// FNV-1 style seed and prime: start from the 32-bit offset basis 2166136261, then
+				// for each field multiply by 16777619 and XOR in that field's hash. The
+				// multiplications wrap under unchecked, so overflow is expected and must not
 				// throw.
 				int hash = FNV1Hash.Init;
 				// Fields are folded in the same order Equals compares them, which is declaration

@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            // FNV-1a style combining step: start from 2166136261, then for each field multiply by
+            // FNV-1 style combining step: start from 2166136261, then for each field multiply by
             // 16777619 and XOR in that field's hash. unchecked lets the product wrap instead of
             // throwing. The field order determines the result, so Equals and GetHashCode must keep
             // using the same fields.

@@ -1032,8 +1032,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-          // Throws if any of UnlockCriteria or the three name fields is null; Equals tolerates
-          // them through the string casts but this does not.
+          // Throws if any of UnlockCriteria or the three name fields is null.
           return ((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ UnlockCriteria.GetHashCode()) * FNV1Hash.Prime ^ PlayerStyleName.GetHashCode()) * FNV1Hash.Prime ^ PlayerStyleDescription.GetHashCode()) * FNV1Hash.Prime ^ PlayerStyleIcon.GetHashCode()) * FNV1Hash.Prime ^ TeamId.GetHashCode();
         }
     }

@@ -190,13 +190,12 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// FNV-1a style folding: start from 2166136261 and multiply by 16777619 each step, with
+        /// FNV-1 style folding: start from 2166136261 and multiply by 16777619 each step, with
         /// overflow wrapping inside unchecked. The order of the fields changes the result.
         /// </summary>
         public override int GetHashCode() {
 
-            // The unchecked cast keeps the unsigned offset basis as the int -2128831035 instead of
-            // raising a constant-overflow error.
+            // FNV1Hash.Init is the unsigned offset basis as the int -2128831035.
             int hash = FNV1Hash.Init;
             hash= unchecked(((hash
                         * 16777619)

@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			GameQuery_DataFieldDefinition val = (GameQuery_DataFieldDefinition)obj;
-			// Strings are cast to string before comparing, so equal text counts as equal whatever
+			// CStrings compare by text, so equal text counts as equal whatever
 			// the CString instances are.
 			return EditorPropertyType == val.EditorPropertyType && Name == val.Name && TypeNameHash == val.TypeNameHash && IsInput == val.IsInput && IsArray == val.IsArray;
 		}

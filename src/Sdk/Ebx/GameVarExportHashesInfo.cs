@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is GameVarExportHashesInfo other))
                 return false;
-            // Both names are cast to string, so the comparison is by content rather than by
+            // Both names compare by content rather than by
             // reference. NameHash must also match.
             return GameVarOrParameterName == other.GameVarOrParameterName && NameHash == other.NameHash;
         }

@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// FNV-1a style mixing: start from offset basis 2166136261, multiply by prime 16777619 per
+        /// FNV-1 style mixing: start from offset basis 2166136261, multiply by prime 16777619 per
         /// field, then XOR the field hash; unchecked lets the product wrap.
         /// </summary>
         public override int GetHashCode() {

@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// These are the FNV-1a 32-bit prime and offset basis; unchecked lets the
+				// These are the FNV-1 32-bit prime and offset basis; unchecked lets the
 				// multiplications wrap on overflow instead of throwing.
 				return (((FNV1Hash.Init * FNV1Hash.Prime) ^ this.VariableData.GetHashCode()) *
 				                FNV1Hash.Prime) ^ this.MessageType.GetHashCode();

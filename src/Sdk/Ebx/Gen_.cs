@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
         }
 
         public override int GetHashCode() {
-            // This is the FNV-1a pattern, with seed -2128831035 and prime 16777619. Each field's
+            // This is the FNV-1 pattern, with seed -2128831035 and prime 16777619. Each field's
             // hash is folded in after the running value is multiplied, so the order of the fields
             // changes the result. Overflow wraps only inside the unchecked seed product; the later
             // multiplications follow the project's overflow setting. Both SlotEntityHandle and

@@ -595,9 +595,9 @@ namespace Sdk.Ebx
 		{
 			unchecked 
 			{
-				// FNV-1a style mixing: start from the 32-bit offset basis and multiply by the FNV
-				// prime before each xor. The cast and the multiplications rely on unchecked
-				// wrap-around, since 2166136261 does not fit in an int.
+				// FNV-1 style mixing: start from the 32-bit offset basis and multiply by the FNV
+				// prime before each xor. The multiplications rely on unchecked
+				// wrap-around.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ Transform.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ Mesh.GetHashCode();

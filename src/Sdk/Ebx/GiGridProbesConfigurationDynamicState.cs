@@ -132,8 +132,8 @@ namespace Sdk.Ebx
             // checked build from throwing.
             unchecked
             {
-                // This is the FNV-1a 32-bit offset basis, cast to int because it exceeds
-                // int.MaxValue; 16777619 is the FNV prime applied per field.
+                // This is the FNV-1 32-bit offset basis as an int; 16777619 is the FNV prime applied
+                // per field.
                 int hash = FNV1Hash.Init;
                 // Field order matters: swapping two lines changes every resulting hash, since each
                 // step multiplies the running value before mixing in the next field.

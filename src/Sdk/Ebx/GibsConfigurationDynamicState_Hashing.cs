@@ -28,7 +28,7 @@ namespace Sdk.Ebx
                 // overflow checking.
                 unchecked
                 {
-                    // FNV-1a style constants: offset basis 2166136261 cast to int, then multiply
+                    // FNV-1 style constants: offset basis 2166136261 as an int, then multiply
                     // by prime 16777619 and xor each field hash.
                     int hash = FNV1Hash.Init;
                     // Multiplication binds tighter than xor, so each step is (hash * prime) ^

@@ -156,7 +156,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style mixing starts from the offset basis 2166136261 and multiplies by the prime
+        /// FNV-1 style mixing starts from the offset basis 2166136261 and multiplies by the prime
         /// 16777619. The unchecked block lets the int overflow wrap instead of throwing.
         /// </summary>
         public override int GetHashCode()
@@ -165,8 +165,7 @@ namespace Sdk.Ebx
             {
                 var hash = FNV1Hash.Init;
                 hash = hash * FNV1Hash.Prime ^ WrapResource.GetHashCode();
-                // This calls GetHashCode on WrapsOntoName directly, so a null name throws here
-                // although Equals handles it through the string cast.
+                // This calls GetHashCode on WrapsOntoName directly, so a null name throws here.
                 hash = hash * FNV1Hash.Prime ^ WrapsOntoName.GetHashCode();
                 // The list hash is reference based, which matches the reference comparison of Lods
                 // in Equals.

@@ -103,8 +103,8 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // FNV-1 style: start from the 32-bit offset basis, then for each field multiply by the
-            // prime before xoring in its hash. The cast needs unchecked because the basis exceeds
-            // int.MaxValue; the multiplies wrap only under the default unchecked context.
+            // prime before xoring in its hash. The multiplies wrap only under the default
+            // unchecked context.
             int hash = FNV1Hash.Init;
             hash *= FNV1Hash.Prime; hash ^= this.Value.GetHashCode();
             hash *= FNV1Hash.Prime; hash ^= this.EsParamGuid.GetHashCode();

@@ -256,7 +256,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // This uses the FNV-1a constants: offset basis 2166136261 (written as -2128831035) and
+            // This uses the FNV-1 constants: offset basis 2166136261 (written as -2128831035) and
             // prime 16777619. Each property's hash is folded in with multiply then XOR. unchecked
             // lets the product wrap instead of throwing on overflow. String and reference
             // properties are dereferenced here, so a null one would throw.

@@ -31,8 +31,8 @@ namespace Sdk.Ebx
 
 		public override Int32 GetHashCode()
 		{
-			// 2166136261 does not fit in Int32, so the unchecked cast is required; it wraps to
-			// -2128831035. This value and 16777619 are the FNV offset basis and prime.
+			// FNV1Hash.Init is 2166136261 as an Int32, -2128831035. This value and 16777619 are
+			// the FNV offset basis and prime.
 			Int32 hash = FNV1Hash.Init;
 			// Fields are folded in a fixed order, so reordering these lines changes every hash.
 			// Ultra is folded first here, although its FieldIndex is 3.

@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // The cast compares string contents. Any non-empty stored id is returned unchanged,
+            // CString compares by its text. Any non-empty stored id is returned unchanged,
             // whatever the flag.
             if (__id == "")
             {

@@ -86,8 +86,7 @@ namespace Sdk.Ebx
             // Overflow from the multiplies must wrap rather than throw.
             unchecked
             {
-                // FNV-1a style constants. 2166136261 exceeds int.MaxValue and wraps when cast to a
-                // negative int.
+                // FNV-1 style constants; FNV1Hash.Init is 2166136261 as a negative int.
                 int result = FNV1Hash.Init;
                 // Each step multiplies by the prime and then XORs in the next field hash, so field
                 // order affects the result.

@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// FNV-1a style mix with overflow allowed by unchecked; each field folds in as hash = hash
+		/// FNV-1 style mix with overflow allowed by unchecked; each field folds in as hash = hash
 		/// * 16777619 ^ fieldHash. Field order matters, so reordering these lines changes every
 		/// hash.
 		/// </summary>

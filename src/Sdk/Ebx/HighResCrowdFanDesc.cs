@@ -231,7 +231,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // The hash starts from the FNV-1a 32-bit offset basis (-2128831035, which is
+            // The hash starts from the FNV-1 32-bit offset basis (-2128831035, which is
             // 0x811C9DC5) times the FNV prime 16777619, then folds each field by XOR and multiply
             // inside unchecked so overflow wraps. Every field compared in Equals is mixed here in
             // the same order, so equal instances always hash equally.

@@ -46,8 +46,8 @@ namespace Sdk.Ebx
             }
 
             HintStruct o = (HintStruct)obj;
-            // The titles and descriptions are compared as strings after casting, so equality is by
-            // text rather than by CString instance.
+            // The titles and descriptions compare by text rather than by CString
+            // instance.
             return (this.Title == o.Title) &&
                 (this.Description == o.Description);
         }

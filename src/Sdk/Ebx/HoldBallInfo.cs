@@ -161,7 +161,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// The cast only reinterprets the bits. 2166136261 exceeds int.MaxValue, so the
+				// FNV1Hash.Init is 2166136261 as an int, so the
 				// stored value is negative, which is fine for hashing.
 				int hash = FNV1Hash.Init;
 				// Calls GetHashCode on the list directly, so a null PositionExtents here would

@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 			{
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ Bounds.GetHashCode();
-				// Hashes the CString itself, whereas Equals compares the string casts. A null
+				// Hashes the CString itself, whereas Equals compares the CStrings. A null
 				// Group here would throw a NullReferenceException.
 				hash = (hash * FNV1Hash.Prime) ^ Group.GetHashCode();
 				hash = (hash * FNV1Hash.Prime) ^ Name.GetHashCode();

@@ -1066,8 +1066,8 @@ namespace Sdk.Ebx
             // throwing under a checked build.
             unchecked
             {
-                // 2166136261 and 16777619 are the FNV-1 offset basis and prime. The basis exceeds
-                // int.MaxValue, so the cast reinterprets its bits as a negative int.
+                // 2166136261 and 16777619 are the FNV-1 offset basis and prime; FNV1Hash.Init holds
+                // the basis as a negative int.
                 int hash = FNV1Hash.Init;
                 hash = hash * FNV1Hash.Prime ^ CullDistance.GetHashCode();
                 hash = hash * FNV1Hash.Prime ^ FadeDistance.GetHashCode();

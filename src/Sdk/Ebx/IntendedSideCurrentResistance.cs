@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         
         public override int GetHashCode()
         {
-            // FNV-style seed 2166136261 cast to int, then multiplied by 16777619 with wraparound
+            // FNV-style seed 2166136261 as an int, then multiplied by 16777619 with wraparound
             // under unchecked. This gives seed*prime ^ listHash.
             int hash = FNV1Hash.Init;
             hash = unchecked(hash * FNV1Hash.Prime) ^ this.IntendedCurrentResistance.GetHashCode();

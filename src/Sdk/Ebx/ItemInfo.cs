@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             ItemInfo a = (ItemInfo)obj;
-            // Names and tags are compared after conversion to string.
+            // Names and tags compare by text.
             return LoadoutSlots == a.LoadoutSlots && ItemName == a.ItemName && ItemTag == a.ItemTag && ItemId == a.ItemId;
         }
 

@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is JointFrameDataML))
                 return false;
             JointFrameDataML d = (JointFrameDataML)obj;
-            // The ControllerName values are cast to string, so two separate CString instances with
+            // The ControllerName values compare by text, so two separate CString instances with
             // the same text count as equal.
             return ControllerName == d.ControllerName && Tick == d.Tick && RootPos == d.RootPos && RootFacing == d.RootFacing && RootDeltaPos == d.RootDeltaPos && RootDeltaFacing == d.RootDeltaFacing && JointsPos == d.JointsPos && JointsVelG == d.JointsVelG && JointsVelL == d.JointsVelL && JointsYDir == d.JointsYDir && JointsZDir == d.JointsZDir;
         }

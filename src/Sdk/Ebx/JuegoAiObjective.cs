@@ -171,13 +171,13 @@ namespace Sdk.Ebx {
         return false;
       }
       JuegoAiObjective d = (JuegoAiObjective)obj;
-      // Name is compared through its string conversion, while every other value field is compared
+      // Name is compared by its text, while every other value field is compared
       // directly.
       return (object)CustomAttributes == (object)d.CustomAttributes && Name == d.Name && TeamId == d.TeamId && ObjectiveIndex == d.ObjectiveIndex && ObjectiveState == d.ObjectiveState && StartTick == d.StartTick && RivalId == d.RivalId && ObjectiveLevel == d.ObjectiveLevel && ObjectiveId == d.ObjectiveId && Enabled == d.Enabled;
     }
 
     /// <summary>
-    /// FNV-1a style mixing: start from the offset basis, XOR each field in, then multiply by the
+    /// FNV-1 style mixing: start from the offset basis, XOR each field in, then multiply by the
     /// prime 16777619. Wrapping on overflow is expected.
     /// </summary>
     public override int GetHashCode()

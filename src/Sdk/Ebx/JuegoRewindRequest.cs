@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         {
             // The seed is the FNV-1 offset basis times the FNV-1 prime, wrapped to 32 bits by
             // unchecked. Ticks is XORed in last, so equal Ticks give equal hashes.
-            return unchecked(/*FNV1_BASE*/(FNV1Hash.Init * /*FNV1_PRIME*/FNV1Hash.Prime)) ^ (Ticks.GetHashCode());
+            return unchecked((FNV1Hash.Init * FNV1Hash.Prime)) ^ (Ticks.GetHashCode());
         }
 
         protected int _Ticks;

@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         {
             // FNV-style chain: start from the seed, then for each setup in declaration order XOR
             // its hash and multiply by the prime. Reordering the fields changes every hash.
-            return ((((((unchecked(/*FNV1_BASE*/(FNV1Hash.Init * /*FNV1_PRIME*/FNV1Hash.Prime)) ^ (SetplaySetup.GetHashCode())) * FNV1Hash.Prime) ^ (InPlayStateSetup.GetHashCode())) * FNV1Hash.Prime) ^ (RulesSetup.GetHashCode())) * FNV1Hash.Prime) ^ (StartingSetplaySetup.GetHashCode());
+            return ((((((unchecked((FNV1Hash.Init * FNV1Hash.Prime)) ^ (SetplaySetup.GetHashCode())) * FNV1Hash.Prime) ^ (InPlayStateSetup.GetHashCode())) * FNV1Hash.Prime) ^ (RulesSetup.GetHashCode())) * FNV1Hash.Prime) ^ (StartingSetplaySetup.GetHashCode());
         }
     }
 }

@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         {
             // Two-step FNV-style chain: the seed XORed with the ClockTime hash, times the prime,
             // then XORed with the flag byte.
-            return (((unchecked(/*FNV1_BASE*/(FNV1Hash.Init * /*FNV1_PRIME*/FNV1Hash.Prime)) ^ (ClockTime.GetHashCode())) * FNV1Hash.Prime) ^ (FieldFlagChanged0.GetHashCode()));
+            return (((unchecked((FNV1Hash.Init * FNV1Hash.Prime)) ^ (ClockTime.GetHashCode())) * FNV1Hash.Prime) ^ (FieldFlagChanged0.GetHashCode()));
         }
     }
 }

@@ -104,7 +104,7 @@ namespace Sdk.Ebx
             // Fields are folded in declaration order: ShooterId, ClockTime, Flags, then the flag
             // byte. Each step is an XOR followed by a multiply by the prime, except the last,
             // which is XOR only.
-            return ((((((unchecked(/*FNV1_BASE*/(FNV1Hash.Init * /*FNV1_PRIME*/FNV1Hash.Prime)) ^ (ShooterId.GetHashCode())) * FNV1Hash.Prime) ^ (ClockTime.GetHashCode())) * FNV1Hash.Prime) ^ (Flags.GetHashCode())) * FNV1Hash.Prime) ^ (FieldFlagChanged0.GetHashCode());
+            return ((((((unchecked((FNV1Hash.Init * FNV1Hash.Prime)) ^ (ShooterId.GetHashCode())) * FNV1Hash.Prime) ^ (ClockTime.GetHashCode())) * FNV1Hash.Prime) ^ (Flags.GetHashCode())) * FNV1Hash.Prime) ^ (FieldFlagChanged0.GetHashCode());
         }
     }
 }

@@ -119,7 +119,7 @@ namespace Sdk.Ebx
         {
             // Five-field FNV-style chain in declaration order. Swapping ScorerId and AssistId
             // gives a different hash, because each step multiplies before the next XOR.
-            return ((((((((unchecked(/*FNV1_BASE*/(FNV1Hash.Init * /*FNV1_PRIME*/FNV1Hash.Prime)) ^ (ScorerId.GetHashCode())) * FNV1Hash.Prime) ^ (AssistId.GetHashCode())) * FNV1Hash.Prime) ^ (ClockTime.GetHashCode())) * FNV1Hash.Prime) ^ (Flags.GetHashCode())) * FNV1Hash.Prime) ^ (FieldFlagChanged0.GetHashCode());
+            return ((((((((unchecked((FNV1Hash.Init * FNV1Hash.Prime)) ^ (ScorerId.GetHashCode())) * FNV1Hash.Prime) ^ (AssistId.GetHashCode())) * FNV1Hash.Prime) ^ (ClockTime.GetHashCode())) * FNV1Hash.Prime) ^ (Flags.GetHashCode())) * FNV1Hash.Prime) ^ (FieldFlagChanged0.GetHashCode());
         }
     }
 }

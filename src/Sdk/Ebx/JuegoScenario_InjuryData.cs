@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         {
             // Seed XORed with the ActorId hash, multiplied by the prime, then XORed with the
             // ClockTime hash. A null field throws here.
-            return (((unchecked(/*FNV1_BASE*/(FNV1Hash.Init * /*FNV1_PRIME*/FNV1Hash.Prime)) ^ (ActorId.GetHashCode())) * FNV1Hash.Prime) ^ (ClockTime.GetHashCode()));
+            return (((unchecked((FNV1Hash.Init * FNV1Hash.Prime)) ^ (ActorId.GetHashCode())) * FNV1Hash.Prime) ^ (ClockTime.GetHashCode()));
         }
     }
 }

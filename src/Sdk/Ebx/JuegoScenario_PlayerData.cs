@@ -159,7 +159,7 @@ namespace Sdk.Ebx
         {
             // Seven-field FNV-style chain. MatchRating contributes float.GetHashCode, so 0.0 and
             // -0.0 compare equal under == yet may hash differently.
-            return ((((((((((((unchecked(/*FNV1_BASE*/(FNV1Hash.Init * /*FNV1_PRIME*/FNV1Hash.Prime)) ^ (PlayerId.GetHashCode())) * FNV1Hash.Prime) ^ (RedCard.GetHashCode())) * FNV1Hash.Prime) ^ (FirstYelloCard.GetHashCode())) * FNV1Hash.Prime) ^ (SecondYellowCard.GetHashCode())) * FNV1Hash.Prime) ^ (MatchRating.GetHashCode())) * FNV1Hash.Prime) ^ (FieldFlagChanged0.GetHashCode())) * FNV1Hash.Prime) ^ (Fatigue.GetHashCode());
+            return ((((((((((((unchecked((FNV1Hash.Init * FNV1Hash.Prime)) ^ (PlayerId.GetHashCode())) * FNV1Hash.Prime) ^ (RedCard.GetHashCode())) * FNV1Hash.Prime) ^ (FirstYelloCard.GetHashCode())) * FNV1Hash.Prime) ^ (SecondYellowCard.GetHashCode())) * FNV1Hash.Prime) ^ (MatchRating.GetHashCode())) * FNV1Hash.Prime) ^ (FieldFlagChanged0.GetHashCode())) * FNV1Hash.Prime) ^ (Fatigue.GetHashCode());
         }
     }
 }

@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         {
             // Five-field FNV-style chain in declaration order. The TeamSide enum hash is folded in
             // between ClockTime and the ids.
-            return ((((((((unchecked(/*FNV1_BASE*/(FNV1Hash.Init * /*FNV1_PRIME*/FNV1Hash.Prime)) ^ (ClockTime.GetHashCode())) * FNV1Hash.Prime) ^ (TeamSide.GetHashCode())) * FNV1Hash.Prime) ^ (SubOnDbId.GetHashCode())) * FNV1Hash.Prime) ^ (SubOffDbId.GetHashCode())) * FNV1Hash.Prime) ^ (Silent.GetHashCode());
+            return ((((((((unchecked((FNV1Hash.Init * FNV1Hash.Prime)) ^ (ClockTime.GetHashCode())) * FNV1Hash.Prime) ^ (TeamSide.GetHashCode())) * FNV1Hash.Prime) ^ (SubOnDbId.GetHashCode())) * FNV1Hash.Prime) ^ (SubOffDbId.GetHashCode())) * FNV1Hash.Prime) ^ (Silent.GetHashCode());
         }
     }
 }

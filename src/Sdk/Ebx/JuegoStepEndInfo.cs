@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-1a offset basis and prime; unchecked lets the multiply wrap instead of
+				// FNV-1 offset basis and prime; unchecked lets the multiply wrap instead of
 				// throwing on overflow.
 				int hash = FNV1Hash.Init;
 				hash = (hash * FNV1Hash.Prime) ^ StepEndTrigger.GetHashCode();

@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// This is the FNV-1a pattern: the offset basis 2166136261 (as int, -2128831035) times the
+        /// This is the FNV-1 pattern: the offset basis 2166136261 (as int, -2128831035) times the
         /// prime 16777619. Unchecked keeps the overflow wrapping. Fields are folded in the same
         /// order that Equals compares them.
         /// </summary>

@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style hash with wrapping multiplication. The field order matches Equals, so equal
+        /// FNV-1 style hash with wrapping multiplication. The field order matches Equals, so equal
         /// instances hash alike.
         /// </summary>
         public override int GetHashCode()

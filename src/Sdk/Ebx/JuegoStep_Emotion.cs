@@ -153,7 +153,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style combine over the same seven fields, in the same order as Equals. Unchecked
+        /// FNV-1 style combine over the same seven fields, in the same order as Equals. Unchecked
         /// lets the products wrap.
         /// </summary>
         public override int GetHashCode()

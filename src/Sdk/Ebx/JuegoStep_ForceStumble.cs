@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style hash with wrapping multiplication, folding in Urgency first, then the two
+        /// FNV-1 style hash with wrapping multiplication, folding in Urgency first, then the two
         /// flags, in Equals order.
         /// </summary>
         public override int GetHashCode()

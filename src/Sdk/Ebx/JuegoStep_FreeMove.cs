@@ -137,7 +137,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style hash over six fields in Equals order. It calls GetHashCode on
+        /// FNV-1 style hash over six fields in Equals order. It calls GetHashCode on
         /// ForceLookAtActorId and GamePadState, so neither may be null.
         /// </summary>
         public override int GetHashCode()

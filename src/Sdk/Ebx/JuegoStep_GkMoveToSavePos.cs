@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style combine in Equals order. Position and GamePadState must be non-null,
+        /// FNV-1 style combine in Equals order. Position and GamePadState must be non-null,
         /// because their GetHashCode is called directly.
         /// </summary>
         public override int GetHashCode()

@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style hash with wrapping multiplication. Its order matches Equals.
+        /// FNV-1 style hash with wrapping multiplication. Its order matches Equals.
         /// </summary>
         public override int GetHashCode()
         {

@@ -189,7 +189,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style combine over nine fields in Equals order. Unchecked keeps the repeated
+        /// FNV-1 style combine over nine fields in Equals order. Unchecked keeps the repeated
         /// multiplications from throwing on overflow.
         /// </summary>
         public override int GetHashCode()

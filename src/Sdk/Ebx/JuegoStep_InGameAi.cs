@@ -78,7 +78,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style hash over Urgency and both flags, in the same order as Equals.
+        /// FNV-1 style hash over Urgency and both flags, in the same order as Equals.
         /// </summary>
         public override int GetHashCode()
         {

@@ -94,8 +94,6 @@ namespace Sdk.Ebx
                     {
                         // FNV-style constants: start from 2166136261, then for each field multiply
                         // by 16777619 and xor in that field's hash.
-                        // The cast reinterprets the unsigned offset basis as a negative int; it
-                        // compiles only because this sits inside an unchecked block.
                         int hash = FNV1Hash.Init;
 
                         // Every field compared in Equals is mixed in here too, so equal objects

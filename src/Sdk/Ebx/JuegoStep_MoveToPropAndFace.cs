@@ -102,12 +102,11 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        // unchecked lets the uint offset basis be cast to a negative int and lets
-                        // the multiplications wrap on overflow.
+                        // unchecked lets the multiplications wrap on overflow.
                         int hash = FNV1Hash.Init;
 
                         // Fields are mixed in the same order as in Equals; each step multiplies by
-                        // p before the xor, so swapping two fields changes the result.
+                        // the prime before the xor, so swapping two fields changes the result.
                         hash = (hash * FNV1Hash.Prime) ^ Position.GetHashCode();
 					    hash = (hash * FNV1Hash.Prime) ^ PropId.GetHashCode();
 					    hash = (hash * FNV1Hash.Prime) ^ PropIndex.GetHashCode();

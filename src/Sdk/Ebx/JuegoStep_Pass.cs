@@ -88,8 +88,7 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        // The (int) cast of 2166136261 yields a negative starting value, which is
-                        // allowed only because this runs under unchecked.
+                        // FNV1Hash.Init is 2166136261 as a negative int.
                         int hash = FNV1Hash.Init;
 
                         // The hash covers the same ten fields as Equals, which keeps equal objects

@@ -80,8 +80,7 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        // The offset basis is cast to int under unchecked so it can become
-                        // negative without a compile error.
+                        // FNV1Hash.Init is the offset basis as a negative int.
                         int hash = FNV1Hash.Init;
 
                         // If _SequenceName was never assigned, calling GetHashCode on it here

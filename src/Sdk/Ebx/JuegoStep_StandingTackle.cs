@@ -79,8 +79,7 @@ namespace Sdk.Ebx
                 {
                     unchecked
                     {
-                        // The negative int cast of the FNV offset basis is legal only because this
-                        // sits inside unchecked.
+                        // FNV1Hash.Init is the FNV offset basis as a negative int.
                         int hash = FNV1Hash.Init;
 
                         // The hash mixes exactly the eight fields that Equals compares, so equal

@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // FNV-1a-style seed and prime. Multiplication wraps inside unchecked, so overflow
+            // FNV-1-style seed and prime. Multiplication wraps inside unchecked, so overflow
             // never throws.
             int hash = FNV1Hash.Init;
             unchecked

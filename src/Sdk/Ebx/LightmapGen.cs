@@ -41,8 +41,8 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // The offset basis and prime are the 32-bit FNV constants. Casting 2166136261 to
-                // int gives -2128831035, and that cast only compiles inside unchecked.
+                // The offset basis and prime are the 32-bit FNV constants. FNV1Hash.Init is 2166136261
+                // as an int, -2128831035.
                 int hash = FNV1Hash.Init;
                 // Multiplies first, then XORs, so a hash made from a single field still depends on
                 // the offset basis.

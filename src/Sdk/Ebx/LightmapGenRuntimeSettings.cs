@@ -855,8 +855,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // The comparison goes through the string conversion of CString, so the fallback
-            // applies only when that conversion gives an empty string.
+            // The comparison goes through CString's == operator, so the fallback
+            // applies only when the stored text is empty.
             if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)

@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The unchecked cast keeps the bit pattern of 2166136261, which is above int.MaxValue.
+			// FNV1Hash.Init keeps the bit pattern of 2166136261 in an int.
 			int hash = FNV1Hash.Init;
 			hash = hash * FNV1Hash.Prime ^ Channels.GetHashCode();
 			hash = hash * FNV1Hash.Prime ^ Writers.GetHashCode();

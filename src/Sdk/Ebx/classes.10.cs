@@ -45,7 +45,7 @@ public class EventsTestSoundTraitState {
 		return (Event0Observer == d.Event0Observer) && (Event1Observer == d.Event1Observer);
 	}
 	/// <summary>
-	/// FNV-1a style combine: start from the offset basis -2128831035, then multiply by the prime
+	/// FNV-1 style combine: start from the offset basis -2128831035, then multiply by the prime
 	/// 16777619 and XOR in each field hash. Multiplication wraps silently in unchecked int
 	/// arithmetic, which is intended. Field order matters, so swapping the two observers gives a
 	/// different hash.

@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is BlendMappingData)) { return false; }
 			BlendMappingData val = (BlendMappingData)obj;
-			// Both names are converted to string so that == compares text contents. Two null names
+			// Both names compare by text contents through CString's ==. Two null names
 			// count as equal.
 			return NodeName == val.NodeName && LoadoutSlot == val.LoadoutSlot;
 		}

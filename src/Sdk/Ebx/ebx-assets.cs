@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
 		}
 
 		public override int GetHashCode() {
-			// FNV-1a style mixing: start from the 32-bit offset basis, multiply by the prime and
+			// FNV-1 style mixing: start from the 32-bit offset basis, multiply by the prime and
 			// fold in each field. Overflow wraps because the project does not enable checked
 			// arithmetic; the field order here changes the result, so keep it aligned with the
 			// order compared in Equals.

@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
     /// GetHashCode returns the hash code of this WhiteBalanceComponentState based on the contained values.
     /// </summary>
     public override int GetHashCode() {
-      // FNV-1a style mixing: start from offset basis -2128831035 (0x811C9DC5 read as a signed
+      // FNV-1 style mixing: start from offset basis -2128831035 (0x811C9DC5 read as a signed
       // int), then for each field multiply by the prime 16777619 and XOR in the field's hash.
       // `unchecked` lets the multiplications wrap instead of throwing on overflow. Fields are
       // folded in declaration order, not FieldIndex order, and Equals must compare exactly the
@@ -328,7 +328,7 @@ namespace Sdk.Ebx {
       }
       var v = (Widget)obj;
       // position, size and widgetHandle use their own Equals. properties, a list, uses ==, which
-      // means reference identity. name is compared through its string conversion.
+      // means reference identity. name is compared by its text.
       return object.Equals(this.position, v.position) &&
         object.Equals(this.size, v.size) &&
         this.id == v.id &&
@@ -383,7 +383,7 @@ namespace Sdk.Ebx {
         return false;
       }
       var v = (WidgetProperty)obj;
-      // Both sides are converted to string before comparing, so equality depends on text rather
+      // Both sides compare by text rather
       // than on CString instance identity.
       return this.name == v.name &&
         this.value == v.value;

@@ -140,8 +140,7 @@ public class EndZoneWidgetData {
 	/// </summary>
 	public override int GetHashCode() {
 		unchecked {
-			// The seed 2166136261 does not fit in an int, so the cast wraps it to a negative value
-			// inside unchecked; without unchecked this constant would not compile.
+			// FNV1Hash.Init is the seed 2166136261 as a negative int.
 			int h = FNV1Hash.Init;
 			// Each step multiplies by 16777619 and then XORs the field hash; overflow wraps
 			// silently here rather than throwing.

@@ -266,8 +266,7 @@ namespace Sdk.Ebx {
         /// </summary>
         public override int GetHashCode()
         {
-            // The unchecked block is required. 0x811c9dc5 is larger than int.MaxValue, so casting
-            // it to int as a constant will not compile in a checked context. The multiply also
+            // The unchecked block is required: the multiply
             // wraps past 32 bits, and unchecked lets that overflow be discarded silently.
             unchecked { // allow overflow
                 // The multiply is applied before the XOR, so this computes (0x811c9dc5 *

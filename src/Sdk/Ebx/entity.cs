@@ -267,7 +267,7 @@ namespace Sdk.Ebx {
         }
         
         /// <summary>
-        /// This follows the FNV-1a pattern, starting from offset basis 2166136261 and multiplying
+        /// This follows the FNV-1 pattern, starting from offset basis 2166136261 and multiplying
         /// by prime 16777619. It uses the same two fields as Equals, so equal objects hash equally.
         /// `unchecked` lets the multiply wrap instead of throwing under checked builds. Both fields
         /// are settable, so mutating an instance after it has been put into a hashed collection

@@ -47,8 +47,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // FNV-1a style seed, the 32-bit offset basis cast to int; the unchecked block lets
-                // it wrap to a negative value.
+                // FNV-1 style seed, the 32-bit offset basis as a negative int.
                 int result = FNV1Hash.Init;
 
                 // Each field multiplies the running value by the FNV prime, wrapping on overflow,
@@ -252,7 +251,7 @@ namespace Sdk.Ebx
 
             // SlotEntityHandle is compared by value through its own Equals.
             if (!object.Equals(this.SlotEntityHandle, o.SlotEntityHandle)) return false;
-            // Both sides are cast to string so the comparison is by text content rather than by
+            // Both sides compare by text content rather than by
             // CString reference.
             if (this.View != o.View) return false;
             if (this.Db != o.Db) return false;

@@ -79,8 +79,7 @@ namespace Sdk.Ebx {
 
 		public override int GetHashCode() {
 			// unchecked lets the multiplications wrap instead of throwing when overflow checking
-			// is on. The 2166136261 start value is above Int32.MaxValue, so the cast makes it
-			// negative.
+			// is on.
 			unchecked {
 				int hash = FNV1Hash.Init;
 				// Each step multiplies by 16777619 and then XORs in the next field, so changing

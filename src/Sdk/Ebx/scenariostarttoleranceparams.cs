@@ -75,8 +75,7 @@ namespace Sdk.Ebx
             {
                 // These are the 32-bit FNV offset basis and prime. Each step multiplies first and
                 // then XORs in the next field, so the field order changes the result.
-                // 2166136261 does not fit in an int; the cast keeps its bit pattern as a negative
-                // value.
+                // FNV1Hash.Init is 2166136261 as a negative int.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ PositiveFromTargetAngleTolerance.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ NegativeFromTargetAngleTolerance.GetHashCode();

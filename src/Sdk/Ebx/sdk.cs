@@ -643,7 +643,7 @@ namespace Sdk.Ebx
                 return false;
             }
             PropertiesToMonitor t = (PropertiesToMonitor)obj;
-            // Paths are compared as strings after conversion, so two distinct CString instances
+            // Paths compare by text, so two distinct CString instances
             // with the same text are equal.
             return this.PropertyPath == t.PropertyPath && this.TrackChanges == t.TrackChanges;
         }

@@ -532,7 +532,7 @@ public class PA2TrackingWeights
         // gives a different hash.
         int hash = FNV1Hash.Init;
         // Overflow wraps silently unless the build enables checked arithmetic, which would make
-        // this multiply throw; only the seed cast is explicitly unchecked.
+        // this multiply throw.
         hash = (hash * FNV1Hash.Prime) ^ HeadYaw.GetHashCode();
         hash = (hash * FNV1Hash.Prime) ^ HeadPitch.GetHashCode();
         hash = (hash * FNV1Hash.Prime) ^ Neck1Yaw.GetHashCode();

@@ -557,8 +557,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected virtual CString GetId()
         {
-            // The cast to string lets an empty id mean "unset". Clearing __Id with an empty value
-            // brings back the fallbacks below.
+            // CString compares by its text, so an empty id means "unset". Clearing __Id with an
+            // empty value brings back the fallbacks below.
             if (__id != "")
             {
                 return __id;

@@ -229,9 +229,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Uses the FNV-1a pattern: the offset basis times the prime, then for each field
-			// multiply by 16777619 and XOR, since * binds tighter than ^. The cast needs unchecked
-			// because 2166136261 does not fit in int. The later products wrap at run time unless
+			// Uses the FNV-1 pattern: the offset basis times the prime, then for each field
+			// multiply by 16777619 and XOR, since * binds tighter than ^. The constant product needs
+			// unchecked because it does not fit in int. The later products wrap at run time unless
 			// the project turns on checked arithmetic.
 			return ((((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Ios.GetHashCode()) * FNV1Hash.Prime ^ Default.GetHashCode()) * FNV1Hash.Prime ^ Xbsx.GetHashCode()) * FNV1Hash.Prime ^ Osx.GetHashCode()) * FNV1Hash.Prime ^ Xb1.GetHashCode()) * FNV1Hash.Prime ^ Ps5.GetHashCode()) * FNV1Hash.Prime ^ Sprout.GetHashCode()) * FNV1Hash.Prime ^ Nx.GetHashCode()) * FNV1Hash.Prime ^ Ps4.GetHashCode()) * FNV1Hash.Prime ^ Android.GetHashCode()) * FNV1Hash.Prime ^ Linux.GetHashCode();
 		}

@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing, starting from 2166136261 and multiplying by 16777619; overflow
+		/// FNV-1 style mixing, starting from 2166136261 and multiplying by 16777619; overflow
 		/// wraps unless checked arithmetic is on. Fields are mixed in a fixed order, so changing
 		/// that order changes every hash.
 		/// </summary>

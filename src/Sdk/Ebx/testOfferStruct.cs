@@ -45,8 +45,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // The cast reinterprets 2166136261 as a negative int; unchecked keeps it from
-                // failing at compile time.
+                // FNV1Hash.Init is 2166136261 as a negative int.
                 var hash = FNV1Hash.Init;
 
                 hash = hash * FNV1Hash.Prime ^ CurrencyItem.GetHashCode();
