@@ -450,11 +450,11 @@ namespace Sdk
                     // this class that gives "Emitter.EmitterGraphShaderPropertiesResult".
                     if (GlobalAttributes.DisplayModuleInClassId)
                     {
-                        var s = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                        var meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                         // A missing attribute or an empty namespace falls back to the bare type
                         // name rather than producing a leading dot.
-                        if (s != null && s.Namespace != "")
-                            return s.Namespace + "." + GetType().Name;
+                        if (meta != null && meta.Namespace != "")
+                            return meta.Namespace + "." + GetType().Name;
                     }
                     return GetType().Name;
                 }

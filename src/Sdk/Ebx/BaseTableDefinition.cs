@@ -71,10 +71,10 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is BaseTableDefinition)) {
                 return false;
             }
-            BaseTableDefinition _d = (BaseTableDefinition)(obj);
+            BaseTableDefinition other = (BaseTableDefinition)(obj);
             // List == compares references, so two records with equal contents are unequal unless
             // they share the same list instances. Null lists on both sides compare equal here.
-            return (LevelIndex == _d.LevelIndex) && (ValueInc == _d.ValueInc) && (ValueIncInv == _d.ValueIncInv) && (MinValue == _d.MinValue) && (MaxValue == _d.MaxValue) && (MaxIndices == _d.MaxIndices) && (NumSamples == _d.NumSamples);
+            return (LevelIndex == other.LevelIndex) && (ValueInc == other.ValueInc) && (ValueIncInv == other.ValueIncInv) && (MinValue == other.MinValue) && (MaxValue == other.MaxValue) && (MaxIndices == other.MaxIndices) && (NumSamples == other.NumSamples);
         }
 
         public override int GetHashCode()

@@ -39,8 +39,7 @@ public class BlendShapeCompressionSettings : DataContainer
         {
             if (GlobalAttributes.DisplayModuleInClassId)
             {
-                var declaringType = GetType();
-                var ebxClassMetaAttribute = declaringType.GetCustomAttribute<EbxClassMetaAttribute>();
+                var ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "")
                 {
                     return ebxClassMetaAttribute.Namespace + "." + GetType().Name;

@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
         {
             if (__id == "")
             {
-                var dafault = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                if (GlobalAttributes.DisplayModuleInClassId && dafault != null && dafault.Namespace != "")             
-                    return dafault.Namespace + "." + GetType().Name;
+                var meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId && meta != null && meta.Namespace != "")             
+                    return meta.Namespace + "." + GetType().Name;
                 else
                     return GetType().Name;
             }

@@ -91,10 +91,10 @@ public class BundleStaticState
         {
             return false;
         }
-        BundleStaticState objectStream = (BundleStaticState)obj;
+        BundleStaticState other = (BundleStaticState)obj;
         // Name is compared as a string, so two distinct CString instances with the same text count
         // as equal.
-        return Name == objectStream.Name && DeserializedParentUid == objectStream.DeserializedParentUid && BundleId == objectStream.BundleId && InitialHeapSize == objectStream.InitialHeapSize && CompartmentHash == objectStream.CompartmentHash && HeapType == objectStream.HeapType && Compartment == objectStream.Compartment && ParentCompartment == objectStream.ParentCompartment && FieldFlagChanged0 == objectStream.FieldFlagChanged0 && AllowHeapGrowth == objectStream.AllowHeapGrowth;
+        return Name == other.Name && DeserializedParentUid == other.DeserializedParentUid && BundleId == other.BundleId && InitialHeapSize == other.InitialHeapSize && CompartmentHash == other.CompartmentHash && HeapType == other.HeapType && Compartment == other.Compartment && ParentCompartment == other.ParentCompartment && FieldFlagChanged0 == other.FieldFlagChanged0 && AllowHeapGrowth == other.AllowHeapGrowth;
     }
 
     /// <summary>

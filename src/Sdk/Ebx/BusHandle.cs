@@ -28,8 +28,8 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			BusHandle deserializedInstance = (BusHandle)obj;
-			return BusIndex == deserializedInstance.BusIndex;
+			BusHandle other = (BusHandle)obj;
+			return BusIndex == other.BusIndex;
 		}
 		
 		public override int GetHashCode()

@@ -37,9 +37,9 @@ public class ButterworthHighPassFilterNodeState
         {
             return false;
         }
-        ButterworthHighPassFilterNodeState objectStream = (ButterworthHighPassFilterNodeState)obj;
+        ButterworthHighPassFilterNodeState other = (ButterworthHighPassFilterNodeState)obj;
         // The float cutoff uses ==, so NaN never equals itself and 0.0 equals -0.0.
-        return ButterworthKernel == objectStream.ButterworthKernel && Order == objectStream.Order && RemainingDecaySampleCount == objectStream.RemainingDecaySampleCount && SignalFormat == objectStream.SignalFormat && NormalizedCutoffFrequency == objectStream.NormalizedCutoffFrequency;
+        return ButterworthKernel == other.ButterworthKernel && Order == other.Order && RemainingDecaySampleCount == other.RemainingDecaySampleCount && SignalFormat == other.SignalFormat && NormalizedCutoffFrequency == other.NormalizedCutoffFrequency;
     }
 
     /// <summary>

@@ -37,9 +37,9 @@ public class ButterworthLowPassFilterNodeState
         {
             return false;
         }
-        ButterworthLowPassFilterNodeState objectStream = (ButterworthLowPassFilterNodeState)obj;
+        ButterworthLowPassFilterNodeState other = (ButterworthLowPassFilterNodeState)obj;
         // The float cutoff uses ==, so NaN never equals itself and 0.0 equals -0.0.
-        return ButterworthKernel == objectStream.ButterworthKernel && Order == objectStream.Order && RemainingDecaySampleCount == objectStream.RemainingDecaySampleCount && SignalFormat == objectStream.SignalFormat && NormalizedCutoffFrequency == objectStream.NormalizedCutoffFrequency;
+        return ButterworthKernel == other.ButterworthKernel && Order == other.Order && RemainingDecaySampleCount == other.RemainingDecaySampleCount && SignalFormat == other.SignalFormat && NormalizedCutoffFrequency == other.NormalizedCutoffFrequency;
     }
 
     /// <summary>

@@ -62,8 +62,8 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			ButtonPromptSource deserializedInstance = (ButtonPromptSource)obj;
-			return InputAction == deserializedInstance.InputAction && (String)HelpText == (String)deserializedInstance.HelpText && isVisible == deserializedInstance.isVisible && CanExecute == deserializedInstance.CanExecute;
+			ButtonPromptSource other = (ButtonPromptSource)obj;
+			return InputAction == other.InputAction && (String)HelpText == (String)other.HelpText && isVisible == other.isVisible && CanExecute == other.CanExecute;
 		}
 		
 		/// <summary>

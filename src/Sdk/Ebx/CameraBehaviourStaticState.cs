@@ -94,14 +94,14 @@ namespace Sdk.Ebx
                 return false;
             if (obj is CameraBehaviourStaticState)
             {
-                CameraBehaviourStaticState struct_ = (CameraBehaviourStaticState)obj;
-                return UserDataBackdoorPtr == struct_.UserDataBackdoorPtr
-                    && LocalPlayerId == struct_.LocalPlayerId
-                    && SimStatesBufferSize == struct_.SimStatesBufferSize
-                    && RigType == struct_.RigType
-                    && RenderStatesBufferSize == struct_.RenderStatesBufferSize
-                    && FieldFlagChanged0 == struct_.FieldFlagChanged0
-                    && HasSimpleBlendFactor == struct_.HasSimpleBlendFactor;
+                CameraBehaviourStaticState other = (CameraBehaviourStaticState)obj;
+                return UserDataBackdoorPtr == other.UserDataBackdoorPtr
+                    && LocalPlayerId == other.LocalPlayerId
+                    && SimStatesBufferSize == other.SimStatesBufferSize
+                    && RigType == other.RigType
+                    && RenderStatesBufferSize == other.RenderStatesBufferSize
+                    && FieldFlagChanged0 == other.FieldFlagChanged0
+                    && HasSimpleBlendFactor == other.HasSimpleBlendFactor;
             }
             return false;
         }

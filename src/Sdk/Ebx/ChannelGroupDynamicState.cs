@@ -50,10 +50,10 @@ namespace Sdk.Ebx
         public override bool Equals(object obj)
         {
             if (obj == null || !(obj is ChannelGroupDynamicState)) return false;
-            ChannelGroupDynamicState _cobj_ = (ChannelGroupDynamicState)obj;
-            if ((object)_FloatChannelValues != (object)_cobj_.FloatChannelValues) return false;
-            if ((object)_QuatChannelValues != (object)_cobj_.QuatChannelValues) return false;
-            if (_FieldFlagChanged0 != _cobj_.FieldFlagChanged0) return false;
+            ChannelGroupDynamicState other = (ChannelGroupDynamicState)obj;
+            if ((object)_FloatChannelValues != (object)other.FloatChannelValues) return false;
+            if ((object)_QuatChannelValues != (object)other.QuatChannelValues) return false;
+            if (_FieldFlagChanged0 != other.FieldFlagChanged0) return false;
             return true;
         }
 

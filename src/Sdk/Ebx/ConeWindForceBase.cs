@@ -264,9 +264,9 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            global::Sdk.Ebx.ConeWindForceBase from__ = (global::Sdk.Ebx.ConeWindForceBase)obj;
+            global::Sdk.Ebx.ConeWindForceBase other = (global::Sdk.Ebx.ConeWindForceBase)obj;
             // Float members use ==, so a NaN in any float makes a record unequal to itself.
-            return object.Equals(this.Position, from__.Position) && object.Equals(this.Direction, from__.Direction) && this.CosOuterAngle == from__.CosOuterAngle && this.Groups == from__.Groups && this.Id == from__.Id && this.Hardness == from__.Hardness && this.MicroVariation == from__.MicroVariation && this.OuterRadius == from__.OuterRadius && this.VariationRate == from__.VariationRate && this.Variation == from__.Variation && this.InnerRadius == from__.InnerRadius && this.CosInnerAngle == from__.CosInnerAngle && this.Strength == from__.Strength && this.FieldFlagChanged0 == from__.FieldFlagChanged0;
+            return object.Equals(this.Position, other.Position) && object.Equals(this.Direction, other.Direction) && this.CosOuterAngle == other.CosOuterAngle && this.Groups == other.Groups && this.Id == other.Id && this.Hardness == other.Hardness && this.MicroVariation == other.MicroVariation && this.OuterRadius == other.OuterRadius && this.VariationRate == other.VariationRate && this.Variation == other.Variation && this.InnerRadius == other.InnerRadius && this.CosInnerAngle == other.CosInnerAngle && this.Strength == other.Strength && this.FieldFlagChanged0 == other.FieldFlagChanged0;
         }
 
         /// <summary>

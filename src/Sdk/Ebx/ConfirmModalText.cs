@@ -33,8 +33,8 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            global::Sdk.Ebx.ConfirmModalText from__ = (global::Sdk.Ebx.ConfirmModalText)obj;
-            return string.Equals(this.LocStringId, from__.LocStringId);
+            global::Sdk.Ebx.ConfirmModalText other = (global::Sdk.Ebx.ConfirmModalText)obj;
+            return string.Equals(this.LocStringId, other.LocStringId);
         }
 
         public override int GetHashCode()

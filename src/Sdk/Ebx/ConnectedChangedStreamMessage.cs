@@ -33,8 +33,8 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            global::Sdk.Ebx.ConnectedChangedStreamMessage from__ = (global::Sdk.Ebx.ConnectedChangedStreamMessage)obj;
-            return this.IsConnected == from__.IsConnected;
+            global::Sdk.Ebx.ConnectedChangedStreamMessage other = (global::Sdk.Ebx.ConnectedChangedStreamMessage)obj;
+            return this.IsConnected == other.IsConnected;
         }
 
         public override int GetHashCode()

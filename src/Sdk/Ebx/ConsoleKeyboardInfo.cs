@@ -69,8 +69,8 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            global::Sdk.Ebx.ConsoleKeyboardInfo from__ = (global::Sdk.Ebx.ConsoleKeyboardInfo)obj;
-            return string.Equals(this.KeyboardTitle, from__.KeyboardTitle) && string.Equals(this.KeyboardDescription, from__.KeyboardDescription) && this.KeyboardType == from__.KeyboardType;
+            global::Sdk.Ebx.ConsoleKeyboardInfo other = (global::Sdk.Ebx.ConsoleKeyboardInfo)obj;
+            return string.Equals(this.KeyboardTitle, other.KeyboardTitle) && string.Equals(this.KeyboardDescription, other.KeyboardDescription) && this.KeyboardType == other.KeyboardType;
         }
 
         /// <summary>

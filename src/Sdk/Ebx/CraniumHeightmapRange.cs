@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
                 return false;
             }
     
-            CraniumHeightmapRange _o = (CraniumHeightmapRange)obj;
+            CraniumHeightmapRange other = (CraniumHeightmapRange)obj;
             // Compares both ranges by value through their own Equals.
-            return object.Equals(Extrusion, _o.Extrusion) && object.Equals(TexelOffset, _o.TexelOffset);
+            return object.Equals(Extrusion, other.Extrusion) && object.Equals(TexelOffset, other.TexelOffset);
         }
     
         public override int GetHashCode() {

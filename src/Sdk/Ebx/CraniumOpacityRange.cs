@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
                 return false;
             }
     
-            CraniumOpacityRange _o = (CraniumOpacityRange)obj;
+            CraniumOpacityRange other = (CraniumOpacityRange)obj;
             // Exact float comparison on all three fields. A NaN in any field makes Equals false.
-            return OpacityDefault == _o.OpacityDefault && OpacityMin == _o.OpacityMin && OpacityMax == _o.OpacityMax;
+            return OpacityDefault == other.OpacityDefault && OpacityMin == other.OpacityMin && OpacityMax == other.OpacityMax;
         }
     
         public override int GetHashCode() {

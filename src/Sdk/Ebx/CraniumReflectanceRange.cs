@@ -57,10 +57,10 @@ namespace Sdk.Ebx {
                 return false;
             }
     
-            CraniumReflectanceRange _o = (CraniumReflectanceRange)obj;
+            CraniumReflectanceRange other = (CraniumReflectanceRange)obj;
             // Compares all three floats exactly. NaN never equals itself, so such an instance
             // fails Equals against itself.
-            return ReflectanceDefault == _o.ReflectanceDefault && ReflectanceMin == _o.ReflectanceMin && ReflectanceMax == _o.ReflectanceMax;
+            return ReflectanceDefault == other.ReflectanceDefault && ReflectanceMin == other.ReflectanceMin && ReflectanceMax == other.ReflectanceMax;
         }
     
         public override int GetHashCode() {

@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
                 return false;
             }
     
-            CraniumRotationRange _o = (CraniumRotationRange)obj;
+            CraniumRotationRange other = (CraniumRotationRange)obj;
             // Exact float equality on both bounds.
-            return RotationMin == _o.RotationMin && RotationMax == _o.RotationMax;
+            return RotationMin == other.RotationMin && RotationMax == other.RotationMax;
         }
     
         public override int GetHashCode() {

@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
                 return false;
             }
     
-            CraniumSmoothnessRange _o = (CraniumSmoothnessRange)obj;
+            CraniumSmoothnessRange other = (CraniumSmoothnessRange)obj;
             // Exact == on floats, so values that differ only by rounding count as different.
-            return SmoothnessDefault == _o.SmoothnessDefault && SmoothnessMin == _o.SmoothnessMin && SmoothnessMax == _o.SmoothnessMax;
+            return SmoothnessDefault == other.SmoothnessDefault && SmoothnessMin == other.SmoothnessMin && SmoothnessMax == other.SmoothnessMax;
         }
     
         public override int GetHashCode() {

@@ -48,8 +48,8 @@ namespace Sdk.Ebx {
                 return false;
             }
     
-            CraniumTexelOffsetRange _o = (CraniumTexelOffsetRange)obj;
-            return TexelOffsetMin == _o.TexelOffsetMin && TexelOffsetMax == _o.TexelOffsetMax;
+            CraniumTexelOffsetRange other = (CraniumTexelOffsetRange)obj;
+            return TexelOffsetMin == other.TexelOffsetMin && TexelOffsetMax == other.TexelOffsetMax;
         }
     
         public override int GetHashCode() {

@@ -71,10 +71,10 @@ namespace Sdk.Ebx {
                 return false;
             }
     
-            CraniumWrapParams _o = (CraniumWrapParams)obj;
+            CraniumWrapParams other = (CraniumWrapParams)obj;
             // All four flags must match. Default false for every flag means a new instance equals
             // any other untouched one.
-            return WrapPositiveYCoords == _o.WrapPositiveYCoords && WrapNegativeXCoords == _o.WrapNegativeXCoords && WrapPositiveXCoords == _o.WrapPositiveXCoords && WrapNegativeYCoords == _o.WrapNegativeYCoords;
+            return WrapPositiveYCoords == other.WrapPositiveYCoords && WrapNegativeXCoords == other.WrapNegativeXCoords && WrapPositiveXCoords == other.WrapPositiveXCoords && WrapNegativeYCoords == other.WrapNegativeYCoords;
         }
     
         public override int GetHashCode() {

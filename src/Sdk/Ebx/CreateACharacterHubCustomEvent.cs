@@ -27,8 +27,8 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			CreateACharacterHubCustomEvent _o_ = (CreateACharacterHubCustomEvent)obj;
-			if (EventName != _o_.EventName) return false;
+			CreateACharacterHubCustomEvent other = (CreateACharacterHubCustomEvent)obj;
+			if (EventName != other.EventName) return false;
 			return true;
 		}
 		/// <summary>

@@ -32,9 +32,9 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			CrossArcVariablesElement _o_ = (CrossArcVariablesElement)obj;
-			if (VariableName != _o_.VariableName) return false;
-			if (Value != _o_.Value) return false;
+			CrossArcVariablesElement other = (CrossArcVariablesElement)obj;
+			if (VariableName != other.VariableName) return false;
+			if (Value != other.Value) return false;
 			return true;
 		}
 		/// <summary>

@@ -25,10 +25,10 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			CurrentDefensiveMoves _o_ = (CurrentDefensiveMoves)obj;
+			CurrentDefensiveMoves other = (CurrentDefensiveMoves)obj;
 			// Compares list references, not contents: two separate lists with the same moves are
 			// unequal.
-			if ((object)RemainingMoves != (object)_o_.RemainingMoves) return false;
+			if ((object)RemainingMoves != (object)other.RemainingMoves) return false;
 			return true;
 		}
 		public override int GetHashCode()

@@ -25,10 +25,10 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			CurrentResistance _o_ = (CurrentResistance)obj;
+			CurrentResistance other = (CurrentResistance)obj;
 			// Compares list references, so lists with equal values but separate instances compare
 			// unequal.
-			if ((object)CurrentResistances != (object)_o_.CurrentResistances) return false;
+			if ((object)CurrentResistances != (object)other.CurrentResistances) return false;
 			return true;
 		}
 		public override int GetHashCode()

@@ -43,8 +43,8 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			var compare = (DecalDynamicState)obj;
-			return IsDetached == compare.IsDetached && FieldFlagChanged0 == compare.FieldFlagChanged0;
+			var other = (DecalDynamicState)obj;
+			return IsDetached == other.IsDetached && FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 
 		/// <summary>

@@ -37,10 +37,10 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			DecalShaderAssociation _o_ = (DecalShaderAssociation)obj;
-			if (ShaderParameterName != _o_.ShaderParameterName) return false;
-			if (PropName != _o_.PropName) return false;
-			if (DecalName != _o_.DecalName) return false;
+			DecalShaderAssociation other = (DecalShaderAssociation)obj;
+			if (ShaderParameterName != other.ShaderParameterName) return false;
+			if (PropName != other.PropName) return false;
+			if (DecalName != other.DecalName) return false;
 			return true;
 		}
 		/// <summary>

@@ -127,8 +127,8 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			var compare = (DecalStaticState)obj;
-			return object.Equals(Transform, compare.Transform) && (object)IgnoredModels == compare.IgnoredModels && Asset == compare.Asset && LifeTime == compare.LifeTime && ExclusiveModelPart == compare.ExclusiveModelPart && ApplyOnTerrain == compare.ApplyOnTerrain && FieldFlagChanged0 == compare.FieldFlagChanged0 && (object)ExclusiveModel == compare.ExclusiveModel;
+			var other = (DecalStaticState)obj;
+			return object.Equals(Transform, other.Transform) && (object)IgnoredModels == other.IgnoredModels && Asset == other.Asset && LifeTime == other.LifeTime && ExclusiveModelPart == other.ExclusiveModelPart && ApplyOnTerrain == other.ApplyOnTerrain && FieldFlagChanged0 == other.FieldFlagChanged0 && (object)ExclusiveModel == other.ExclusiveModel;
 		}
 
 		/// <summary>

@@ -65,8 +65,8 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            global::Sdk.Ebx.DestructionConnectionInterface from__ = (global::Sdk.Ebx.DestructionConnectionInterface)obj;
-            return object.Equals(this.Position, from__.Position) && object.Equals(this.Normal, from__.Normal) && this.Area == from__.Area;
+            global::Sdk.Ebx.DestructionConnectionInterface other = (global::Sdk.Ebx.DestructionConnectionInterface)obj;
+            return object.Equals(this.Position, other.Position) && object.Equals(this.Normal, other.Normal) && this.Area == other.Area;
         }
 
         /// <summary>

@@ -40,8 +40,8 @@ namespace Sdk.Ebx
 		public override bool Equals(object obj)
 		{
 			if (obj is DofWeightCurvesCurve == false) return false;
-			var lobj = (DofWeightCurvesCurve)obj;
-			return Start.Equals(lobj.Start) && Duration.Equals(lobj.Duration) && Control1.Equals(lobj.Control1) && Control2.Equals(lobj.Control2);
+			var other = (DofWeightCurvesCurve)obj;
+			return Start.Equals(other.Start) && Duration.Equals(other.Duration) && Control1.Equals(other.Control1) && Control2.Equals(other.Control2);
 		}
 		/// <summary>
 		/// Kept consistent with Equals by hashing the same four fields.

@@ -893,65 +893,65 @@ namespace Sdk.Ebx {
 			// equal to a base instance with the same settings.
 			if (obj == null || obj is not DynamicAOComponentState)
 				return false;
-			DynamicAOComponentState src = (DynamicAOComponentState)obj;
+			DynamicAOComponentState other = (DynamicAOComponentState)obj;
 			// The two nested quality objects are compared by value through their own Equals.
-			return object.Equals(OverrideAoMethods, src.OverrideAoMethods)
-			    && HbaoRadius == src.HbaoRadius
-			    && SsaoBiasClipFadeDistance == src.SsaoBiasClipFadeDistance
-			    && GtaoSteps == src.GtaoSteps
-			    && DynamicAOFactor == src.DynamicAOFactor
-			    && AaoBlurDepthThreshold == src.AaoBlurDepthThreshold
-			    && FieldFlagOverride0 == src.FieldFlagOverride0
-			    && FieldFlagChanged0 == src.FieldFlagChanged0
-			    && AaoClipFadeDistance == src.AaoClipFadeDistance
-			    && SsaoBiasClipDistance == src.SsaoBiasClipDistance
-			    && AaoBias == src.AaoBias
-			    && FieldFlagChanged1 == src.FieldFlagChanged1
-			    && GtaoSlices == src.GtaoSlices
-			    && SsaoMaxDistanceOuter == src.SsaoMaxDistanceOuter
-			    && GtaoRadius == src.GtaoRadius
-			    && RtaoMaxDistance == src.RtaoMaxDistance
-			    && GtaoThinOccluderCompensation == src.GtaoThinOccluderCompensation
-			    && AaoBlurConstFalloff == src.AaoBlurConstFalloff
-			    && AaoScreenRadius == src.AaoScreenRadius
-			    && SsaoClipFadeDistance == src.SsaoClipFadeDistance
-			    && IblLightDynamicAOFactor == src.IblLightDynamicAOFactor
-			    && SsaoFade == src.SsaoFade
-			    && AaoContrast == src.AaoContrast
-			    && HbaoAttenuation == src.HbaoAttenuation
-			    && RtaoBlendContrast == src.RtaoBlendContrast
-			    && SsaoClipDistance == src.SsaoClipDistance
-			    && OutdoorLightDynamicAOFactor == src.OutdoorLightDynamicAOFactor
-			    && RtaoImportanceBalance == src.RtaoImportanceBalance
-			    && AaoIntensity == src.AaoIntensity
-			    && AaoClipDistance == src.AaoClipDistance
-			    && SsaoRadius == src.SsaoRadius
-			    && RtaoRayBias == src.RtaoRayBias
-			    && GtaoDenoisePasses == src.GtaoDenoisePasses
-			    && SsaoMaxDistanceInner == src.SsaoMaxDistanceInner
-			    && RtaoResampleCount == src.RtaoResampleCount
-			    && RtaoBlendLighten == src.RtaoBlendLighten
-			    && LocalLightDynamicAOFactor == src.LocalLightDynamicAOFactor
-			    && SsaoAngleBias == src.SsaoAngleBias
-			    && GtaoPower == src.GtaoPower
-			    && AaoNearFalloffThreshold == src.AaoNearFalloffThreshold
-			    && RtaoRayLength == src.RtaoRayLength
-			    && RtaoSamplingMethod == src.RtaoSamplingMethod
-			    && HbaoAngleBias == src.HbaoAngleBias
-			    && RtaoObscuranceMethod == src.RtaoObscuranceMethod
-			    && HbaoPowerExponent == src.HbaoPowerExponent
-			    && AaoNearOcclusionMax == src.AaoNearOcclusionMax
-			    && RtaoBlendMultiply == src.RtaoBlendMultiply
-			    && FieldFlagOverride1 == src.FieldFlagOverride1
-			    && HbaoMaxFootprintRadius == src.HbaoMaxFootprintRadius
-			    && DisocclusionRejectionFactor == src.DisocclusionRejectionFactor
-			    && SsaoDistanceBias == src.SsaoDistanceBias
-			    && HbaoContrast == src.HbaoContrast
-			    && object.Equals(OverrideAoMethodEnable, src.OverrideAoMethodEnable)
-			    && Enable == src.Enable
-			    && RtaoScreenSpaceCombine == src.RtaoScreenSpaceCombine
-			    && GtaoQualityOverride == src.GtaoQualityOverride
-			    && AaoDynamicWeight == src.AaoDynamicWeight;
+			return object.Equals(OverrideAoMethods, other.OverrideAoMethods)
+			    && HbaoRadius == other.HbaoRadius
+			    && SsaoBiasClipFadeDistance == other.SsaoBiasClipFadeDistance
+			    && GtaoSteps == other.GtaoSteps
+			    && DynamicAOFactor == other.DynamicAOFactor
+			    && AaoBlurDepthThreshold == other.AaoBlurDepthThreshold
+			    && FieldFlagOverride0 == other.FieldFlagOverride0
+			    && FieldFlagChanged0 == other.FieldFlagChanged0
+			    && AaoClipFadeDistance == other.AaoClipFadeDistance
+			    && SsaoBiasClipDistance == other.SsaoBiasClipDistance
+			    && AaoBias == other.AaoBias
+			    && FieldFlagChanged1 == other.FieldFlagChanged1
+			    && GtaoSlices == other.GtaoSlices
+			    && SsaoMaxDistanceOuter == other.SsaoMaxDistanceOuter
+			    && GtaoRadius == other.GtaoRadius
+			    && RtaoMaxDistance == other.RtaoMaxDistance
+			    && GtaoThinOccluderCompensation == other.GtaoThinOccluderCompensation
+			    && AaoBlurConstFalloff == other.AaoBlurConstFalloff
+			    && AaoScreenRadius == other.AaoScreenRadius
+			    && SsaoClipFadeDistance == other.SsaoClipFadeDistance
+			    && IblLightDynamicAOFactor == other.IblLightDynamicAOFactor
+			    && SsaoFade == other.SsaoFade
+			    && AaoContrast == other.AaoContrast
+			    && HbaoAttenuation == other.HbaoAttenuation
+			    && RtaoBlendContrast == other.RtaoBlendContrast
+			    && SsaoClipDistance == other.SsaoClipDistance
+			    && OutdoorLightDynamicAOFactor == other.OutdoorLightDynamicAOFactor
+			    && RtaoImportanceBalance == other.RtaoImportanceBalance
+			    && AaoIntensity == other.AaoIntensity
+			    && AaoClipDistance == other.AaoClipDistance
+			    && SsaoRadius == other.SsaoRadius
+			    && RtaoRayBias == other.RtaoRayBias
+			    && GtaoDenoisePasses == other.GtaoDenoisePasses
+			    && SsaoMaxDistanceInner == other.SsaoMaxDistanceInner
+			    && RtaoResampleCount == other.RtaoResampleCount
+			    && RtaoBlendLighten == other.RtaoBlendLighten
+			    && LocalLightDynamicAOFactor == other.LocalLightDynamicAOFactor
+			    && SsaoAngleBias == other.SsaoAngleBias
+			    && GtaoPower == other.GtaoPower
+			    && AaoNearFalloffThreshold == other.AaoNearFalloffThreshold
+			    && RtaoRayLength == other.RtaoRayLength
+			    && RtaoSamplingMethod == other.RtaoSamplingMethod
+			    && HbaoAngleBias == other.HbaoAngleBias
+			    && RtaoObscuranceMethod == other.RtaoObscuranceMethod
+			    && HbaoPowerExponent == other.HbaoPowerExponent
+			    && AaoNearOcclusionMax == other.AaoNearOcclusionMax
+			    && RtaoBlendMultiply == other.RtaoBlendMultiply
+			    && FieldFlagOverride1 == other.FieldFlagOverride1
+			    && HbaoMaxFootprintRadius == other.HbaoMaxFootprintRadius
+			    && DisocclusionRejectionFactor == other.DisocclusionRejectionFactor
+			    && SsaoDistanceBias == other.SsaoDistanceBias
+			    && HbaoContrast == other.HbaoContrast
+			    && object.Equals(OverrideAoMethodEnable, other.OverrideAoMethodEnable)
+			    && Enable == other.Enable
+			    && RtaoScreenSpaceCombine == other.RtaoScreenSpaceCombine
+			    && GtaoQualityOverride == other.GtaoQualityOverride
+			    && AaoDynamicWeight == other.AaoDynamicWeight;
 		}
 		/// <summary>
 		/// This is an FNV-style mix: start from the offset basis, then for each field multiply by

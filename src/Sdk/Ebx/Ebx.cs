@@ -379,11 +379,11 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            global::Sdk.Ebx.BoneInfo tmp = (global::Sdk.Ebx.BoneInfo)obj;
+            global::Sdk.Ebx.BoneInfo other = (global::Sdk.Ebx.BoneInfo)obj;
             // Transforms is compared with ==, which for a List is reference identity, so two
             // records with equal but separate transform lists do not compare equal. GetHashCode
             // mixes the list's own hash, which is also identity-based, so the two methods agree.
-            return this.Transforms == tmp.Transforms && this.BoneIndex == tmp.BoneIndex && this.BoneNameHash == tmp.BoneNameHash;
+            return this.Transforms == other.Transforms && this.BoneIndex == other.BoneIndex && this.BoneNameHash == other.BoneNameHash;
         }
 
         public override int GetHashCode()
@@ -453,10 +453,10 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            global::Sdk.Ebx.BoneNameOverride tmp = (global::Sdk.Ebx.BoneNameOverride)obj;
+            global::Sdk.Ebx.BoneNameOverride other = (global::Sdk.Ebx.BoneNameOverride)obj;
             // CString compares by its text, so two distinct CString instances holding the same
             // text compare equal.
-            return this.OverrideBoneName == tmp.OverrideBoneName && this.BoneIndex == tmp.BoneIndex;
+            return this.OverrideBoneName == other.OverrideBoneName && this.BoneIndex == other.BoneIndex;
         }
 
         public override int GetHashCode()
@@ -715,10 +715,10 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            global::Sdk.Ebx.BookmarkKeyframe tmp = (global::Sdk.Ebx.BookmarkKeyframe)obj;
+            global::Sdk.Ebx.BookmarkKeyframe other = (global::Sdk.Ebx.BookmarkKeyframe)obj;
             // Time and PlaybackRateUponJump are compared with float ==. A NaN value therefore
             // never equals itself, and 0.0f equals -0.0f.
-            return this.Name == tmp.Name && this.OutputTimePinID == tmp.OutputTimePinID && this.PlayBehaviour == tmp.PlayBehaviour && this.Time == tmp.Time && this.OutputEventPinID == tmp.OutputEventPinID && this.PlayBehaviourBookmarkJumpNameID == tmp.PlayBehaviourBookmarkJumpNameID && this.PlaybackRateUponJump == tmp.PlaybackRateUponJump && this.JumpBehaviour == tmp.JumpBehaviour && this.NameID == tmp.NameID;
+            return this.Name == other.Name && this.OutputTimePinID == other.OutputTimePinID && this.PlayBehaviour == other.PlayBehaviour && this.Time == other.Time && this.OutputEventPinID == other.OutputEventPinID && this.PlayBehaviourBookmarkJumpNameID == other.PlayBehaviourBookmarkJumpNameID && this.PlaybackRateUponJump == other.PlaybackRateUponJump && this.JumpBehaviour == other.JumpBehaviour && this.NameID == other.NameID;
         }
 
         public override int GetHashCode()
@@ -1063,11 +1063,11 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            global::Sdk.Ebx.DynamicCameraBoolean tmp = (global::Sdk.Ebx.DynamicCameraBoolean)obj;
+            global::Sdk.Ebx.DynamicCameraBoolean other = (global::Sdk.Ebx.DynamicCameraBoolean)obj;
             // Variable is compared with the == that PointerRef defines, a value equality.
             // Two overrides pointing at the same asset through
             // separate PointerRef instances are equal here.
-            return this.Variable == tmp.Variable && this.Value == tmp.Value;
+            return this.Variable == other.Variable && this.Value == other.Value;
         }
 
         public override int GetHashCode()
@@ -1137,9 +1137,9 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            global::Sdk.Ebx.BooleanCameraBehaviourOverride tmp = (global::Sdk.Ebx.BooleanCameraBehaviourOverride)obj;
+            global::Sdk.Ebx.BooleanCameraBehaviourOverride other = (global::Sdk.Ebx.BooleanCameraBehaviourOverride)obj;
             // Value is compared by value through DynamicCameraBoolean's own Equals.
-            return object.Equals(this.Value, tmp.Value) && this.PropertyId == tmp.PropertyId;
+            return object.Equals(this.Value, other.Value) && this.PropertyId == other.PropertyId;
         }
 
         public override int GetHashCode()

@@ -201,14 +201,14 @@ namespace Sdk.Ebx
 			// The seed is the 32-bit FNV offset basis already multiplied once by the FNV prime, so
 			// unchecked wraparound is expected. Keep the seed identical across classes so hashes
 			// are built the same way.
-			int outHash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
-			outHash = (outHash ^ DebugName.GetHashCode()) * FNV1Hash.Prime;
-			outHash = (outHash ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime;
+			int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
+			hash = (hash ^ DebugName.GetHashCode()) * FNV1Hash.Prime;
+			hash = (hash ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime;
 			// The last field is XORed in without a final multiply. Fields must be mixed in the
 			// same order that Equals compares them, and any field added to Equals must also be
 			// added here.
-			outHash = outHash ^ TransformSpace.GetHashCode();
-			return outHash;
+			hash = hash ^ TransformSpace.GetHashCode();
+			return hash;
 		}
 
 		protected CString _DebugName;
@@ -337,15 +337,15 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			int outHash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
-			outHash = (outHash ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime;
-			outHash = (outHash ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime;
-			outHash = (outHash ^ Visible.GetHashCode()) * FNV1Hash.Prime;
-			outHash = (outHash ^ DrawEnable.GetHashCode()) * FNV1Hash.Prime;
+			int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
+			hash = (hash ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime;
+			hash = (hash ^ FieldFlagOverride0.GetHashCode()) * FNV1Hash.Prime;
+			hash = (hash ^ Visible.GetHashCode()) * FNV1Hash.Prime;
+			hash = (hash ^ DrawEnable.GetHashCode()) * FNV1Hash.Prime;
 			// This is the same FNV-style fold as the static state, with no multiply after the
 			// final field.
-			outHash = outHash ^ OverrideDrawEnable.GetHashCode();
-			return outHash;
+			hash = hash ^ OverrideDrawEnable.GetHashCode();
+			return hash;
 		}
 
 		protected byte _FieldFlagChanged0;

@@ -148,17 +148,17 @@ public class ContextFieldMap
 	if (obj == null || !(obj is Sdk.Ebx.ContextFieldMap))
 		return false;
 
-	var comp = (Sdk.Ebx.ContextFieldMap)obj;
+	var other = (Sdk.Ebx.ContextFieldMap)obj;
 	return
-		this.FieldType == comp.FieldType &&
-		this.FieldId == comp.FieldId &&
-		this.QueryIdx == comp.QueryIdx &&
-		this.DatabaseIdx == comp.DatabaseIdx &&
-		this.Int0 == comp.Int0 &&
-		this.Int1 == comp.Int1 &&
-		this.Int2 == comp.Int2 &&
-		this.Float0 == comp.Float0 &&
-		this.Float1 == comp.Float1;
+		this.FieldType == other.FieldType &&
+		this.FieldId == other.FieldId &&
+		this.QueryIdx == other.QueryIdx &&
+		this.DatabaseIdx == other.DatabaseIdx &&
+		this.Int0 == other.Int0 &&
+		this.Int1 == other.Int1 &&
+		this.Int2 == other.Int2 &&
+		this.Float0 == other.Float0 &&
+		this.Float1 == other.Float1;
 }
 public override int GetHashCode() {
 	// FNV-1 style combine: start from the 32-bit offset basis 2166136261 (as an int it is
@@ -436,11 +436,11 @@ public class ContextQueryPassInfo
 	if (obj == null || !(obj is Sdk.Ebx.ContextQueryPassInfo))
 		return false;
 
-	var comp = (Sdk.Ebx.ContextQueryPassInfo)obj;
+	var other = (Sdk.Ebx.ContextQueryPassInfo)obj;
 	return
-		this.DbCompareIdxBase == comp.DbCompareIdxBase &&
-		this.QryCompareIdxBase == comp.QryCompareIdxBase &&
-		this.QryCompareIdxEnd == comp.QryCompareIdxEnd;
+		this.DbCompareIdxBase == other.DbCompareIdxBase &&
+		this.QryCompareIdxBase == other.QryCompareIdxBase &&
+		this.QryCompareIdxEnd == other.QryCompareIdxEnd;
 }
 /// <summary>
 /// Same FNV-1 combine over the three members, in the order Equals compares them.

@@ -133,12 +133,12 @@ public class ESMBranch : DataContainer
 		// returned without it.
 		if (GlobalAttributes.DisplayModuleInClassId)
 		{
-			var ctype = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+			var meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 			// A missing class attribute or an empty namespace gives the bare type name, never a
 			// leading dot. For ESMBranch with DisplayModuleInClassId on, this yields
 			// "ExpressionStateMachine.ESMBranch".
-			if (ctype != null && ctype.Namespace != "")
-			return ctype.Namespace + "." + GetType().Name;
+			if (meta != null && meta.Namespace != "")
+			return meta.Namespace + "." + GetType().Name;
 		}
 		return GetType().Name;
 	}
@@ -227,9 +227,9 @@ public class ESMBranchReference : DataContainer
 		if (__id != "") return __id;
 		if (GlobalAttributes.DisplayModuleInClassId)
 		{
-			var ctype = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-			if (ctype != null && ctype.Namespace != "")
-			return ctype.Namespace + "." + GetType().Name;
+			var meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+			if (meta != null && meta.Namespace != "")
+			return meta.Namespace + "." + GetType().Name;
 		}
 		return GetType().Name;
 	}

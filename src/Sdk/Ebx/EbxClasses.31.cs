@@ -259,10 +259,10 @@ namespace Sdk.Ebx {
 			if ((((obj == null) || !(obj is LocalizedStringArgument)))) {
 				return false;
 			}
-			LocalizedStringArgument objb = ((LocalizedStringArgument)(obj));
+			LocalizedStringArgument other = ((LocalizedStringArgument)(obj));
 			// Value is compared by value, so hashing Value.GetHashCode() below stays
 			// consistent: equal values always yield the same hash.
-			return ((((this.Value) == (objb.Value)) && this.ArgumentType == objb.ArgumentType));
+			return ((((this.Value) == (other.Value)) && this.ArgumentType == other.ArgumentType));
 		}
 		
 		/// <summary>

@@ -135,11 +135,11 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is FBPhysicsHullValidationParams))
 				return false;
 
-			var comparer = (FBPhysicsHullValidationParams)obj;
-			if (MaxCoincidentVertexTolerance != comparer.MaxCoincidentVertexTolerance) return false;
-			if (MinEdgeLength != comparer.MinEdgeLength) return false;
-			if (MinFaceArea != comparer.MinFaceArea) return false;
-			if (MaxColinearEdgeAngle != comparer.MaxColinearEdgeAngle) return false;
+			var other = (FBPhysicsHullValidationParams)obj;
+			if (MaxCoincidentVertexTolerance != other.MaxCoincidentVertexTolerance) return false;
+			if (MinEdgeLength != other.MinEdgeLength) return false;
+			if (MinFaceArea != other.MinFaceArea) return false;
+			if (MaxColinearEdgeAngle != other.MaxColinearEdgeAngle) return false;
 			return true;
 		}
 		/// <summary>
@@ -334,11 +334,11 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is FBPhysicsMeshFaceData))
 				return false;
 
-			var comparer = (FBPhysicsMeshFaceData)obj;
-			if (this.IsEdgeFlat != comparer.IsEdgeFlat) return false;
-			if (this.Indices != comparer.Indices) return false;
-			if (this.EdgeCosines != comparer.EdgeCosines) return false;
-			if (this.IsEdgeConcave != comparer.IsEdgeConcave) return false;
+			var other = (FBPhysicsMeshFaceData)obj;
+			if (this.IsEdgeFlat != other.IsEdgeFlat) return false;
+			if (this.Indices != other.Indices) return false;
+			if (this.EdgeCosines != other.EdgeCosines) return false;
+			if (this.IsEdgeConcave != other.IsEdgeConcave) return false;
 			return true;
 		}
 		/// <summary>
@@ -385,10 +385,10 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is TriggerShapeFlags))
 				return false;
 
-			var comparer = (TriggerShapeFlags)obj;
-			if (this.ExcludeDynamicBodies != comparer.ExcludeDynamicBodies) return false;
-			if (this.ExcludeFixedBodies != comparer.ExcludeFixedBodies) return false;
-			if (this.ExcludeKeyframedBodies != comparer.ExcludeKeyframedBodies) return false;
+			var other = (TriggerShapeFlags)obj;
+			if (this.ExcludeDynamicBodies != other.ExcludeDynamicBodies) return false;
+			if (this.ExcludeFixedBodies != other.ExcludeFixedBodies) return false;
+			if (this.ExcludeKeyframedBodies != other.ExcludeKeyframedBodies) return false;
 			return true;
 		}
 		/// <summary>

@@ -125,9 +125,9 @@ namespace Sdk.Ebx
 			// The type test also rejects null, so the cast on the next line cannot fail; a
 			// subclass instance still passes this test.
 			if (obj == null || !(obj is TemplateTarget)) return false;
-			TemplateTarget src = (TemplateTarget)obj;
-			return Template == src.Template
-				&& TargetRef == src.TargetRef;
+			TemplateTarget other = (TemplateTarget)obj;
+			return Template == other.Template
+				&& TargetRef == other.TargetRef;
 		}
 
 		/// <summary>
@@ -187,10 +187,10 @@ namespace Sdk.Ebx
 		public override bool Equals(object obj)
 		{
 			if (obj == null || !(obj is TemporalParameterDynamicState)) return false;
-			TemporalParameterDynamicState src = (TemporalParameterDynamicState)obj;
-			return Models == src.Models
-				&& Meshes == src.Meshes
-				&& FieldFlagChanged0 == src.FieldFlagChanged0;
+			TemporalParameterDynamicState other = (TemporalParameterDynamicState)obj;
+			return Models == other.Models
+				&& Meshes == other.Meshes
+				&& FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()
@@ -249,9 +249,9 @@ namespace Sdk.Ebx
 		public override bool Equals(object obj)
 		{
 			if (obj == null || !(obj is TemporalParameterKeyPair)) return false;
-			TemporalParameterKeyPair src = (TemporalParameterKeyPair)obj;
-			return object.Equals(CurrentFrameKey, src.CurrentFrameKey)
-				&& object.Equals(PrevFrameKey, src.PrevFrameKey);
+			TemporalParameterKeyPair other = (TemporalParameterKeyPair)obj;
+			return object.Equals(CurrentFrameKey, other.CurrentFrameKey)
+				&& object.Equals(PrevFrameKey, other.PrevFrameKey);
 		}
 
 		public override int GetHashCode()
@@ -323,12 +323,12 @@ namespace Sdk.Ebx
 		public override bool Equals(object obj)
 		{
 			if (obj == null || !(obj is TemporalParameterStaticState)) return false;
-			TemporalParameterStaticState src = (TemporalParameterStaticState)obj;
-			return TemporalKeys == src.TemporalKeys
-				&& MeshPriority == src.MeshPriority
-				&& ModelPriority == src.ModelPriority
-				&& FieldFlagChanged0 == src.FieldFlagChanged0
-				&& Block == src.Block;
+			TemporalParameterStaticState other = (TemporalParameterStaticState)obj;
+			return TemporalKeys == other.TemporalKeys
+				&& MeshPriority == other.MeshPriority
+				&& ModelPriority == other.ModelPriority
+				&& FieldFlagChanged0 == other.FieldFlagChanged0
+				&& Block == other.Block;
 		}
 
 		public override int GetHashCode()
@@ -437,10 +437,10 @@ namespace Sdk.Ebx
 		public override bool Equals(object obj)
 		{
 			if (obj == null || !(obj is TensorState)) return false;
-			TensorState src = (TensorState)obj;
-			return Values == src.Values
-				&& Name == src.Name
-				&& Dimensions == src.Dimensions;
+			TensorState other = (TensorState)obj;
+			return Values == other.Values
+				&& Name == other.Name
+				&& Dimensions == other.Dimensions;
 		}
 
 		public override int GetHashCode()
@@ -776,9 +776,9 @@ namespace Sdk.Ebx
 		public override bool Equals(object obj)
 		{
 			if (obj == null || !(obj is TerrainDecalShaderParameterPipelineData)) return false;
-			TerrainDecalShaderParameterPipelineData src = (TerrainDecalShaderParameterPipelineData)obj;
-			return Value == src.Value
-				&& Key == src.Key;
+			TerrainDecalShaderParameterPipelineData other = (TerrainDecalShaderParameterPipelineData)obj;
+			return Value == other.Value
+				&& Key == other.Key;
 		}
 
 		public override int GetHashCode()

@@ -242,24 +242,24 @@ namespace Sdk.Ebx {
         {
             if (null == obj || !(obj is EcsPointingArrowData)) return false;
 
-            EcsPointingArrowData cobj = (EcsPointingArrowData)obj;
+            EcsPointingArrowData other = (EcsPointingArrowData)obj;
 
             // The strings compare by their string value. Colors and points compare by value through
             // their own Equals.
-            return StartAsset == cobj.StartAsset &&
-                EndLabel == cobj.EndLabel &&
-                EndAsset == cobj.EndAsset &&
-                StartLabel == cobj.StartLabel &&
-                object.Equals(LineColor, cobj.LineColor) &&
-                object.Equals(EndColor, cobj.EndColor) &&
-                object.Equals(StartColor, cobj.StartColor) &&
-                object.Equals(LabelColor, cobj.LabelColor) &&
-                object.Equals(EndPoint, cobj.EndPoint) &&
-                object.Equals(StartPoint, cobj.StartPoint) &&
-                Alpha == cobj.Alpha &&
-                LineThickness == cobj.LineThickness &&
-                EndScale == cobj.EndScale &&
-                StartScale == cobj.StartScale;
+            return StartAsset == other.StartAsset &&
+                EndLabel == other.EndLabel &&
+                EndAsset == other.EndAsset &&
+                StartLabel == other.StartLabel &&
+                object.Equals(LineColor, other.LineColor) &&
+                object.Equals(EndColor, other.EndColor) &&
+                object.Equals(StartColor, other.StartColor) &&
+                object.Equals(LabelColor, other.LabelColor) &&
+                object.Equals(EndPoint, other.EndPoint) &&
+                object.Equals(StartPoint, other.StartPoint) &&
+                Alpha == other.Alpha &&
+                LineThickness == other.LineThickness &&
+                EndScale == other.EndScale &&
+                StartScale == other.StartScale;
         }
 
         /// <summary>

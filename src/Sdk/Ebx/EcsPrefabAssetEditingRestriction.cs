@@ -53,10 +53,10 @@ namespace Sdk.Ebx {
         {
             if (null == obj || !(obj is EcsPrefabAssetEditingRestriction)) return false;
 
-            EcsPrefabAssetEditingRestriction cobj = (EcsPrefabAssetEditingRestriction)obj;
+            EcsPrefabAssetEditingRestriction other = (EcsPrefabAssetEditingRestriction)obj;
 
-            return Reason == cobj.Reason &&
-                Restricted == cobj.Restricted;
+            return Reason == other.Reason &&
+                Restricted == other.Restricted;
         }
 
         /// <summary>

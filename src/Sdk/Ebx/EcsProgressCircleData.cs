@@ -86,12 +86,12 @@ namespace Sdk.Ebx {
         {
             if (null == obj || !(obj is EcsProgressCircleData)) return false;
 
-            EcsProgressCircleData cobj = (EcsProgressCircleData)obj;
+            EcsProgressCircleData other = (EcsProgressCircleData)obj;
 
-            return Name == cobj.Name &&
-                object.Equals(Color, cobj.Color) &&
-                ProgressStart == cobj.ProgressStart &&
-                ProgressEnd == cobj.ProgressEnd;
+            return Name == other.Name &&
+                object.Equals(Color, other.Color) &&
+                ProgressStart == other.ProgressStart &&
+                ProgressEnd == other.ProgressEnd;
         }
 
         /// <summary>

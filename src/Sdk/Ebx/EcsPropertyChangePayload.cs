@@ -34,9 +34,9 @@ namespace Sdk.Ebx
         {
             if (null == obj || !(obj is EcsPropertyChangePayload)) return false;
 
-            EcsPropertyChangePayload cobj = (EcsPropertyChangePayload)obj;
+            EcsPropertyChangePayload other = (EcsPropertyChangePayload)obj;
 
-            return ChangedProperties == cobj.ChangedProperties;
+            return ChangedProperties == other.ChangedProperties;
         }
 
         /// <summary>

@@ -241,8 +241,8 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is ExpressionPropertyData)) {
                 return false;
             }
-            var __o = ((ExpressionPropertyData)(obj));
-            return PortType == __o.PortType && object.Equals(GraphPortRegister, __o.GraphPortRegister) && PropertyNameHash == __o.PropertyNameHash && IsReference == __o.IsReference;
+            var other = ((ExpressionPropertyData)(obj));
+            return PortType == other.PortType && object.Equals(GraphPortRegister, other.GraphPortRegister) && PropertyNameHash == other.PropertyNameHash && IsReference == other.IsReference;
         }
 
         /// <summary>
@@ -438,8 +438,8 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is ExpressionSceneOpInitParams)) {
                 return false;
             }
-            var __o = ((ExpressionSceneOpInitParams)(obj));
-            return ExpressionAssetOverride == __o.ExpressionAssetOverride;
+            var other = ((ExpressionSceneOpInitParams)(obj));
+            return ExpressionAssetOverride == other.ExpressionAssetOverride;
         }
 
         public override int GetHashCode()

@@ -61,12 +61,12 @@ namespace Sdk.Ebx {
             if ((obj == null) || (obj is FootballAppPlatformConfiguration == false)) {
                 return false;
             }
-            FootballAppPlatformConfiguration ___o = (FootballAppPlatformConfiguration)obj;
+            FootballAppPlatformConfiguration other = (FootballAppPlatformConfiguration)obj;
             // The CString values are cast to string so that text is compared rather than
             // references.
-            return ((((string)(this.JuiceVisionNetworkDirectory) == (string)(___o.JuiceVisionNetworkDirectory)) 
-                        && ((string)(this.BotfileNetworkPath) == (string)(___o.BotfileNetworkPath))) 
-                        && (this.Platform == ___o.Platform));
+            return ((((string)(this.JuiceVisionNetworkDirectory) == (string)(other.JuiceVisionNetworkDirectory)) 
+                        && ((string)(this.BotfileNetworkPath) == (string)(other.BotfileNetworkPath))) 
+                        && (this.Platform == other.Platform));
         }
         
         public override int GetHashCode() {

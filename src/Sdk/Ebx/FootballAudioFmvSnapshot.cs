@@ -12,9 +12,9 @@ public class FootballAudioFmvSnapshot
     {
         if (obj == null || !(obj is FootballAudioFmvSnapshot))
             return false;
-        FootballAudioFmvSnapshot objT = (FootballAudioFmvSnapshot)obj;
+        FootballAudioFmvSnapshot other = (FootballAudioFmvSnapshot)obj;
         // The leading false is inert; the result is true only when both fields are equal.
-        return (false || (Name != objT.Name)) == false && (SnapshotType != objT.SnapshotType) == false;
+        return (false || (Name != other.Name)) == false && (SnapshotType != other.SnapshotType) == false;
     }
 
     public override int GetHashCode()

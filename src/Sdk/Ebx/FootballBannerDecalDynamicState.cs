@@ -61,8 +61,8 @@ public class FootballBannerDecalDynamicState
     {
         if (obj == null || !(obj is FootballBannerDecalDynamicState))
             return false;
-        FootballBannerDecalDynamicState objT = (FootballBannerDecalDynamicState)obj;
-        return object.Equals(BannerState, objT.BannerState) && object.Equals(CommonState, objT.CommonState) && (FieldFlagChanged0 != objT.FieldFlagChanged0) == false;
+        FootballBannerDecalDynamicState other = (FootballBannerDecalDynamicState)obj;
+        return object.Equals(BannerState, other.BannerState) && object.Equals(CommonState, other.CommonState) && (FieldFlagChanged0 != other.FieldFlagChanged0) == false;
     }
 
     public override int GetHashCode()

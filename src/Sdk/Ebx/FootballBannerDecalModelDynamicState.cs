@@ -60,8 +60,8 @@ public class FootballBannerDecalModelDynamicState
     {
         if (obj == null || !(obj is FootballBannerDecalModelDynamicState))
             return false;
-        FootballBannerDecalModelDynamicState objT = (FootballBannerDecalModelDynamicState)obj;
-        return object.Equals(CommonState, objT.CommonState) && object.Equals(BannerState, objT.BannerState) && (FieldFlagChanged0 != objT.FieldFlagChanged0) == false;
+        FootballBannerDecalModelDynamicState other = (FootballBannerDecalModelDynamicState)obj;
+        return object.Equals(CommonState, other.CommonState) && object.Equals(BannerState, other.BannerState) && (FieldFlagChanged0 != other.FieldFlagChanged0) == false;
     }
 
     public override int GetHashCode()

@@ -60,9 +60,9 @@ namespace Sdk.Ebx
             {
                 // FNV-style offset basis and prime. Only the list's own hash code is mixed in, not
                 // its elements.
-                int c_hash = FNV1Hash.Init;
-                c_hash = c_hash * FNV1Hash.Prime ^ AdjacentFaceIndices.GetHashCode();
-                return c_hash;
+                int hash = FNV1Hash.Init;
+                hash = hash * FNV1Hash.Prime ^ AdjacentFaceIndices.GetHashCode();
+                return hash;
             }
         }
         #endregion

@@ -104,8 +104,8 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			GpuDeformAdjacencySubsetIdentifier dst = (GpuDeformAdjacencySubsetIdentifier)obj;
-			return AdjacencyResources == dst.AdjacencyResources && WeldingGeoNameHash == dst.WeldingGeoNameHash && MaxValrono == dst.MaxValrono && NormalMode == dst.NormalMode && MinValrono == dst.MinValrono && SubsetId == dst.SubsetId;
+			GpuDeformAdjacencySubsetIdentifier other = (GpuDeformAdjacencySubsetIdentifier)obj;
+			return AdjacencyResources == other.AdjacencyResources && WeldingGeoNameHash == other.WeldingGeoNameHash && MaxValrono == other.MaxValrono && NormalMode == other.NormalMode && MinValrono == other.MinValrono && SubsetId == other.SubsetId;
 		}
 		/// <summary>
 		/// FNV-style mixing: start from the offset basis times the prime, then xor each field hash

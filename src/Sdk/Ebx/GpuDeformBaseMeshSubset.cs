@@ -33,8 +33,8 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			GpuDeformBaseMeshSubset dst = (GpuDeformBaseMeshSubset)obj;
-			return BaseMeshSubsetResource == dst.BaseMeshSubsetResource;
+			GpuDeformBaseMeshSubset other = (GpuDeformBaseMeshSubset)obj;
+			return BaseMeshSubsetResource == other.BaseMeshSubsetResource;
 		}
 		public override int GetHashCode()
 		{

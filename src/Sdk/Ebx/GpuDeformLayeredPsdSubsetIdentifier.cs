@@ -77,8 +77,8 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			GpuDeformLayeredPsdSubsetIdentifier dst = (GpuDeformLayeredPsdSubsetIdentifier)obj;
-			return PsdMeshResource == dst.PsdMeshResource && PsdLayers == dst.PsdLayers && ValronoId == dst.ValronoId && SubsetId == dst.SubsetId;
+			GpuDeformLayeredPsdSubsetIdentifier other = (GpuDeformLayeredPsdSubsetIdentifier)obj;
+			return PsdMeshResource == other.PsdMeshResource && PsdLayers == other.PsdLayers && ValronoId == other.ValronoId && SubsetId == other.SubsetId;
 		}
 		public override int GetHashCode()
 		{

@@ -149,10 +149,10 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            GpuDeformMeshWrapDeformedIdentifier objType = (GpuDeformMeshWrapDeformedIdentifier)obj;
+            GpuDeformMeshWrapDeformedIdentifier other = (GpuDeformMeshWrapDeformedIdentifier)obj;
             // Lods is compared with ==, which on List is reference equality, so two records with
             // equal but separate lists are unequal.
-            return WrapResource == (objType.WrapResource) && WrapsOntoName == (objType.WrapsOntoName) && Lods == (objType.Lods) && SubsetId == (objType.SubsetId) && ConstraintOffsetMultipler == (objType.ConstraintOffsetMultipler) && MinValrono == (objType.MinValrono) && ConstraintMaxDistance == (objType.ConstraintMaxDistance) && MaxValrono == (objType.MaxValrono) && FadeRangeEnd == (objType.FadeRangeEnd) && BaseSubsetId == (objType.BaseSubsetId) && FadeRangeStart == (objType.FadeRangeStart) && WrapsOntoNameHash == (objType.WrapsOntoNameHash) && ApplyWrap == (objType.ApplyWrap) && ApplyWrapFadeRange == (objType.ApplyWrapFadeRange) && Required == (objType.Required) && PostWrapConstraint == (objType.PostWrapConstraint);
+            return WrapResource == (other.WrapResource) && WrapsOntoName == (other.WrapsOntoName) && Lods == (other.Lods) && SubsetId == (other.SubsetId) && ConstraintOffsetMultipler == (other.ConstraintOffsetMultipler) && MinValrono == (other.MinValrono) && ConstraintMaxDistance == (other.ConstraintMaxDistance) && MaxValrono == (other.MaxValrono) && FadeRangeEnd == (other.FadeRangeEnd) && BaseSubsetId == (other.BaseSubsetId) && FadeRangeStart == (other.FadeRangeStart) && WrapsOntoNameHash == (other.WrapsOntoNameHash) && ApplyWrap == (other.ApplyWrap) && ApplyWrapFadeRange == (other.ApplyWrapFadeRange) && Required == (other.Required) && PostWrapConstraint == (other.PostWrapConstraint);
         }
 
         /// <summary>

@@ -69,8 +69,8 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            GpuDeformMeshWrapSupportIdentifier objType = (GpuDeformMeshWrapSupportIdentifier)obj;
-            return Lods == (objType.Lods) && WrapName == (objType.WrapName) && SubsetId == (objType.SubsetId) && MaxValrono == (objType.MaxValrono) && MinValrono == (objType.MinValrono) && WrapNameHash == (objType.WrapNameHash);
+            GpuDeformMeshWrapSupportIdentifier other = (GpuDeformMeshWrapSupportIdentifier)obj;
+            return Lods == (other.Lods) && WrapName == (other.WrapName) && SubsetId == (other.SubsetId) && MaxValrono == (other.MaxValrono) && MinValrono == (other.MinValrono) && WrapNameHash == (other.WrapNameHash);
         }
 
         /// <summary>

@@ -49,8 +49,8 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            GpuDeformPsdSubsetIdentifier objType = (GpuDeformPsdSubsetIdentifier)obj;
-            return PsdMeshResource == (objType.PsdMeshResource) && ValronoId == (objType.ValronoId) && SubsetId == (objType.SubsetId) && PsdSlotNameHash == (objType.PsdSlotNameHash);
+            GpuDeformPsdSubsetIdentifier other = (GpuDeformPsdSubsetIdentifier)obj;
+            return PsdMeshResource == (other.PsdMeshResource) && ValronoId == (other.ValronoId) && SubsetId == (other.SubsetId) && PsdSlotNameHash == (other.PsdSlotNameHash);
         }
 
         /// <summary>

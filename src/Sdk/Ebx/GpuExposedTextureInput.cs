@@ -68,8 +68,8 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            GpuExposedTextureInput objType = (GpuExposedTextureInput)obj;
-            return Texture == (objType.Texture) && OverrideNameHash == (objType.OverrideNameHash) && PropertyId == (objType.PropertyId) && ShaderParameterHandle == (objType.ShaderParameterHandle) && UseTextureResourceHandle == (objType.UseTextureResourceHandle) && TextureHandle == (objType.TextureHandle);
+            GpuExposedTextureInput other = (GpuExposedTextureInput)obj;
+            return Texture == (other.Texture) && OverrideNameHash == (other.OverrideNameHash) && PropertyId == (other.PropertyId) && ShaderParameterHandle == (other.ShaderParameterHandle) && UseTextureResourceHandle == (other.UseTextureResourceHandle) && TextureHandle == (other.TextureHandle);
         }
 
         public override int GetHashCode()

@@ -34,8 +34,8 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            GpuGraphDropdownValues objType = (GpuGraphDropdownValues)obj;
-            return Name == (objType.Name) && value == (objType.value);
+            GpuGraphDropdownValues other = (GpuGraphDropdownValues)obj;
+            return Name == (other.Name) && value == (other.value);
         }
 
         /// <summary>

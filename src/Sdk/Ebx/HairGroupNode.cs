@@ -43,9 +43,9 @@ namespace Sdk.Ebx
         {
             if( __id == "" ) {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    var moduleVar = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                    if (moduleVar != null && moduleVar.Namespace != "") {
-                        return moduleVar.Namespace + '.' + this.GetType().Name;
+                    var meta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (meta != null && meta.Namespace != "") {
+                        return meta.Namespace + '.' + this.GetType().Name;
                     }
                 }
                 return this.GetType().Name;

@@ -90,9 +90,9 @@ namespace Sdk.Ebx
                 return _Name.Sanitize();
             // Reached only when both the id and Name are empty.
             if (GlobalAttributes.DisplayModuleInClassId) {
-                var moduleVar = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                if (moduleVar != null && moduleVar.Namespace != "") {
-                    return moduleVar.Namespace + '.' + this.GetType().Name;
+                var meta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                if (meta != null && meta.Namespace != "") {
+                    return meta.Namespace + '.' + this.GetType().Name;
                 }
             }
             return this.GetType().Name;

@@ -161,31 +161,31 @@ namespace Sdk.Ebx {
                 return false;
             }
 
-            InternetSimulationSettings src = (InternetSimulationSettings)obj;
+            InternetSimulationSettings other = (InternetSimulationSettings)obj;
             // Floats are compared with ==, so a NaN in any field makes a record unequal even to
             // itself, while 0.0 and -0.0 compare equal.
-            return (this.LatencyMin == src.LatencyMin)
-                && (this.LatencyVariance == src.LatencyVariance)
-                && (this.ReorderRatioMax == src.ReorderRatioMax)
-                && (this.DropRatioMin == src.DropRatioMin)
-                && (this.ReorderRatioMin == src.ReorderRatioMin)
-                && (this.BandwidthDelayMax == src.BandwidthDelayMax)
-                && (this.SpikeDurationMin == src.SpikeDurationMin)
-                && (this.CorruptRatioMin == src.CorruptRatioMin)
-                && (this.SizeRatioMin == src.SizeRatioMin)
-                && (this.SpikeDurationMax == src.SpikeDurationMax)
-                && (this.SpikeCooldownMax == src.SpikeCooldownMax)
-                && (this.DuplicateRatioMin == src.DuplicateRatioMin)
-                && (this.CorruptRatioMax == src.CorruptRatioMax)
-                && (this.DropRatioMax == src.DropRatioMax)
-                && (this.SpikeCooldownVariance == src.SpikeCooldownVariance)
-                && (this.BandwidthMax == src.BandwidthMax)
-                && (this.SpikeCooldownMin == src.SpikeCooldownMin)
-                && (this.SpikeDurationVariance == src.SpikeDurationVariance)
-                && (this.LatencyMax == src.LatencyMax)
-                && (this.DuplicateRatioMax == src.DuplicateRatioMax)
-                && (this.SizeRatioMax == src.SizeRatioMax)
-                && (this.Enable == src.Enable);
+            return (this.LatencyMin == other.LatencyMin)
+                && (this.LatencyVariance == other.LatencyVariance)
+                && (this.ReorderRatioMax == other.ReorderRatioMax)
+                && (this.DropRatioMin == other.DropRatioMin)
+                && (this.ReorderRatioMin == other.ReorderRatioMin)
+                && (this.BandwidthDelayMax == other.BandwidthDelayMax)
+                && (this.SpikeDurationMin == other.SpikeDurationMin)
+                && (this.CorruptRatioMin == other.CorruptRatioMin)
+                && (this.SizeRatioMin == other.SizeRatioMin)
+                && (this.SpikeDurationMax == other.SpikeDurationMax)
+                && (this.SpikeCooldownMax == other.SpikeCooldownMax)
+                && (this.DuplicateRatioMin == other.DuplicateRatioMin)
+                && (this.CorruptRatioMax == other.CorruptRatioMax)
+                && (this.DropRatioMax == other.DropRatioMax)
+                && (this.SpikeCooldownVariance == other.SpikeCooldownVariance)
+                && (this.BandwidthMax == other.BandwidthMax)
+                && (this.SpikeCooldownMin == other.SpikeCooldownMin)
+                && (this.SpikeDurationVariance == other.SpikeDurationVariance)
+                && (this.LatencyMax == other.LatencyMax)
+                && (this.DuplicateRatioMax == other.DuplicateRatioMax)
+                && (this.SizeRatioMax == other.SizeRatioMax)
+                && (this.Enable == other.Enable);
         }
 
         /// <summary>

@@ -33,9 +33,9 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            var classType = (JumpHeightIndicatorWidgetData)obj;
+            var other = (JumpHeightIndicatorWidgetData)obj;
 
-            return object.Equals(CommonWidgetData, classType.CommonWidgetData) && JumpHeight == classType.JumpHeight;
+            return object.Equals(CommonWidgetData, other.CommonWidgetData) && JumpHeight == other.JumpHeight;
         }
 
         public override int GetHashCode()

@@ -32,9 +32,9 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            var classType = (JumpInfo)obj;
+            var other = (JumpInfo)obj;
 
-            return FrameCount == classType.FrameCount && SetplayIndex == classType.SetplayIndex;
+            return FrameCount == other.FrameCount && SetplayIndex == other.SetplayIndex;
         }
 
         public override int GetHashCode()

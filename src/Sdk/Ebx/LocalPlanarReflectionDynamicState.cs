@@ -85,18 +85,18 @@ namespace Sdk.Ebx {
         {
             if(obj == null || !(obj is LocalPlanarReflectionDynamicState))
                 return false;
-            var src = (LocalPlanarReflectionDynamicState)obj;
+            var other = (LocalPlanarReflectionDynamicState)obj;
             return 
-                src.Transform == Transform &&
-                src.CullScreenArea == CullScreenArea &&
-                src.FadeDistance == FadeDistance &&
-                src.CullDistance == CullDistance &&
-                src.FadeScreenArea == FadeScreenArea &&
-                src.FieldFlagChanged0 == FieldFlagChanged0 &&
-                src.SkyReflectionEnable == SkyReflectionEnable &&
-                src.AllowGlobalCullFadeScale == AllowGlobalCullFadeScale &&
-                src.Enable == Enable &&
-                src.TerrainReflectionsEnable == TerrainReflectionsEnable;
+                other.Transform == Transform &&
+                other.CullScreenArea == CullScreenArea &&
+                other.FadeDistance == FadeDistance &&
+                other.CullDistance == CullDistance &&
+                other.FadeScreenArea == FadeScreenArea &&
+                other.FieldFlagChanged0 == FieldFlagChanged0 &&
+                other.SkyReflectionEnable == SkyReflectionEnable &&
+                other.AllowGlobalCullFadeScale == AllowGlobalCullFadeScale &&
+                other.Enable == Enable &&
+                other.TerrainReflectionsEnable == TerrainReflectionsEnable;
         }
 
         /// <summary>

@@ -73,16 +73,16 @@ namespace Sdk.Ebx {
         {
             if(obj == null || !(obj is LocalPlanarReflectionStaticState))
                 return false;
-            var src = (LocalPlanarReflectionStaticState)obj;
+            var other = (LocalPlanarReflectionStaticState)obj;
             return 
-                src.Guid == Guid &&
-                src.NormalFalloff == NormalFalloff &&
-                src.NormalTolerance == NormalTolerance &&
-                src.DistanceTolerance == DistanceTolerance &&
-                src.FarPlane == FarPlane &&
-                src.DistanceFalloff == DistanceFalloff &&
-                src.FieldFlagChanged0 == FieldFlagChanged0 &&
-                src.TransformSpace == TransformSpace;
+                other.Guid == Guid &&
+                other.NormalFalloff == NormalFalloff &&
+                other.NormalTolerance == NormalTolerance &&
+                other.DistanceTolerance == DistanceTolerance &&
+                other.FarPlane == FarPlane &&
+                other.DistanceFalloff == DistanceFalloff &&
+                other.FieldFlagChanged0 == FieldFlagChanged0 &&
+                other.TransformSpace == TransformSpace;
         }
 
         /// <summary>

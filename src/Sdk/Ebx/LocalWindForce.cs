@@ -53,15 +53,15 @@ namespace Sdk.Ebx {
         {
             if(obj == null || !(obj is LocalWindForce))
                 return false;
-            var src = (LocalWindForce)obj;
+            var other = (LocalWindForce)obj;
             return 
-                src.Hardness == Hardness &&
-                src.Id == Id &&
-                src.MicroVariation == MicroVariation &&
-                src.Variation == Variation &&
-                src.Groups == Groups &&
-                src.Strength == Strength &&
-                src.VariationRate == VariationRate;
+                other.Hardness == Hardness &&
+                other.Id == Id &&
+                other.MicroVariation == MicroVariation &&
+                other.Variation == Variation &&
+                other.Groups == Groups &&
+                other.Strength == Strength &&
+                other.VariationRate == VariationRate;
         }
 
         /// <summary>

@@ -40,11 +40,11 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is LocomotionDef))
 				return false;
 
-			var _o = (LocomotionDef)obj;
+			var other = (LocomotionDef)obj;
 
-			return ((ClimbingAnimations == _o.ClimbingAnimations)
-				&& (PlanarMovement == _o.PlanarMovement)
-				&& (RotationAnimations == _o.RotationAnimations)
+			return ((ClimbingAnimations == other.ClimbingAnimations)
+				&& (PlanarMovement == other.PlanarMovement)
+				&& (RotationAnimations == other.RotationAnimations)
 				);
 		}
 

@@ -217,10 +217,9 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode() {
             unchecked {
-                int readonlyField = FNV1Hash.Init;
                 // Fields are mixed in the same order Equals compares them. The order changes the
                 // hash value but not correctness.
-                int hash = (readonlyField * FNV1Hash.Prime) ^ SeekId.GetHashCode();
+                int hash = (FNV1Hash.Init * FNV1Hash.Prime) ^ SeekId.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ SeekOffset.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ SeekFrame.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ FieldFlagOverride0.GetHashCode();
@@ -260,8 +259,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode() {
             unchecked {
-                int readonlyField = FNV1Hash.Init;
-                int hash = (readonlyField * FNV1Hash.Prime) ^ EntityHandle.GetHashCode();
+                int hash = (FNV1Hash.Init * FNV1Hash.Prime) ^ EntityHandle.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ ErrorCode.GetHashCode();
                 return hash;
             }

@@ -51,10 +51,10 @@ public class EventsTestSoundTraitState {
 	/// different hash.
 	/// </summary>
 	public override int GetHashCode() {
-		int hashes = FNV1Hash.Init;
-		hashes = hashes * FNV1Hash.Prime ^ Event0Observer.GetHashCode();
-		hashes = hashes * FNV1Hash.Prime ^ Event1Observer.GetHashCode();
-		return hashes;
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ Event0Observer.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ Event1Observer.GetHashCode();
+		return hash;
 	}
 }
 
@@ -239,10 +239,10 @@ public class EventTagContext {
 	/// matching == treating them as equal.
 	/// </summary>
 	public override int GetHashCode() {
-		int hashes = FNV1Hash.Init;
-		hashes = hashes * FNV1Hash.Prime ^ tagPhase.GetHashCode();
-		hashes = hashes * FNV1Hash.Prime ^ controllerTime.GetHashCode();
-		return hashes;
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ tagPhase.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ controllerTime.GetHashCode();
+		return hash;
 	}
 }
 
@@ -348,11 +348,11 @@ public class EventTrackEvent {
 	/// declaration order, not the FieldIndex order 2, 1, 0.
 	/// </summary>
 	public override int GetHashCode() {
-		int hashes = FNV1Hash.Init;
-		hashes = hashes * FNV1Hash.Prime ^ EventParams.GetHashCode();
-		hashes = hashes * FNV1Hash.Prime ^ EventAssetRef.GetHashCode();
-		hashes = hashes * FNV1Hash.Prime ^ EntityHandle.GetHashCode();
-		return hashes;
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ EventParams.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ EventAssetRef.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ EntityHandle.GetHashCode();
+		return hash;
 	}
 }
 

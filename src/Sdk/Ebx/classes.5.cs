@@ -699,11 +699,10 @@ namespace Sdk.Ebx {
         /// qualified, for example "TimelineRelativeIKShared.RelativeIKBindingContext".
         /// </summary>
         protected virtual CString GetId() {
-            var cc = GlobalAttributes.DisplayModuleInClassId;
             // Only an empty id triggers the fallback, so setting __Id to a non-empty value always
             // overrides the derived name.
             if (this.__id == "") {
-                if (cc) {
+                if (GlobalAttributes.DisplayModuleInClassId) {
                     // Reads the attribute from the runtime type, so a subclass reports its own
                     // module and name rather than this class's.
                     var c = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
@@ -743,9 +742,8 @@ namespace Sdk.Ebx {
         /// module-qualified runtime type name.
         /// </summary>
         protected virtual CString GetId() {
-            var cc = GlobalAttributes.DisplayModuleInClassId;
             if (this.__id == "") {
-                if (cc) {
+                if (GlobalAttributes.DisplayModuleInClassId) {
                     var c = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (c != null && c.Namespace != "")
                         return c.Namespace + "." + this.GetType().Name;

@@ -63,11 +63,11 @@ namespace Sdk.Ebx {
 			if (obj == null || !(obj is PlayerIndexIndividualSortData)) {
 				return false;
 			}
-			var tObj = (PlayerIndexIndividualSortData)obj;
-			if ((this.IndexSlot != tObj.IndexSlot)) {
+			var other = (PlayerIndexIndividualSortData)obj;
+			if ((this.IndexSlot != other.IndexSlot)) {
 				return false;
 			}
-			if ((this.SortListRole != tObj.SortListRole)) {
+			if ((this.SortListRole != other.SortListRole)) {
 				return false;
 			}
 			return true;
@@ -154,29 +154,29 @@ namespace Sdk.Ebx {
 			if (obj == null || !(obj is PlayerInfo)) {
 				return false;
 			}
-			var tObj = (PlayerInfo)obj;
-			if ((this.PrevPos != tObj.PrevPos)) {
+			var other = (PlayerInfo)obj;
+			if ((this.PrevPos != other.PrevPos)) {
 				return false;
 			}
-			if ((this.NewPos != tObj.NewPos)) {
+			if ((this.NewPos != other.NewPos)) {
 				return false;
 			}
-			if ((this.PlayerId != tObj.PlayerId)) {
+			if ((this.PlayerId != other.PlayerId)) {
 				return false;
 			}
-			if ((this.NewRoleId != tObj.NewRoleId)) {
+			if ((this.NewRoleId != other.NewRoleId)) {
 				return false;
 			}
-			if ((this.DatabaseId != tObj.DatabaseId)) {
+			if ((this.DatabaseId != other.DatabaseId)) {
 				return false;
 			}
-			if ((this.PrevRoleId != tObj.PrevRoleId)) {
+			if ((this.PrevRoleId != other.PrevRoleId)) {
 				return false;
 			}
-			if ((this.RoleFamiliarityLevel != tObj.RoleFamiliarityLevel)) {
+			if ((this.RoleFamiliarityLevel != other.RoleFamiliarityLevel)) {
 				return false;
 			}
-			if ((this.IsHighlighted != tObj.IsHighlighted)) {
+			if ((this.IsHighlighted != other.IsHighlighted)) {
 				return false;
 			}
 			return true;
@@ -396,18 +396,18 @@ namespace Sdk.Ebx {
 			if (obj == null || !(obj is PlayerItemWidgetData)) {
 				return false;
 			}
-			var tObj = (PlayerItemWidgetData)obj;
+			var other = (PlayerItemWidgetData)obj;
 			// CommonWidgetData is compared by value through its own Equals.
-			if ((!object.Equals(this.CommonWidgetData, tObj.CommonWidgetData))) {
+			if ((!object.Equals(this.CommonWidgetData, other.CommonWidgetData))) {
 				return false;
 			}
-			if ((this.RoleFamiliarityLevel != tObj.RoleFamiliarityLevel)) {
+			if ((this.RoleFamiliarityLevel != other.RoleFamiliarityLevel)) {
 				return false;
 			}
-			if ((this.TeamSide != tObj.TeamSide)) {
+			if ((this.TeamSide != other.TeamSide)) {
 				return false;
 			}
-			if ((this.TacticalRolePrimary != tObj.TacticalRolePrimary)) {
+			if ((this.TacticalRolePrimary != other.TacticalRolePrimary)) {
 				return false;
 			}
 			return true;

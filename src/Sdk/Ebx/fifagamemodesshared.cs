@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
 			if (obj == null || !(obj is ManagedSoundSubPatchNodeState))
 				return false;
 
-			var __o = (ManagedSoundSubPatchNodeState)obj;
+			var other = (ManagedSoundSubPatchNodeState)obj;
 			return
-				SubPatchKernel.Equals(__o.SubPatchKernel) && (OutputSignalDeclickData == __o.OutputSignalDeclickData)
+				SubPatchKernel.Equals(other.SubPatchKernel) && (OutputSignalDeclickData == other.OutputSignalDeclickData)
 			;
 		}
 
@@ -259,9 +259,9 @@ namespace Sdk.Ebx {
 			if (obj == null || !(obj is ManagerDatabaseData))
 				return false;
 
-			var __o = (ManagerDatabaseData)obj;
+			var other = (ManagerDatabaseData)obj;
 			return
-				TeamSide.Equals(__o.TeamSide) && Gender.Equals(__o.Gender) && Height.Equals(__o.Height) && (object.Equals(DbId, __o.DbId)) && Personality.Equals(__o.Personality) && BodyTypeId.Equals(__o.BodyTypeId) && IsLicensed.Equals(__o.IsLicensed)
+				TeamSide.Equals(other.TeamSide) && Gender.Equals(other.Gender) && Height.Equals(other.Height) && (object.Equals(DbId, other.DbId)) && Personality.Equals(other.Personality) && BodyTypeId.Equals(other.BodyTypeId) && IsLicensed.Equals(other.IsLicensed)
 			;
 		}
 
@@ -316,9 +316,9 @@ namespace Sdk.Ebx {
 			if (obj == null || !(obj is ManagerDesc))
 				return false;
 
-			var __o = (ManagerDesc)obj;
+			var other = (ManagerDesc)obj;
 			return
-				TeamID.Equals(__o.TeamID) && WeatherType.Equals(__o.WeatherType) && OutfitId.Equals(__o.OutfitId) && LookUpInDb.Equals(__o.LookUpInDb)
+				TeamID.Equals(other.TeamID) && WeatherType.Equals(other.WeatherType) && OutfitId.Equals(other.OutfitId) && LookUpInDb.Equals(other.LookUpInDb)
 			;
 		}
 

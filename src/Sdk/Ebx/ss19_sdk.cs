@@ -422,14 +422,14 @@ namespace Sdk.Ebx
                 return false;
             }
             
-            RadialBlurComponentState _o = (RadialBlurComponentState)obj;
+            RadialBlurComponentState other = (RadialBlurComponentState)obj;
             // Every field that takes part in the hash is compared here. Adding a field to one
             // method without the other breaks the Equals/GetHashCode contract.
-            return (EffectLocation == _o.EffectLocation &&
-                    Intensity == _o.Intensity &&
-                    FieldFlagChanged0 == _o.FieldFlagChanged0 &&
-                    FieldFlagOverride0 == _o.FieldFlagOverride0 &&
-                    Enable == _o.Enable);
+            return (EffectLocation == other.EffectLocation &&
+                    Intensity == other.Intensity &&
+                    FieldFlagChanged0 == other.FieldFlagChanged0 &&
+                    FieldFlagOverride0 == other.FieldFlagOverride0 &&
+                    Enable == other.Enable);
         }
         
         public override int GetHashCode()
@@ -574,13 +574,13 @@ namespace Sdk.Ebx
             // EbxClassMeta with a non-empty namespace. Otherwise the bare type name is used.
             if (GlobalAttributes.DisplayModuleInClassId)
             {
-                var _mi = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
-                if (_mi != null && _mi.Namespace != "")
+                var meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                if (meta != null && meta.Namespace != "")
                 {
                     // For this class with the switch on, this gives "Render.RadiosityMaterial". A
                     // subclass gets its own GetType().Name, and its own attribute where it
                     // declares one.
-                    return _mi.Namespace + "." + GetType().Name;
+                    return meta.Namespace + "." + GetType().Name;
                 }
             }
             
@@ -751,13 +751,13 @@ namespace Sdk.Ebx
                 return false;
             }
             
-            RadiosityMaterialData _o = (RadiosityMaterialData)obj;
+            RadiosityMaterialData other = (RadiosityMaterialData)obj;
             // MaterialName is compared through its string form, so two distinct name objects
             // holding the same text count as equal.
-            return (Color == _o.Color &&
-                    MaterialName == _o.MaterialName &&
-                    Opacity == _o.Opacity &&
-                    EmissiveIntensity == _o.EmissiveIntensity);
+            return (Color == other.Color &&
+                    MaterialName == other.MaterialName &&
+                    Opacity == other.Opacity &&
+                    EmissiveIntensity == other.EmissiveIntensity);
         }
         
         public override int GetHashCode()
@@ -887,15 +887,15 @@ namespace Sdk.Ebx
                 return false;
             }
             
-            RadiosityMaterialDynamicState _o = (RadiosityMaterialDynamicState)obj;
+            RadiosityMaterialDynamicState other = (RadiosityMaterialDynamicState)obj;
             // The byte flags are compared here alongside the values, so two states with identical
             // values but different changed or override bits are not equal.
-            return (Color == _o.Color &&
-                    Opacity == _o.Opacity &&
-                    EmissiveIntensity == _o.EmissiveIntensity &&
-                    BackfaceType == _o.BackfaceType &&
-                    FieldFlagChanged0 == _o.FieldFlagChanged0 &&
-                    FieldFlagOverride0 == _o.FieldFlagOverride0);
+            return (Color == other.Color &&
+                    Opacity == other.Opacity &&
+                    EmissiveIntensity == other.EmissiveIntensity &&
+                    BackfaceType == other.BackfaceType &&
+                    FieldFlagChanged0 == other.FieldFlagChanged0 &&
+                    FieldFlagOverride0 == other.FieldFlagOverride0);
         }
         
         public override int GetHashCode()
@@ -1121,12 +1121,12 @@ namespace Sdk.Ebx
                 return false;
             }
             
-            RadiosityMaterialStaticState _o = (RadiosityMaterialStaticState)obj;
+            RadiosityMaterialStaticState other = (RadiosityMaterialStaticState)obj;
             // Only these three fields exist, so equality rests on the material guid and the two
             // bit masks.
-            return (MaterialGuid == _o.MaterialGuid &&
-                    FieldFlagChanged0 == _o.FieldFlagChanged0 &&
-                    MaterialUpdateMask == _o.MaterialUpdateMask);
+            return (MaterialGuid == other.MaterialGuid &&
+                    FieldFlagChanged0 == other.FieldFlagChanged0 &&
+                    MaterialUpdateMask == other.MaterialUpdateMask);
         }
         
         public override int GetHashCode()
@@ -1241,14 +1241,14 @@ namespace Sdk.Ebx
                 return false;
             }
             
-            RadiosityModifierDynamicState _o = (RadiosityModifierDynamicState)obj;
+            RadiosityModifierDynamicState other = (RadiosityModifierDynamicState)obj;
             // The float comparisons are exact, so values that differ only by rounding make the
             // states unequal.
-            return (Position == _o.Position &&
-                    SunScale == _o.SunScale &&
-                    Radius == _o.Radius &&
-                    BounceScale == _o.BounceScale &&
-                    FieldFlagChanged0 == _o.FieldFlagChanged0);
+            return (Position == other.Position &&
+                    SunScale == other.SunScale &&
+                    Radius == other.Radius &&
+                    BounceScale == other.BounceScale &&
+                    FieldFlagChanged0 == other.FieldFlagChanged0);
         }
         
         public override int GetHashCode()

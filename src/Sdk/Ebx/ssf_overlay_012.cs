@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             if (__id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    var x0 = (EbxClassMetaAttribute)GetType().GetCustomAttribute(typeof(EbxClassMetaAttribute));
-                    if (x0 != null && x0.Namespace != "") {
-                        return x0.Namespace + "." + GetType().Name;
+                    var meta = (EbxClassMetaAttribute)GetType().GetCustomAttribute(typeof(EbxClassMetaAttribute));
+                    if (meta != null && meta.Namespace != "") {
+                        return meta.Namespace + "." + GetType().Name;
                     }
                 }
                 return GetType().Name;

@@ -189,11 +189,11 @@ public class TestCaseData
          || !(obj is TestCaseData))
             return false;
 
-        TestCaseData src = (TestCaseData)obj;
+        TestCaseData other = (TestCaseData)obj;
         // Strings compare by value through the string casts, but EnabledPlatforms compares by
         // reference, so two instances with equal platform lists are still unequal unless they
         // share one list.
-        return (this.TestGroup == src.TestGroup && (object)this.EnabledPlatforms == (object)src.EnabledPlatforms && this.TestAuthorName == src.TestAuthorName && this.FailureMessage == src.FailureMessage && this.TestCaseName == src.TestCaseName && this.Description == src.Description && this.TimeOut == src.TimeOut && this.CleanupTimeout == src.CleanupTimeout && this.Stable == src.Stable && this.Enabled == src.Enabled);
+        return (this.TestGroup == other.TestGroup && (object)this.EnabledPlatforms == (object)other.EnabledPlatforms && this.TestAuthorName == other.TestAuthorName && this.FailureMessage == other.FailureMessage && this.TestCaseName == other.TestCaseName && this.Description == other.Description && this.TimeOut == other.TimeOut && this.CleanupTimeout == other.CleanupTimeout && this.Stable == other.Stable && this.Enabled == other.Enabled);
     }
 
     public override int GetHashCode()

@@ -30,9 +30,9 @@ public class TestCaseFailure
          || !(obj is TestCaseFailure))
             return false;
 
-        TestCaseFailure src = (TestCaseFailure)obj;
+        TestCaseFailure other = (TestCaseFailure)obj;
         // Compares the two messages by string value.
-        return (this.FailureMessage == src.FailureMessage);
+        return (this.FailureMessage == other.FailureMessage);
     }
 
     public override int GetHashCode()
