@@ -124,11 +124,10 @@ public class SetInactiveStatus
 
     public override int GetHashCode()
     {
-        int hash = FNV1Hash.Init;
         // Hash is one FNV-style step: the seed -2128831035 times 16777619, wrapped in unchecked so
         // the overflow is discarded rather than thrown, then XORed with Inactive's hash. With one
         // bool field there are only two possible results.
-        return unchecked(hash * FNV1Hash.Prime) ^ Inactive.GetHashCode();
+        return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Inactive.GetHashCode();
     }
 }
 
@@ -177,10 +176,9 @@ public class SetLoopingStreamMessage
 
     public override int GetHashCode()
     {
-        int hash = FNV1Hash.Init;
         // Same single-step fold as other one-field structs: the wrapped seed product XORed with
         // the LoopMode hash, so equal LoopMode values always give equal hashes, matching Equals.
-        return unchecked(hash * FNV1Hash.Prime) ^ LoopMode.GetHashCode();
+        return unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ LoopMode.GetHashCode();
     }
 }
 
@@ -1283,12 +1281,11 @@ public class SetplayRule
 
     public override int GetHashCode()
     {
-        int hash = FNV1Hash.Init;
         // Each field is folded in as (h * 16777619) ^ field.GetHashCode(), starting from
         // -2128831035. Three steps run in Checker, SetplayHandlersData, FieldFlagChanged0 order,
         // so reordering them changes every hash. Multiplication wraps on overflow because the
         // expression starts from an unchecked product and the project does not force checked
         // arithmetic.
-        return ((unchecked(hash * FNV1Hash.Prime) ^ Checker.GetHashCode()) * FNV1Hash.Prime ^ SetplayHandlersData.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
+        return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Checker.GetHashCode()) * FNV1Hash.Prime ^ SetplayHandlersData.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode();
     }
 }

@@ -459,11 +459,10 @@ namespace Sdk.Ebx
         {
             // unchecked is needed because -2128831035 * 16777619 overflows int, and a constant
             // expression that overflows is a compile error otherwise.
-            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             // The field order here differs from the FieldIndex order, so reordering terms changes
             // every hash value. It dereferences every reference field, so a null list or
             // description throws NullReferenceException.
-            return(((((((hash ^ this.ActivateLogic.GetHashCode()) * FNV1Hash.Prime ^ this.PassiveAbilities.GetHashCode()) * FNV1Hash.Prime ^ this.DeactivateLogic.GetHashCode()) * FNV1Hash.Prime ^ this.ActiveAbilities.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerDescription.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerImageIndex.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledInProbowl.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledInBeta.GetHashCode();
+            return(((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ActivateLogic.GetHashCode()) * FNV1Hash.Prime ^ this.PassiveAbilities.GetHashCode()) * FNV1Hash.Prime ^ this.DeactivateLogic.GetHashCode()) * FNV1Hash.Prime ^ this.ActiveAbilities.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerDescription.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerImageIndex.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledInProbowl.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledInBeta.GetHashCode();
         }
     }
 
@@ -584,8 +583,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
-            return(((hash ^ this.BaseMappingData.GetHashCode()) * FNV1Hash.Prime ^ this.EnumItems.GetHashCode()) * FNV1Hash.Prime ^ this.DisabledValue.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledValue.GetHashCode();
+            return(((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.BaseMappingData.GetHashCode()) * FNV1Hash.Prime ^ this.EnumItems.GetHashCode()) * FNV1Hash.Prime ^ this.DisabledValue.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledValue.GetHashCode();
         }
     }
 
@@ -661,8 +659,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
-            return(hash ^ this.AntAsset.GetHashCode()) * FNV1Hash.Prime ^ this.Value.GetHashCode();
+            return(unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.AntAsset.GetHashCode()) * FNV1Hash.Prime ^ this.Value.GetHashCode();
         }
     }
 
@@ -804,8 +801,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
-            return((((hash ^ this.EPP_TowardRouteAngle.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_DecreaseLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_FrontLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_LeftRightLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_RearLeadAmount.GetHashCode();
+            return((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.EPP_TowardRouteAngle.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_DecreaseLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_FrontLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_LeftRightLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_RearLeadAmount.GetHashCode();
         }
     }
 

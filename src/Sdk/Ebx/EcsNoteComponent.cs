@@ -240,9 +240,8 @@ namespace Sdk.Ebx {
         
         /// <inheritdoc/>
         public override int GetHashCode() {
-            int result = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             // Only one field is combined, so the seed is XORed once with no trailing multiply.
-            return (result ^ (this.SpawnedPrefabs.GetHashCode()));
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (this.SpawnedPrefabs.GetHashCode()));
         }
     }
     
@@ -284,8 +283,7 @@ namespace Sdk.Ebx {
         
         /// <inheritdoc/>
         public override int GetHashCode() {
-            int result = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
-            return (result ^ (this.UnspawnedPrefabs.GetHashCode()));
+            return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ (this.UnspawnedPrefabs.GetHashCode()));
         }
     }
     
