@@ -104,7 +104,7 @@ namespace Sdk
 					return false;
 				}
 				RimeFontEffectOverride d = (RimeFontEffectOverride)obj;
-				// Compares the two scripts as strings, so overrides with the same text and
+				// Compares the two scripts by text, so overrides with the same text and
 				// language count as equal even when they hold separate CString instances.
 				return EffectScript == d.EffectScript && Language == d.Language;
 			}

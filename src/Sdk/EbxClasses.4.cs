@@ -315,7 +315,7 @@ namespace Sdk
                 if (obj == null || !(obj is EmitterGraphCustomMaskStaticState))
                     return false;
                 EmitterGraphCustomMaskStaticState t = (EmitterGraphCustomMaskStaticState)obj;
-                // Names are compared as plain strings, so two CString instances holding the same
+                // Names are compared by text, so two CString instances holding the same
                 // text count as equal.
                 return
                     ParameterName == t.ParameterName &&

@@ -128,7 +128,7 @@ public class BundleSettingsInfo
 			return false;
 		}
 		BundleSettingsInfo rhs = (BundleSettingsInfo)obj;
-		// Names are compared as strings, not as CString instances, so two distinct CString objects
+		// Names are compared by text, not by CString instance, so two distinct CString objects
 		// with the same text count as equal.
 		return GroupName == rhs.GroupName && GroupIdentifier == rhs.GroupIdentifier;
 	}

@@ -233,7 +233,7 @@ namespace Sdk.Ebx
             {
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ FrameInfos.GetHashCode();
-                // Language must be non-null here, unlike the string comparison in Equals.
+                // Language must be non-null here, unlike the text comparison in Equals.
                 hash = (hash * FNV1Hash.Prime) ^ Language.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ Codec.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ BitRate.GetHashCode();

@@ -68,7 +68,7 @@ public class BlockoutMaterial
         }
         
         BlockoutMaterial d = (BlockoutMaterial)obj;
-        // Names compare as plain strings, so two different CString instances with the same text
+        // Names compare by text, so two different CString instances with the same text
         // are equal.
         return 
             (Color == d.Color) && 

@@ -40,8 +40,7 @@ namespace Sdk.Ebx {
             }
 
             var other = (BundleMetaData)obj;
-            // Value is compared by value while Key is compared as strings through the CString
-            // cast.
+            // Value is compared by value while Key is compared by its text.
             return this.Value == other.Value && this.Key == other.Key;
         }
 

@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
             }
 
             var other = (BundleMetaDataHierarchyInfo)obj;
-            // Names compare as strings; Value compares by value, so equal boxed contents in
+            // Names compare by text; Value compares by value, so equal boxed contents in
             // separate objects match.
             return this.Value == other.Value && this.InstallChunkName == other.InstallChunkName && this.SuperBundleName == other.SuperBundleName && this.BundleName == other.BundleName;
         }

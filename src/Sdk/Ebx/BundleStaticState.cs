@@ -103,7 +103,7 @@ public class BundleStaticState
     /// </summary>
     public override int GetHashCode()
     {
-        // Name.GetHashCode must agree with the string comparison in Equals for equal states to
+        // Name.GetHashCode must agree with the text comparison in Equals for equal states to
         // hash alike.
         return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ DeserializedParentUid.GetHashCode()) * FNV1Hash.Prime ^ BundleId.GetHashCode()) * FNV1Hash.Prime ^ InitialHeapSize.GetHashCode()) * FNV1Hash.Prime ^ CompartmentHash.GetHashCode()) * FNV1Hash.Prime ^ HeapType.GetHashCode()) * FNV1Hash.Prime ^ Compartment.GetHashCode()) * FNV1Hash.Prime ^ ParentCompartment.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ AllowHeapGrowth.GetHashCode();
     }

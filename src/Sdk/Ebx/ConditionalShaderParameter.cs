@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // Value.GetHashCode must agree with the string comparison in Equals for hashed lookups
+            // Value.GetHashCode must agree with the text comparison in Equals for hashed lookups
             // to behave.
             return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ ConditionalAsset.GetHashCode();
         }

@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var o = (CraniumBasicSculptingShape)obj;
-			// Compares the names as strings, so equality goes by text.
+			// Compares the names by text, so equality goes by text.
 			return ControllerName == o.ControllerName && DisplayName == o.DisplayName && UniqueId == o.UniqueId && PresetSlotTag == o.PresetSlotTag;
 		}
 		public override int GetHashCode()

@@ -49,7 +49,7 @@ namespace Sdk.Ebx
                 return false;
 
             CraniumMaterialEditorTextureData other = (CraniumMaterialEditorTextureData)obj;
-            // The CStrings are compared as strings, so two instances with the same text are equal.
+            // The CStrings are compared by text, so two instances with the same text are equal.
             return TextureName == other.TextureName &&
                 Equals(MipMapCount, other.MipMapCount) &&
                 Equals(Width, other.Width) &&

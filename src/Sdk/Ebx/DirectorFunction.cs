@@ -64,7 +64,7 @@ namespace Sdk.Ebx
             if (obj is not null && obj is DirectorFunction)
             {
                 DirectorFunction val = (DirectorFunction)obj;
-                // The names are compared as strings, so equal text matches even when the CString
+                // The names are compared by text, so equal text matches even when the CString
                 // instances differ. The operation lists are compared by reference, so two
                 // functions holding separate but identical lists are not equal.
                 return FunctionName == val.FunctionName && Operations == val.Operations && ID == val.ID;

@@ -46,7 +46,7 @@ namespace Sdk.Ebx
             if (obj is not null && obj is DirectorMetadata)
             {
                 DirectorMetadata val = (DirectorMetadata)obj;
-                // Compares the metadata text as strings, not by CString reference.
+                // Compares the metadata by text, not by CString reference.
                 return Metadata == val.Metadata && MetadataId == val.MetadataId;
             }
             return false;

@@ -391,7 +391,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			ChannelEntry other = (ChannelEntry)obj;
-			// Names are compared as strings, so two distinct CString instances holding the same
+			// Names are compared by text, so two distinct CString instances holding the same
 			// text count as equal. Weight uses float equality, so NaN weights never match and 0
 			// and -0 do.
 			return ChannelName == other.ChannelName && Weight == other.Weight;

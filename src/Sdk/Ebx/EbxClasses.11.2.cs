@@ -50,7 +50,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is PersonalityTraitNameElement))
                 return false;
             PersonalityTraitNameElement other = (PersonalityTraitNameElement)obj;
-            // Equality compares the trait names as strings, so two elements holding different
+            // Equality compares the trait names by text, so two elements holding different
             // CString instances with the same text count as equal. The type check uses "is", so an
             // instance of a derived class can compare equal to a base instance with the same two
             // values.

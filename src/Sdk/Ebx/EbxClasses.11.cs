@@ -1135,7 +1135,7 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			// The string comparisons run first, so Key is compared only when both names already
+			// The name comparisons run first, so Key is compared only when both names already
 			// match.
 			if (AssetName == weakTextureRefParameter.AssetName && ParameterName == weakTextureRefParameter.ParameterName)
 			{

@@ -202,7 +202,7 @@ namespace Sdk.Ebx
 
 			WeakTextureRefWithFallbackParameter other = (WeakTextureRefWithFallbackParameter)obj;
 			// Asset and Key compare by value through their own Equals. ParameterName is compared
-			// as string, so it goes by text.
+			// by text.
 			return object.Equals(this.Asset, other.Asset) && ParameterName == other.ParameterName && object.Equals(Key, other.Key);
 		}
 

@@ -471,7 +471,7 @@ public class WindSystemSettings : DataContainer
 	/// </summary>
 	protected virtual CString GetId()
 	{
-		// Compared as string, so only an exact empty string triggers the fallback; any other
+		// Compared by text, so only an exact empty string triggers the fallback; any other
 		// value, even whitespace, is returned as stored.
 		if (__id == "")
 		{

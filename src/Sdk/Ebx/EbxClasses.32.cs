@@ -155,7 +155,7 @@ namespace Sdk.Ebx
             // PointerRef provides, which compares by value.
             if (!(PaddingMap == val.PaddingMap))
                 return false;
-            // BindName is compared as string on both sides, so two different CString instances
+            // BindName is compared by text on both sides, so two different CString instances
             // holding the same text count as equal.
             if (!(BindName == val.BindName))
                 return false;

@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if (obj == null || !(obj is PhysicsQueryPresetDefinition)) return false;
             PhysicsQueryPresetDefinition typedObj = (PhysicsQueryPresetDefinition)obj;
-            // The preset names compare as strings, so two separate CString values with equal text
+            // The preset names compare by text, so two separate CString values with equal text
             // are equal.
             if (PresetName != typedObj.PresetName) return false;
             // QueryCategories is compared by value through its own Equals.

@@ -556,7 +556,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId()
         {
-            // An empty stored id means none has been set. The comparison goes through string, so
+            // An empty stored id means none has been set. CString compares by its text, so
             // the check is on the text only.
             if (__id == "")
             {

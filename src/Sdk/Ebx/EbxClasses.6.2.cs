@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			global::Sdk.Ebx.FootballAudioUISoundEvent other = (global::Sdk.Ebx.FootballAudioUISoundEvent)obj;
-			// Names are compared as strings, not as CString references, so two events with equal
+			// Names are compared by text, not as CString references, so two events with equal
 			// text but separate CString instances still count as equal.
 			if (Name == other.Name)
 			{

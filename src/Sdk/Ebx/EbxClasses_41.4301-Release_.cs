@@ -898,7 +898,7 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			// Both names are compared as strings and the skill type as an enum. All three must
+			// Both names are compared by text and the skill type as an enum. All three must
 			// match.
 			if (PlayerCollegeSkill == playerCollegeSkillElement.PlayerCollegeSkill && ActorName == playerCollegeSkillElement.ActorName && PlayerCollegeSkillType == playerCollegeSkillElement.PlayerCollegeSkillType)
 			{

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             }
             EcsEntityRefNamePair t = (EcsEntityRefNamePair)obj;
             // Two pairs are equal when their Refs are equal by value through their own Equals and
-            // their names compare equal as strings.
+            // their names compare equal by text.
             return object.Equals(Ref, t.Ref) && Name == t.Name;
         }
         public override int GetHashCode()

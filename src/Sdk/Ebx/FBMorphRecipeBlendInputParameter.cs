@@ -37,7 +37,7 @@ public class FBMorphRecipeBlendInputParameter
 		}
 
 		FBMorphRecipeBlendInputParameter other = (FBMorphRecipeBlendInputParameter)obj;
-		// Names compare as strings. Value compares as float, so NaN never matches.
+		// Names compare by text. Value compares as float, so NaN never matches.
 		return BlendInputName == other.BlendInputName && NodeId == other.NodeId && FieldId == other.FieldId && Value == other.Value;
 	}
 	

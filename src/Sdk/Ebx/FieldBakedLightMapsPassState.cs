@@ -47,7 +47,7 @@ if (obj == null || !(obj is FieldBakedLightMapsPassState)) {
 return false;
 }
 FieldBakedLightMapsPassState d = (FieldBakedLightMapsPassState)obj;
-// The shader names are compared as strings, so two distinct CString instances with the same text
+// The shader names are compared by text, so two distinct CString instances with the same text
 // are equal. All ten fields must match.
 return EnlightenProcessingShaderInstanceKey == d.EnlightenProcessingShaderInstanceKey && EnlightenProcessingShaderName == d.EnlightenProcessingShaderName && BakedVisibilityProcessingShaderName == d.BakedVisibilityProcessingShaderName && BakedVisibilityProcessingShaderInstanceKey == d.BakedVisibilityProcessingShaderInstanceKey && BakedVisibilityMapWidth == d.BakedVisibilityMapWidth && EnlightenMapHeight == d.EnlightenMapHeight && BakedVisibilityMapHeight == d.BakedVisibilityMapHeight && EnlightenMapWidth == d.EnlightenMapWidth && ProcessingPassIndex == d.ProcessingPassIndex && Valid == d.Valid;
 }

@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is FragmentationDebugSettings))
 				return false;
 			var x = (FragmentationDebugSettings)obj;
-			// Names compare as strings, so two distinct CString instances with the same text are
+			// Names compare by text, so two distinct CString instances with the same text are
 			// equal.
 			return (ForceSupportByName == x.ForceSupportByName && AlternativeRemainingPacketBitCount == x.AlternativeRemainingPacketBitCount && ForceSupportByIndex == x.ForceSupportByIndex && Enabled == x.Enabled);
 		}

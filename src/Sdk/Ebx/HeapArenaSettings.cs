@@ -126,7 +126,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is HeapArenaSettings))
                 return false;
             var typedObj = (HeapArenaSettings)obj;
-            // Comparing Id as string rather than by reference keeps two separately read Ids with
+            // Comparing Id by text rather than by reference keeps two separately read Ids with
             // the same text equal.
             return Id == typedObj.Id && InitialCommitSize == typedObj.InitialCommitSize && OverrideHeapType == typedObj.OverrideHeapType && SmallBlockSetting == typedObj.SmallBlockSetting && InitialReservationSize == typedObj.InitialReservationSize && AllowGrow == typedObj.AllowGrow && AssertOnLeaks == typedObj.AssertOnLeaks;
         }
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
             int hash = FNV1Hash.Init;
             unchecked
             {
-		        // Id hash must agree with the string comparison used in Equals.
+		        // Id hash must agree with the text comparison used in Equals.
 		        hash = (hash * FNV1Hash.Prime) ^ Id.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ InitialCommitSize.GetHashCode();
                 hash = (hash * FNV1Hash.Prime) ^ OverrideHeapType.GetHashCode();

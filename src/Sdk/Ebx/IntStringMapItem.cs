@@ -38,7 +38,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is IntStringMapItem))
                 return false;
 
-            // Names are compared as strings, so two CString instances with equal text count as
+            // Names are compared by text, so two CString instances with equal text count as
             // equal.
             IntStringMapItem casted = (IntStringMapItem)obj;
             return

@@ -94,7 +94,7 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            // Names are compared as strings, so equal text matches even when the CString instances
+            // Names are compared by text, so equal text matches even when the CString instances
             // differ.
             return ApplicationInstanceName == instance.ApplicationInstanceName && Version == instance.Version && Permutations == instance.Permutations && InactivePermutations == instance.InactivePermutations && ShaderStatdaldaTix == instance.ShaderStatdaldaTix;
         }

@@ -57,8 +57,7 @@ namespace Sdk.Ebx
 
             LocomotionMovementGroup d = (LocomotionMovementGroup)obj;
             // MovementAnimations is compared by list reference, so two groups holding equal
-            // entries in separate lists are not equal; the names are compared as strings after the
-            // cast.
+            // entries in separate lists are not equal; the names are compared by text.
             return MovementAnimations == d.MovementAnimations && MovementGroupName == d.MovementGroupName && SlopeRangeInDegrees == d.SlopeRangeInDegrees;
         }
 

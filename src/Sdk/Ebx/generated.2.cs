@@ -269,7 +269,7 @@ namespace Sdk.Ebx
 
                 // This hash uses the handle's own GetHashCode, matching its own Equals used above.
                 result = (result * FNV1Hash.Prime) ^ this.SlotEntityHandle.GetHashCode();
-                // Throws if View is null, though the string comparison in Equals accepts null; set
+                // Throws if View is null, though the text comparison in Equals accepts null; set
                 // View and Db before hashing or putting the object in a hash set.
                 result = (result * FNV1Hash.Prime) ^ this.View.GetHashCode();
                 result = (result * FNV1Hash.Prime) ^ this.Db.GetHashCode();
