@@ -315,7 +315,7 @@ namespace Sdk
                 if (obj == null || !(obj is EmitterGraphCustomMaskStaticState))
                     return false;
                 EmitterGraphCustomMaskStaticState t = (EmitterGraphCustomMaskStaticState)obj;
-                // Names are compared as plain strings, so two CString instances holding the same
+                // Names are compared by text, so two CString instances holding the same
                 // text count as equal.
                 return
                     ParameterName == t.ParameterName &&
@@ -334,8 +334,8 @@ namespace Sdk
                 unchecked
                 {
                     // ParameterName is hashed through CString.GetHashCode while Equals compares
-                    // the string conversions; if either side is unset, the hash call dereferences
-                    // a null reference where Equals only compares converted values.
+                    // the text; if either side is unset, the hash call dereferences
+                    // a null reference where Equals only compares text.
                     h = (h * FNV1Hash.Prime) ^ ParameterName.GetHashCode();
                     h = (h * FNV1Hash.Prime) ^ Depth.GetHashCode();
                     h = (h * FNV1Hash.Prime) ^ Height.GetHashCode();
@@ -450,11 +450,11 @@ namespace Sdk
                     // this class that gives "Emitter.EmitterGraphShaderPropertiesResult".
                     if (GlobalAttributes.DisplayModuleInClassId)
                     {
-                        var s = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                        var meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                         // A missing attribute or an empty namespace falls back to the bare type
                         // name rather than producing a leading dot.
-                        if (s != null && s.Namespace != "")
-                            return s.Namespace + "." + GetType().Name;
+                        if (meta != null && meta.Namespace != "")
+                            return meta.Namespace + "." + GetType().Name;
                     }
                     return GetType().Name;
                 }

@@ -91,10 +91,10 @@ public class BundleStaticState
         {
             return false;
         }
-        BundleStaticState objectStream = (BundleStaticState)obj;
+        BundleStaticState other = (BundleStaticState)obj;
         // Name is compared as a string, so two distinct CString instances with the same text count
         // as equal.
-        return Name == objectStream.Name && DeserializedParentUid == objectStream.DeserializedParentUid && BundleId == objectStream.BundleId && InitialHeapSize == objectStream.InitialHeapSize && CompartmentHash == objectStream.CompartmentHash && HeapType == objectStream.HeapType && Compartment == objectStream.Compartment && ParentCompartment == objectStream.ParentCompartment && FieldFlagChanged0 == objectStream.FieldFlagChanged0 && AllowHeapGrowth == objectStream.AllowHeapGrowth;
+        return Name == other.Name && DeserializedParentUid == other.DeserializedParentUid && BundleId == other.BundleId && InitialHeapSize == other.InitialHeapSize && CompartmentHash == other.CompartmentHash && HeapType == other.HeapType && Compartment == other.Compartment && ParentCompartment == other.ParentCompartment && FieldFlagChanged0 == other.FieldFlagChanged0 && AllowHeapGrowth == other.AllowHeapGrowth;
     }
 
     /// <summary>
@@ -103,7 +103,7 @@ public class BundleStaticState
     /// </summary>
     public override int GetHashCode()
     {
-        // Name.GetHashCode must agree with the string comparison in Equals for equal states to
+        // Name.GetHashCode must agree with the text comparison in Equals for equal states to
         // hash alike.
         return (((((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ DeserializedParentUid.GetHashCode()) * FNV1Hash.Prime ^ BundleId.GetHashCode()) * FNV1Hash.Prime ^ InitialHeapSize.GetHashCode()) * FNV1Hash.Prime ^ CompartmentHash.GetHashCode()) * FNV1Hash.Prime ^ HeapType.GetHashCode()) * FNV1Hash.Prime ^ Compartment.GetHashCode()) * FNV1Hash.Prime ^ ParentCompartment.GetHashCode()) * FNV1Hash.Prime ^ FieldFlagChanged0.GetHashCode()) * FNV1Hash.Prime ^ AllowHeapGrowth.GetHashCode();
     }

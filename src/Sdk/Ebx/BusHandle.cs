@@ -28,14 +28,14 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			BusHandle deserializedInstance = (BusHandle)obj;
-			return BusIndex == deserializedInstance.BusIndex;
+			BusHandle other = (BusHandle)obj;
+			return BusIndex == other.BusIndex;
 		}
 		
 		public override int GetHashCode()
 		{
-			// Unchecked lets the multiply wrap; the FNV-1a offset basis 2166136261 casts to a
-			// negative int.
+			// Unchecked lets the multiply wrap; FNV1Hash.Init is the FNV-1 offset basis
+			// 2166136261 as an int.
 			unchecked
 			{
 				int hash = FNV1Hash.Init;

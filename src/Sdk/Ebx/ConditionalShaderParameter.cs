@@ -49,7 +49,7 @@ namespace Sdk.Ebx
                 return false;
             }
             ConditionalShaderParameter d = (ConditionalShaderParameter)obj;
-            // Both values are cast to string, so the comparison is by text content, not by CString
+            // CString compares by text content, not by CString
             // identity.
             return Value == d.Value &&
                    ConditionalAsset == d.ConditionalAsset;
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // Value.GetHashCode must agree with the string comparison in Equals for hashed lookups
+            // Value.GetHashCode must agree with the text comparison in Equals for hashed lookups
             // to behave.
             return ((unchecked(FNV1Hash.Init * FNV1Hash.Prime)) ^ Value.GetHashCode()) * FNV1Hash.Prime ^ ConditionalAsset.GetHashCode();
         }

@@ -33,15 +33,15 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            global::Sdk.Ebx.ConnectedChangedStreamMessage from__ = (global::Sdk.Ebx.ConnectedChangedStreamMessage)obj;
-            return this.IsConnected == from__.IsConnected;
+            global::Sdk.Ebx.ConnectedChangedStreamMessage other = (global::Sdk.Ebx.ConnectedChangedStreamMessage)obj;
+            return this.IsConnected == other.IsConnected;
         }
 
         public override int GetHashCode()
         {
             unchecked
             {
-                // The starting value wraps to a negative int under the unchecked cast.
+                // FNV1Hash.Init is the offset basis as a negative int.
                 int hash = FNV1Hash.Init;
                 hash = (hash * FNV1Hash.Prime) ^ this.IsConnected.GetHashCode();
                 return hash;

@@ -49,7 +49,7 @@ namespace Sdk.Ebx
                 return false;
 
             CraniumMaterialEditorTextureData other = (CraniumMaterialEditorTextureData)obj;
-            // The CStrings are compared as strings, so two instances with the same text are equal.
+            // The CStrings are compared by text, so two instances with the same text are equal.
             return TextureName == other.TextureName &&
                 Equals(MipMapCount, other.MipMapCount) &&
                 Equals(Width, other.Width) &&
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
             unchecked // Overflow is fine, just wrap
             {
                 int hash = FNV1Hash.Init;
-                // FNV-1a style mixing with the offset basis 2166136261 and the prime 16777619.
-                // This calls TextureName.GetHashCode directly, whereas Equals compares the strings
-                // through a cast.
+                // FNV-1 style mixing with the offset basis 2166136261 and the prime 16777619.
+                // This calls TextureName.GetHashCode directly, whereas Equals compares the names
+                // with CString's == operator.
                 hash = hash * FNV1Hash.Prime ^ TextureName.GetHashCode();
                 hash = hash * FNV1Hash.Prime ^ MipMapCount.GetHashCode();
                 hash = hash * FNV1Hash.Prime ^ Width.GetHashCode();

@@ -43,12 +43,12 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			var compare = (DecalDynamicState)obj;
-			return IsDetached == compare.IsDetached && FieldFlagChanged0 == compare.FieldFlagChanged0;
+			var other = (DecalDynamicState)obj;
+			return IsDetached == other.IsDetached && FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 
 		/// <summary>
-		/// FNV-1a style mixing: start at 2166136261 and multiply by 16777619 per field; unchecked
+		/// FNV-1 style mixing: start at 2166136261 and multiply by 16777619 per field; unchecked
 		/// lets the product wrap instead of throwing.
 		/// </summary>
 		public override int GetHashCode()

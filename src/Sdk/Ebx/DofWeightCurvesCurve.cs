@@ -40,8 +40,8 @@ namespace Sdk.Ebx
 		public override bool Equals(object obj)
 		{
 			if (obj is DofWeightCurvesCurve == false) return false;
-			var lobj = (DofWeightCurvesCurve)obj;
-			return Start.Equals(lobj.Start) && Duration.Equals(lobj.Duration) && Control1.Equals(lobj.Control1) && Control2.Equals(lobj.Control2);
+			var other = (DofWeightCurvesCurve)obj;
+			return Start.Equals(other.Start) && Duration.Equals(other.Duration) && Control1.Equals(other.Control1) && Control2.Equals(other.Control2);
 		}
 		/// <summary>
 		/// Kept consistent with Equals by hashing the same four fields.
@@ -50,8 +50,8 @@ namespace Sdk.Ebx
 		{
 			unchecked
 			{
-				// FNV-style seed 2166136261 and prime 16777619. The seed exceeds int.MaxValue, so
-				// the cast relies on the unchecked block and wraps to a negative int.
+				// FNV-style seed 2166136261 and prime 16777619; FNV1Hash.Init holds the seed as a
+				// negative int.
 				var hash = FNV1Hash.Init;
 				// Multiply before xor; unchecked lets the multiplication wrap instead of throwing.
 				hash = (hash * FNV1Hash.Prime) ^ Start.GetHashCode();

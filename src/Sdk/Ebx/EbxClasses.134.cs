@@ -202,7 +202,7 @@ namespace Sdk.Ebx
 
 			WeakTextureRefWithFallbackParameter other = (WeakTextureRefWithFallbackParameter)obj;
 			// Asset and Key compare by value through their own Equals. ParameterName is compared
-			// as string, so it goes by text.
+			// by text.
 			return object.Equals(this.Asset, other.Asset) && ParameterName == other.ParameterName && object.Equals(Key, other.Key);
 		}
 
@@ -462,7 +462,7 @@ namespace Sdk.Ebx
         protected virtual CString GetId()
 		{
 			CString result;
-			// An empty id means it was never set. The cast to string makes this a text comparison.
+			// An empty id means it was never set. CString compares with "" by its text.
 			if (__id == "")
 			{
 					// With the global flag on and a non-empty Namespace in the class meta, the

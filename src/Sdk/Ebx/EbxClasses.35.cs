@@ -188,8 +188,7 @@ namespace Sdk.Ebx {
             // Unchecked lets the multiply wrap on overflow instead of throwing when the
             // surrounding build checks arithmetic.
             unchecked {
-                // The seed does not fit in int, so the cast reinterprets its bits as a negative
-                // value. This needs the unchecked context.
+                // FNV1Hash.Init is the seed as a negative int.
                 int result = FNV1Hash.Init;
                 // Each step multiplies the running value and then XORs in one field hash, so
                 // swapping two fields changes the result.
@@ -263,7 +262,7 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if (obj == null || !(obj is PhysicsQueryPresetDefinition)) return false;
             PhysicsQueryPresetDefinition typedObj = (PhysicsQueryPresetDefinition)obj;
-            // The preset names compare as strings, so two separate CString values with equal text
+            // The preset names compare by text, so two separate CString values with equal text
             // are equal.
             if (PresetName != typedObj.PresetName) return false;
             // QueryCategories is compared by value through its own Equals.

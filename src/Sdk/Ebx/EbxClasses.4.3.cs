@@ -424,7 +424,7 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            // PlayerDescription is compared by its string conversion, so two CString values with
+            // PlayerDescription compares by its text, so two CString values with
             // the same text are equal even when they are distinct objects.
             if (this.PlayerDescription != entityAbility.PlayerDescription)
             {
@@ -450,7 +450,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// This is an FNV-1a style mix. It starts from the offset basis -2128831035, multiplied
+        /// This is an FNV-1 style mix. It starts from the offset basis -2128831035, multiplied
         /// once by the prime 16777619, then for each field it XORs in the field's hash and
         /// multiplies by the prime again. Wrapping is allowed by the project's default unchecked
         /// arithmetic.
@@ -459,11 +459,10 @@ namespace Sdk.Ebx
         {
             // unchecked is needed because -2128831035 * 16777619 overflows int, and a constant
             // expression that overflows is a compile error otherwise.
-            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
             // The field order here differs from the FieldIndex order, so reordering terms changes
             // every hash value. It dereferences every reference field, so a null list or
             // description throws NullReferenceException.
-            return(((((((hash ^ this.ActivateLogic.GetHashCode()) * FNV1Hash.Prime ^ this.PassiveAbilities.GetHashCode()) * FNV1Hash.Prime ^ this.DeactivateLogic.GetHashCode()) * FNV1Hash.Prime ^ this.ActiveAbilities.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerDescription.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerImageIndex.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledInProbowl.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledInBeta.GetHashCode();
+            return(((((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.ActivateLogic.GetHashCode()) * FNV1Hash.Prime ^ this.PassiveAbilities.GetHashCode()) * FNV1Hash.Prime ^ this.DeactivateLogic.GetHashCode()) * FNV1Hash.Prime ^ this.ActiveAbilities.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerDescription.GetHashCode()) * FNV1Hash.Prime ^ this.PlayerImageIndex.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledInProbowl.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledInBeta.GetHashCode();
         }
     }
 
@@ -584,8 +583,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
-            return(((hash ^ this.BaseMappingData.GetHashCode()) * FNV1Hash.Prime ^ this.EnumItems.GetHashCode()) * FNV1Hash.Prime ^ this.DisabledValue.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledValue.GetHashCode();
+            return(((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.BaseMappingData.GetHashCode()) * FNV1Hash.Prime ^ this.EnumItems.GetHashCode()) * FNV1Hash.Prime ^ this.DisabledValue.GetHashCode()) * FNV1Hash.Prime ^ this.EnabledValue.GetHashCode();
         }
     }
 
@@ -661,8 +659,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
-            return(hash ^ this.AntAsset.GetHashCode()) * FNV1Hash.Prime ^ this.Value.GetHashCode();
+            return(unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.AntAsset.GetHashCode()) * FNV1Hash.Prime ^ this.Value.GetHashCode();
         }
     }
 
@@ -804,8 +801,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            int hash = unchecked(FNV1Hash.Init * FNV1Hash.Prime);
-            return((((hash ^ this.EPP_TowardRouteAngle.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_DecreaseLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_FrontLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_LeftRightLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_RearLeadAmount.GetHashCode();
+            return((((unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ this.EPP_TowardRouteAngle.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_DecreaseLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_FrontLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_LeftRightLeadAmount.GetHashCode()) * FNV1Hash.Prime ^ this.EPP_RearLeadAmount.GetHashCode();
         }
     }
 

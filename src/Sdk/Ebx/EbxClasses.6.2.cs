@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			global::Sdk.Ebx.FootballAudioUISoundEvent other = (global::Sdk.Ebx.FootballAudioUISoundEvent)obj;
-			// Names are compared as strings, not as CString references, so two events with equal
+			// Names are compared by text, not as CString references, so two events with equal
 			// text but separate CString instances still count as equal.
 			if (Name == other.Name)
 			{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		}
 		public override int GetHashCode()
 		{
-			// Mixes the hashes of Name and UiSfxId into an FNV-1a style seed and prime, so two
+			// Mixes the hashes of Name and UiSfxId into an FNV-1 style seed and prime, so two
 			// events that are Equal (same Name text and same UiSfxId) get the same hash. Changing
 			// which fields Equals compares means changing this mix too.
 			return (unchecked(FNV1Hash.Init * FNV1Hash.Prime) ^ Name.GetHashCode()) * FNV1Hash.Prime ^ UiSfxId.GetHashCode();

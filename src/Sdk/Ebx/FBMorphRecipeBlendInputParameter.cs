@@ -37,7 +37,7 @@ public class FBMorphRecipeBlendInputParameter
 		}
 
 		FBMorphRecipeBlendInputParameter other = (FBMorphRecipeBlendInputParameter)obj;
-		// Names compare as strings. Value compares as float, so NaN never matches.
+		// Names compare by text. Value compares as float, so NaN never matches.
 		return BlendInputName == other.BlendInputName && NodeId == other.NodeId && FieldId == other.FieldId && Value == other.Value;
 	}
 	
@@ -45,7 +45,7 @@ public class FBMorphRecipeBlendInputParameter
 	{
 		unchecked {
 			int hash = FNV1Hash.Init;
-			// This hashes the CString object directly, while Equals compares string casts. The
+			// This hashes the CString object directly, while Equals compares the CStrings. The
 			// hash must match for equal names.
 			hash = (hash * FNV1Hash.Prime) ^ BlendInputName.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ NodeId.GetHashCode();

@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is FragmentationDebugSettings))
 				return false;
 			var x = (FragmentationDebugSettings)obj;
-			// Names compare as strings, so two distinct CString instances with the same text are
+			// Names compare by text, so two distinct CString instances with the same text are
 			// equal.
 			return (ForceSupportByName == x.ForceSupportByName && AlternativeRemainingPacketBitCount == x.AlternativeRemainingPacketBitCount && ForceSupportByIndex == x.ForceSupportByIndex && Enabled == x.Enabled);
 		}
@@ -60,8 +60,7 @@ namespace Sdk.Ebx
 		public override int GetHashCode()
 		{
 			// FNV-style mixing over the same four fields Equals compares, keeping equal objects on
-			// equal hashes; the multiply wraps inside unchecked context only for the seed cast, so
-			// overflow behaviour follows the project's checked setting.
+			// equal hashes; overflow behaviour follows the project's checked setting.
 			int hash = FNV1Hash.Init;
 			hash = (hash * FNV1Hash.Prime) ^ ForceSupportByName.GetHashCode();
 			hash = (hash * FNV1Hash.Prime) ^ AlternativeRemainingPacketBitCount.GetHashCode();

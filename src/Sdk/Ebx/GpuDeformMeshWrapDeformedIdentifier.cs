@@ -149,14 +149,14 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            GpuDeformMeshWrapDeformedIdentifier objType = (GpuDeformMeshWrapDeformedIdentifier)obj;
+            GpuDeformMeshWrapDeformedIdentifier other = (GpuDeformMeshWrapDeformedIdentifier)obj;
             // Lods is compared with ==, which on List is reference equality, so two records with
             // equal but separate lists are unequal.
-            return WrapResource == (objType.WrapResource) && WrapsOntoName == (objType.WrapsOntoName) && Lods == (objType.Lods) && SubsetId == (objType.SubsetId) && ConstraintOffsetMultipler == (objType.ConstraintOffsetMultipler) && MinValrono == (objType.MinValrono) && ConstraintMaxDistance == (objType.ConstraintMaxDistance) && MaxValrono == (objType.MaxValrono) && FadeRangeEnd == (objType.FadeRangeEnd) && BaseSubsetId == (objType.BaseSubsetId) && FadeRangeStart == (objType.FadeRangeStart) && WrapsOntoNameHash == (objType.WrapsOntoNameHash) && ApplyWrap == (objType.ApplyWrap) && ApplyWrapFadeRange == (objType.ApplyWrapFadeRange) && Required == (objType.Required) && PostWrapConstraint == (objType.PostWrapConstraint);
+            return WrapResource == (other.WrapResource) && WrapsOntoName == (other.WrapsOntoName) && Lods == (other.Lods) && SubsetId == (other.SubsetId) && ConstraintOffsetMultipler == (other.ConstraintOffsetMultipler) && MinValrono == (other.MinValrono) && ConstraintMaxDistance == (other.ConstraintMaxDistance) && MaxValrono == (other.MaxValrono) && FadeRangeEnd == (other.FadeRangeEnd) && BaseSubsetId == (other.BaseSubsetId) && FadeRangeStart == (other.FadeRangeStart) && WrapsOntoNameHash == (other.WrapsOntoNameHash) && ApplyWrap == (other.ApplyWrap) && ApplyWrapFadeRange == (other.ApplyWrapFadeRange) && Required == (other.Required) && PostWrapConstraint == (other.PostWrapConstraint);
         }
 
         /// <summary>
-        /// FNV-1a style mixing starts from the offset basis 2166136261 and multiplies by the prime
+        /// FNV-1 style mixing starts from the offset basis 2166136261 and multiplies by the prime
         /// 16777619. The unchecked block lets the int overflow wrap instead of throwing.
         /// </summary>
         public override int GetHashCode()
@@ -165,8 +165,7 @@ namespace Sdk.Ebx
             {
                 var hash = FNV1Hash.Init;
                 hash = hash * FNV1Hash.Prime ^ WrapResource.GetHashCode();
-                // This calls GetHashCode on WrapsOntoName directly, so a null name throws here
-                // although Equals handles it through the string cast.
+                // This calls GetHashCode on WrapsOntoName directly, so a null name throws here.
                 hash = hash * FNV1Hash.Prime ^ WrapsOntoName.GetHashCode();
                 // The list hash is reference based, which matches the reference comparison of Lods
                 // in Equals.

@@ -33,14 +33,14 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            var classType = (JumpHeightIndicatorWidgetData)obj;
+            var other = (JumpHeightIndicatorWidgetData)obj;
 
-            return object.Equals(CommonWidgetData, classType.CommonWidgetData) && JumpHeight == classType.JumpHeight;
+            return object.Equals(CommonWidgetData, other.CommonWidgetData) && JumpHeight == other.JumpHeight;
         }
 
         public override int GetHashCode()
         {
-            // FNV-1a-style seed and prime. Multiplication wraps inside unchecked, so overflow
+            // FNV-1-style seed and prime. Multiplication wraps inside unchecked, so overflow
             // never throws.
             int hash = FNV1Hash.Init;
             unchecked

@@ -45,16 +45,16 @@ public class EventsTestSoundTraitState {
 		return (Event0Observer == d.Event0Observer) && (Event1Observer == d.Event1Observer);
 	}
 	/// <summary>
-	/// FNV-1a style combine: start from the offset basis -2128831035, then multiply by the prime
+	/// FNV-1 style combine: start from the offset basis -2128831035, then multiply by the prime
 	/// 16777619 and XOR in each field hash. Multiplication wraps silently in unchecked int
 	/// arithmetic, which is intended. Field order matters, so swapping the two observers gives a
 	/// different hash.
 	/// </summary>
 	public override int GetHashCode() {
-		int hashes = FNV1Hash.Init;
-		hashes = hashes * FNV1Hash.Prime ^ Event0Observer.GetHashCode();
-		hashes = hashes * FNV1Hash.Prime ^ Event1Observer.GetHashCode();
-		return hashes;
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ Event0Observer.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ Event1Observer.GetHashCode();
+		return hash;
 	}
 }
 
@@ -239,10 +239,10 @@ public class EventTagContext {
 	/// matching == treating them as equal.
 	/// </summary>
 	public override int GetHashCode() {
-		int hashes = FNV1Hash.Init;
-		hashes = hashes * FNV1Hash.Prime ^ tagPhase.GetHashCode();
-		hashes = hashes * FNV1Hash.Prime ^ controllerTime.GetHashCode();
-		return hashes;
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ tagPhase.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ controllerTime.GetHashCode();
+		return hash;
 	}
 }
 
@@ -348,11 +348,11 @@ public class EventTrackEvent {
 	/// declaration order, not the FieldIndex order 2, 1, 0.
 	/// </summary>
 	public override int GetHashCode() {
-		int hashes = FNV1Hash.Init;
-		hashes = hashes * FNV1Hash.Prime ^ EventParams.GetHashCode();
-		hashes = hashes * FNV1Hash.Prime ^ EventAssetRef.GetHashCode();
-		hashes = hashes * FNV1Hash.Prime ^ EntityHandle.GetHashCode();
-		return hashes;
+		int hash = FNV1Hash.Init;
+		hash = hash * FNV1Hash.Prime ^ EventParams.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ EventAssetRef.GetHashCode();
+		hash = hash * FNV1Hash.Prime ^ EntityHandle.GetHashCode();
+		return hash;
 	}
 }
 

@@ -47,8 +47,7 @@ namespace Sdk.Ebx
         {
             unchecked
             {
-                // FNV-1a style seed, the 32-bit offset basis cast to int; the unchecked block lets
-                // it wrap to a negative value.
+                // FNV-1 style seed, the 32-bit offset basis as a negative int.
                 int result = FNV1Hash.Init;
 
                 // Each field multiplies the running value by the FNV prime, wrapping on overflow,
@@ -252,7 +251,7 @@ namespace Sdk.Ebx
 
             // SlotEntityHandle is compared by value through its own Equals.
             if (!object.Equals(this.SlotEntityHandle, o.SlotEntityHandle)) return false;
-            // Both sides are cast to string so the comparison is by text content rather than by
+            // Both sides compare by text content rather than by
             // CString reference.
             if (this.View != o.View) return false;
             if (this.Db != o.Db) return false;
@@ -270,7 +269,7 @@ namespace Sdk.Ebx
 
                 // This hash uses the handle's own GetHashCode, matching its own Equals used above.
                 result = (result * FNV1Hash.Prime) ^ this.SlotEntityHandle.GetHashCode();
-                // Throws if View is null, though the string comparison in Equals accepts null; set
+                // Throws if View is null, though the text comparison in Equals accepts null; set
                 // View and Db before hashing or putting the object in a hash set.
                 result = (result * FNV1Hash.Prime) ^ this.View.GetHashCode();
                 result = (result * FNV1Hash.Prime) ^ this.Db.GetHashCode();
