@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx
                     // the bare type name.
                     if (!(attr == null) && attr.Namespace != "")
                     {
-                        return (CString)$"{attr.Namespace}.{GetType().Name}";
+                        return $"{attr.Namespace}.{GetType().Name}";
                     }
                 }
 

@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
                     var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (!(attr == null) && attr.Namespace != "")
                     {
-                        return (CString)$"{attr.Namespace}.{GetType().Name}";
+                        return $"{attr.Namespace}.{GetType().Name}";
                     }
                 }
 

@@ -68,10 +68,10 @@ namespace FrostySdk.Ebx
                 {
                     EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (attr != null && attr.Namespace != "")
-                        return (CString)$"{attr.Namespace}.{GetType().Name}";
+                        return $"{attr.Namespace}.{GetType().Name}";
                 }
 
-                return (CString)$"{GetType().Name}";
+                return $"{GetType().Name}";
             }
 
             return __id;

@@ -49,10 +49,10 @@ namespace FrostySdk.Ebx
             {
                 EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (attr != null && attr.Namespace != "")
-                    return (CString)$"{attr.Namespace}.{GetType().Name}";
+                    return $"{attr.Namespace}.{GetType().Name}";
             }
 
-            return (CString)$"{GetType().Name}";
+            return $"{GetType().Name}";
         }
 
         [FieldIndex(1)] [EbxFieldMeta(16509, 12, null, false, 0)]

@@ -95,10 +95,10 @@ namespace Sdk.Ebx {
                     // If the attribute is missing or its namespace is empty, the code falls
                     // through to the plain type name.
                     if (a != null && a.Namespace != "") {
-                        return (CString)(a.Namespace + "." + base.GetType().Name);
+                        return a.Namespace + "." + base.GetType().Name;
                     }
                 }
-                return (CString)(base.GetType()).Name;
+                return base.GetType().Name;
             }
             return __id;
         }

@@ -98,10 +98,10 @@ public class BranchTrackKeyframe : DataContainer
 				EbxClassMetaAttribute customAttribute = CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((MemberInfo)(object)this.GetType());
 				if (customAttribute != null && customAttribute.Namespace != "")
 				{
-					return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+					return customAttribute.Namespace + "." + this.GetType().Name;
 				}
 			}
-			return (CString)this.GetType().Name;
+			return this.GetType().Name;
 		}
 		return __id;
 	}

@@ -173,9 +173,9 @@ namespace Sdk.Ebx
           EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
           // A missing attribute or empty namespace drops to the bare class name below.
           if (customAttribute != null && customAttribute.Namespace != "")
-            return (CString) (customAttribute.Namespace + "." + this.GetType().Name);
+            return customAttribute.Namespace + "." + this.GetType().Name;
         }
-        return (CString) this.GetType().Name;
+        return this.GetType().Name;
       }
       return this.__id;
     }

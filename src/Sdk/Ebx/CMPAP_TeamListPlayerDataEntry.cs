@@ -112,9 +112,9 @@ namespace Sdk.Ebx
         {
           EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
           if (customAttribute != null && customAttribute.Namespace != "")
-            return (CString) (customAttribute.Namespace + "." + this.GetType().Name);
+            return customAttribute.Namespace + "." + this.GetType().Name;
         }
-        return (CString) this.GetType().Name;
+        return this.GetType().Name;
       }
       return this.__id;
     }

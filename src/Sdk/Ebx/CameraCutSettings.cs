@@ -84,7 +84,7 @@ namespace Sdk.Ebx
                     EbxClassMetaAttribute attr = (EbxClassMetaAttribute)System.Attribute.GetCustomAttribute(type, typeof(EbxClassMetaAttribute));
                     // Without the attribute, or with an empty module name, falls through to the
                     // bare type name rather than producing a leading dot.
-                    if (attr != null && attr.Namespace != "") return (CString)(attr.Namespace + "." + type.Name);
+                    if (attr != null && attr.Namespace != "") return attr.Namespace + "." + type.Name;
                 }
                 return GetType().Name;
             }

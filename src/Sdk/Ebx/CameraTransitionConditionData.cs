@@ -39,12 +39,12 @@ namespace Sdk.Ebx {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(base.GetType());
                     if (d != null && d.Namespace != "") {
-                        return (CString)(d.Namespace + "." + base.GetType().Name);
+                        return d.Namespace + "." + base.GetType().Name;
                     }
                 }
                 // Falls back to the bare type name when there is no metadata or the namespace is
                 // empty.
-                return (CString)(base.GetType()).Name;
+                return base.GetType().Name;
             }
             return __id;
         }

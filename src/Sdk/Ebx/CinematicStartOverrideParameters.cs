@@ -96,10 +96,10 @@ namespace Sdk.Ebx
 					// Skips the prefix when the attribute is absent or its namespace is empty, so
 					// the name never starts with a bare dot.
 					if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
-						return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
+						return ebxClassMetaAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)(GetType()).Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

@@ -53,10 +53,10 @@ namespace Sdk.Ebx {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
-                        return (CString)(ebxClassMetaAttribute.Namespace + "." + this.GetType().Name);
+                        return ebxClassMetaAttribute.Namespace + "." + this.GetType().Name;
                     }
                 }
-                return (CString)this.GetType().Name;
+                return this.GetType().Name;
             }
             return __id;
         }

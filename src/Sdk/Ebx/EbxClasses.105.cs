@@ -1222,7 +1222,7 @@ namespace Sdk.Ebx
 						// An empty module name would give a leading dot, so it falls through to
 						// the bare type name.
 						if (moduleName != "")
-							return (CString)(moduleName + "." + GetType().Name);
+							return moduleName + "." + GetType().Name;
 					}
 					#pragma warning restore 0612, 0618
 				}

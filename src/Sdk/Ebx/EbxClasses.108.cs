@@ -542,10 +542,10 @@ namespace Sdk.Ebx
                     // namespace is empty, so the id never starts with a stray ".".
                     if (classMeta != null && classMeta.Namespace != "")
                     {
-                        return (CString)(classMeta.Namespace + "." + base.GetType().Name);
+                        return classMeta.Namespace + "." + base.GetType().Name;
                     }
                 }
-                return (CString)(base.GetType()).Name;
+                return base.GetType().Name;
             }
             return __id;
         }

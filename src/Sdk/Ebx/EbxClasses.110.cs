@@ -129,10 +129,10 @@ namespace Sdk.Ebx
 				EbxClassMetaAttribute meta = type.GetCustomAttribute<EbxClassMetaAttribute>();
 				if (meta != null && meta.Namespace != "")
 				{
-					return (CString)(meta.Namespace + "." + type.Name);
+					return meta.Namespace + "." + type.Name;
 				}
 			}
-			return (CString)type.Name;
+			return type.Name;
 		}
 	}
 

@@ -207,10 +207,10 @@ namespace Sdk.Ebx
 				// bare type name below is used.
 				if (classMeta != null && classMeta.Namespace != "")
 				{
-					return (CString)(classMeta.Namespace + "." + GetType().Name);
+					return classMeta.Namespace + "." + GetType().Name;
 				}
 			}
-			return (CString)(GetType()).Name;
+			return GetType().Name;
 		}
 	}
 }

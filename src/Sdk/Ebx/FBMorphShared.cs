@@ -113,10 +113,10 @@ namespace Sdk.Ebx {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
           if (d != null && d.Namespace != "") {
-            return (CString)(d.Namespace + "." + this.GetType().Name);
+            return d.Namespace + "." + this.GetType().Name;
           }
         }
-        return (CString)(this.GetType()).Name;
+        return this.GetType().Name;
       }
       // A non-empty stored id is returned as is, with no prefix and no sanitizing.
       return __id;
@@ -250,10 +250,10 @@ namespace Sdk.Ebx {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
           if (d != null && d.Namespace != "") {
-            return (CString)(d.Namespace + "." + this.GetType().Name);
+            return d.Namespace + "." + this.GetType().Name;
           }
         }
-        return (CString)(this.GetType()).Name;
+        return this.GetType().Name;
       }
       return __id;
     }
@@ -352,10 +352,10 @@ namespace Sdk.Ebx {
       if (GlobalAttributes.DisplayModuleInClassId) {
         EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
         if (d != null && d.Namespace != "") {
-          return (CString)(d.Namespace + "." + this.GetType().Name);
+          return d.Namespace + "." + this.GetType().Name;
         }
       }
-      return (CString)(this.GetType()).Name;
+      return this.GetType().Name;
     }
   }
 
@@ -921,10 +921,10 @@ namespace Sdk.Ebx {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
           if (d != null && d.Namespace != "") {
-            return (CString)(d.Namespace + "." + this.GetType().Name);
+            return d.Namespace + "." + this.GetType().Name;
           }
         }
-        return (CString)(this.GetType()).Name;
+        return this.GetType().Name;
       }
       return __id;
     }

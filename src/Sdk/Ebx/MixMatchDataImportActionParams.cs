@@ -56,10 +56,10 @@ namespace Sdk.Ebx
 					{
 						// Example: namespace FootballRenderingShared gives
 						// "FootballRenderingShared.MixMatchDataImportActionParams".
-						return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+						return customAttribute.Namespace + "." + this.GetType().Name;
 					}
 				}
-				return (CString)this.GetType().Name;
+				return this.GetType().Name;
 			}
 			return __id;
 		}

@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
                 EbxClassMetaAttribute meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(type);
                 if (meta != null && meta.Namespace != "") { return (CString)(meta.Namespace + "." + type.Name); }
             }
-            return (CString)type.Name;
+            return type.Name;
         }
         /// <summary>
         /// Entries are stored inline as ShakeEntry values, not references, unlike the mixer node

@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
                 EbxClassMetaAttribute meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(type);
                 if (meta != null && meta.Namespace != "") { return (CString)(meta.Namespace + "." + type.Name); }
             }
-            return (CString)type.Name;
+            return type.Name;
         }
         public ModeBackground() { }
     }

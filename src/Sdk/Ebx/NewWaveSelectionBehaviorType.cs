@@ -93,7 +93,7 @@ namespace Sdk.Ebx
                     // is returned.
                     if (((classMeta != null) && (classMeta.Namespace != "")))
                     {
-                        return (CString)(classMeta.Namespace + ("." + GetType().Name));
+                        return classMeta.Namespace + ("." + GetType().Name);
                     }
                 }
                 return GetType().Name;

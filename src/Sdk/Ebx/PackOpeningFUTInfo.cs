@@ -238,9 +238,9 @@ namespace Sdk.Ebx
           // A missing attribute or empty namespace falls through to the bare type name, so no
           // leading "." is produced.
           if (customAttribute != null && !(customAttribute.Namespace == ""))
-            return (CString) (customAttribute.Namespace + "." + this.GetType().Name);
+            return customAttribute.Namespace + "." + this.GetType().Name;
         }
-        return (CString) this.GetType().Name;
+        return this.GetType().Name;
       }
       return this.__id;
     }

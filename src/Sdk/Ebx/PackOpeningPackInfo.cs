@@ -114,9 +114,9 @@ namespace Sdk.Ebx
           // Without metadata or with an empty namespace, only the type name is used, avoiding a
           // leading ".".
           if (customAttribute != null && !(customAttribute.Namespace == ""))
-            return (CString) (customAttribute.Namespace + "." + this.GetType().Name);
+            return customAttribute.Namespace + "." + this.GetType().Name;
         }
-        return (CString) this.GetType().Name;
+        return this.GetType().Name;
       }
       return this.__id;
     }

@@ -284,9 +284,9 @@ namespace Sdk.Ebx
           // A missing attribute or empty namespace leaves just the type name, so the result never
           // starts with ".".
           if (customAttribute != null && !(customAttribute.Namespace == ""))
-            return (CString) (customAttribute.Namespace + "." + this.GetType().Name);
+            return customAttribute.Namespace + "." + this.GetType().Name;
         }
-        return (CString) this.GetType().Name;
+        return this.GetType().Name;
       }
       return this.__id;
     }

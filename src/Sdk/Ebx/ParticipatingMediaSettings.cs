@@ -332,7 +332,7 @@ namespace Sdk.Ebx
                     // A missing attribute or an empty namespace drops the prefix rather than
                     // producing a leading dot.
                     if (attr != null && attr.Namespace != "")
-                        return (CString)(attr.Namespace + '.' + GetType().Name);
+                        return attr.Namespace + '.' + GetType().Name;
                 }
                 return GetType().Name;
             }

@@ -48,7 +48,7 @@ namespace Sdk.Ebx
                 EbxClassMetaAttribute a = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (a != null && a.Namespace != "")
                 {
-                   return (CString)(a.Namespace + '.' + GetType().Name);
+                   return a.Namespace + '.' + GetType().Name;
                 }
              }
              return GetType().Name;

@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 					string module = classAttribute.Namespace;
 					if (module != "")
 					{
-						return (CString)(module + "." + GetType().Name);
+						return module + "." + GetType().Name;
 					}
 				}
 				return GetType().Name;

@@ -79,7 +79,7 @@ namespace Sdk.Ebx
                     // A missing attribute or an empty Namespace falls through to the bare type
                     // name rather than producing a leading dot.
                     if (attribute != null && attribute.Namespace != "")
-                        return (CString)$"{attribute.Namespace}.{this.GetType().Name}";
+                        return $"{attribute.Namespace}.{this.GetType().Name}";
                 }
 
                 return this.GetType().Name;

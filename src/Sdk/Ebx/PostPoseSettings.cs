@@ -92,7 +92,7 @@ namespace Sdk.Ebx
                     // Guards against a missing attribute or an empty Namespace so no leading dot
                     // is produced.
                     if (attribute != null && attribute.Namespace != "")
-                        return (CString)$"{attribute.Namespace}.{this.GetType().Name}";
+                        return $"{attribute.Namespace}.{this.GetType().Name}";
                 }
 
                 return this.GetType().Name;

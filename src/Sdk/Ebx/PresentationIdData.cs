@@ -84,10 +84,10 @@ namespace Sdk.Ebx
 					// below.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+						return customAttribute.Namespace + "." + GetType().Name;
 					}
 				}
-				return (CString)(GetType()).Name;
+				return GetType().Name;
 			}
 			return __id;
 		}

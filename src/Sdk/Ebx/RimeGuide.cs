@@ -75,10 +75,10 @@ namespace Sdk.Ebx {
 				// A class without meta, or with an empty namespace, skips the prefix and takes the
 				// bare type name below.
 				if (classMeta != null && classMeta.Namespace != "") {
-					return (CString)(classMeta.Namespace + "." + this.GetType().Name);
+					return classMeta.Namespace + "." + this.GetType().Name;
 				}
 			}
-			return (CString)(this.GetType()).Name;
+			return this.GetType().Name;
 		}
 		
 		[HashAttribute(1695452643)]

@@ -186,7 +186,7 @@ namespace Sdk.Ebx
 					// An absent attribute or empty namespace falls through to the bare type name.
 					if (info != null && info.Namespace != "")
 					{
-						return (CString)(info.Namespace + '.' + this.GetType().Name);
+						return info.Namespace + '.' + this.GetType().Name;
 					}
 				}
 				return this.GetType().Name;

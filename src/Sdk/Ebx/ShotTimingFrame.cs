@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
                     // A missing attribute or empty namespace drops to the bare type name and never
                     // yields a leading dot.
                     if (classMeta != null && classMeta.Namespace != "") {
-                        return (CString)string.Concat(classMeta.Namespace, ".", GetType().Name);
+                        return string.Concat(classMeta.Namespace, ".", GetType().Name);
                     }
                 }
                 return GetType().Name;

@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (classMeta != null && classMeta.Namespace != "") {
-                        return (CString)string.Concat(classMeta.Namespace, ".", GetType().Name);
+                        return string.Concat(classMeta.Namespace, ".", GetType().Name);
                     }
                 }
                 return GetType().Name;

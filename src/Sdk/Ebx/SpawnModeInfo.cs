@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attr != null && attr.Namespace != "")
 					{
-						return (CString)(attr.Namespace + '.' + GetType().Name);
+						return attr.Namespace + '.' + GetType().Name;
 					}
 				}
 				return GetType().Name;

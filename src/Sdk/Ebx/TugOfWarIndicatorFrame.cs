@@ -112,7 +112,7 @@ namespace Sdk.Ebx {
           if (attr != null) {
             string ns = ((EbxClassMetaAttribute)attr).Namespace;
             if (ns != "")
-              return (CString)(ns + "." + meType.Name);
+              return ns + "." + meType.Name;
           }
         }
         return this.GetType().Name;

@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
                     // name is used.
                     if (((ebxClassMeta != null) 
                                 && ebxClassMeta.Namespace != "")) {
-                        return (CString)(ebxClassMeta.Namespace + ("." + this.GetType().Name));
+                        return ebxClassMeta.Namespace + ("." + this.GetType().Name);
                     }
                 }
                 return this.GetType().Name;

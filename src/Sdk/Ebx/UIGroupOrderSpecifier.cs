@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
                     EbxClassMetaAttribute ebxClassMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((ebxClassMeta != null) 
                                 && ebxClassMeta.Namespace != "")) {
-                        return (CString)(ebxClassMeta.Namespace + ("." + this.GetType().Name));
+                        return ebxClassMeta.Namespace + ("." + this.GetType().Name);
                     }
                 }
                 return this.GetType().Name;

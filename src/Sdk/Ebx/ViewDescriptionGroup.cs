@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
         if (GlobalAttributes.DisplayModuleInClassId) {
           EbxClassMetaAttribute val = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
           if (val != null && val.Namespace != "")
-            return (CString)(val.Namespace + "." + this.GetType().Name);
+            return val.Namespace + "." + this.GetType().Name;
         }
-        return (CString)(this.GetType()).Name;
+        return this.GetType().Name;
       }
       return this.__id;
     }

@@ -272,10 +272,10 @@ namespace Sdk.Ebx {
 					// A type without the class attribute, or with an empty module string, falls
 					// back to the bare type name below.
 					if (thisMeta != null && thisMeta.Namespace != "") {
-						return (CString)($"{thisMeta.Namespace}" + "." + $"{this.GetType().Name}");
+						return $"{thisMeta.Namespace}" + "." + $"{this.GetType().Name}";
 					}
 				}
-				return (CString)$"{this.GetType().Name}";
+				return $"{this.GetType().Name}";
 			}
 			return __id;
 		}
@@ -316,10 +316,10 @@ namespace Sdk.Ebx {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					var thisMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					if (thisMeta != null && thisMeta.Namespace != "") {
-						return (CString)($"{thisMeta.Namespace}" + "." + $"{this.GetType().Name}");
+						return $"{thisMeta.Namespace}" + "." + $"{this.GetType().Name}";
 					}
 				}
-				return (CString)$"{this.GetType().Name}";
+				return $"{this.GetType().Name}";
 			}
 			return __id;
 		}
