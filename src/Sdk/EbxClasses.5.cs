@@ -484,7 +484,7 @@ namespace Sdk {
 			/// <summary>
 			/// This has no initializer, so it is null until assigned. GetHashCode calls
 			/// DebugName.GetHashCode() directly and throws if this is still null. Equals goes
-			/// through the string cast instead.
+			/// through CString's == instead.
 			/// </summary>
 			protected CString _DebugName;
 

@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx
         protected virtual CString GetId()
         {
             // This compares against "" only. The field is not initialised here, so this relies on
-            // the CString cast treating an unset value as equal to empty.
+            // CString treating an unset value as equal to empty.
             if (this.__id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)

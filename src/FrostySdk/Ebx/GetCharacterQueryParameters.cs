@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             var rhs = (GetCharacterQueryParameters)obj;
-            // String cast makes equality depend on the text of the ids.
+            // CString's == makes equality depend on the text of the ids.
             return characterId == rhs.characterId;
         }
 

@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		protected CString _characterId = default(CString);
 
 		/// <summary>
-		/// Compares by string content through the CString cast rather than by the wrapper instance.
+		/// Compares by string content through CString's != rather than by the wrapper instance.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

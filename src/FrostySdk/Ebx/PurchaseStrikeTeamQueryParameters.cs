@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		protected CString _CurrencyName = default(CString);
 
 		/// <summary>
-		/// Compares by string content through the CString cast.
+		/// Compares by string content through CString's !=.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

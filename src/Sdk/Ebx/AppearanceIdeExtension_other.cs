@@ -765,7 +765,7 @@ namespace Sdk.Ebx
 		protected bool _IsArray;
 
 		/// <summary>
-		/// The CString members are cast to string before comparing, so the check uses string value
+		/// The CString members compare through CString's ==, so the check uses string value
 		/// equality and not the CString instances themselves.
 		/// </summary>
 		public override bool Equals(object obj)

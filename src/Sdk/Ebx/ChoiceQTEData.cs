@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
         public ChoiceQTEData() {
         }
         /// <summary>
-        /// Strings compare by value through the string cast, and the two Vec2 positions by value
+        /// Strings compare by value through CString's ==, and the two Vec2 positions by value
         /// through their own Equals.
         /// </summary>
         public override bool Equals(object obj) {

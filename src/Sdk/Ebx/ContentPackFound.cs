@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 
 
 		/// <summary>
-		/// Compares the pack names as strings through the explicit cast to string, so two separate
+		/// Compares the pack names as strings through CString's ==, so two separate
 		/// CString instances with the same text are equal.
 		/// </summary>
 		public override bool Equals(object obj) {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// Uses ContentPack.GetHashCode, whereas Equals compares the string casts. Equal objects
+		/// Uses ContentPack.GetHashCode, whereas Equals compares the text. Equal objects
 		/// hash the same only if CString hashes by its text.
 		/// </summary>
 		public override int GetHashCode() {

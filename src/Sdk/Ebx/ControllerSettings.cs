@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 		public UserControlledRunsType UserControlledRunsType { get { return _UserControlledRunsType; } set { _UserControlledRunsType = value; } }
 
 		/// <summary>
-		/// Left unset, this is null; GetId compares it after a cast to string.
+		/// Left unset, this is null; GetId compares it with "" as text.
 		/// </summary>
 		protected CString __id;
 		/// <summary>

@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
     protected bool _ForceSymmetry;
 
     /// <summary>
-    /// Strings are cast to string so that names are compared by text. Sliders go through their own
+    /// Strings compare through CString's ==, so names are compared by text. Sliders go through their own
     /// Equals, lists and enums through ==.
     /// </summary>
     public override bool Equals(object obj) {

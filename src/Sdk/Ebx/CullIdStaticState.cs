@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// One mix step over a single byte. It needs unchecked because of the int cast.
+		/// One mix step over a single byte. unchecked lets the multiply wrap.
 		/// </summary>
 		public override int GetHashCode()
 		{

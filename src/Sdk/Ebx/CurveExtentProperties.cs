@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     public class CurveExtentProperties
     {
         /// <summary>
-        /// CString field; Equals compares it through a string cast, so two distinct CString objects
+        /// CString field; Equals compares it through CString's ==, so two distinct CString objects
         /// with the same text compare equal.
         /// </summary>
         protected CString _ParameterName;

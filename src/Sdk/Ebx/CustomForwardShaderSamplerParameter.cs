@@ -271,7 +271,7 @@ namespace Sdk.Ebx
             }
         }
         /// <summary>
-        /// Compares all fifteen fields; strings go through a cast to string so the text is
+        /// Compares all fifteen fields; strings go through CString's == so the text is
         /// compared, not the CString reference.
         /// </summary>
         public override bool Equals(object obj)
@@ -281,7 +281,7 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            // The string casts come first in the chain, so equal text is checked before any enum.
+            // The strings come first in the chain, so equal text is checked before any enum.
             return this.Description == other.Description
                 && this.Name == other.Name
                 && this.AnisotropicQuality == other.AnisotropicQuality

@@ -629,7 +629,7 @@ namespace Sdk.Ebx
         protected bool _isCustomHomeCrest;
 
         /// <summary>
-        /// The three CString fields are cast to string and compared with ordinary string equality.
+        /// The three CString fields are compared by text through CString's ==.
         /// The scores, crests and flags are compared one by one.
         /// </summary>
         public override bool Equals(object? obj)

@@ -603,9 +603,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Two instances are equal only when all five members match. Both arguments of each == are
-        /// cast to string, so the slot, view and database names are compared as text through the
-        /// CString conversion. A subclass instance passes the type test, so it can equal a base
+        /// Two instances are equal only when all five members match. The slot, view and database
+        /// names are compared as text through CString's ==. A subclass instance passes the type test, so it can equal a base
         /// instance.
         /// </summary>
         public override bool Equals(object obj) {

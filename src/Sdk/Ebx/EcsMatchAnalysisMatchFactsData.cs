@@ -66,8 +66,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Equality is by value over all eight fields. String fields compare by text through the
-        /// string cast. Equality holds only if the goals, highlight flags and labels all match.
+        /// Equality is by value over all eight fields. String fields compare by text through
+        /// CString's ==. Equality holds only if the goals, highlight flags and labels all match.
         /// </summary>
         public override bool Equals(object obj) {
             if (!(obj is EcsMatchAnalysisMatchFactsData other))

@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Text equality per field through the string cast; the order of the checks only affects
+		/// Text equality per field through CString's ==; the order of the checks only affects
 		/// short-circuiting.
 		/// </summary>
 		public override bool Equals(object obj)

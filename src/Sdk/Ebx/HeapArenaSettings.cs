@@ -118,7 +118,7 @@ namespace Sdk.Ebx
             }
         }
         /// <summary>
-        /// Equal only when all seven fields match; Id is cast to string so equal text counts as
+        /// Equal only when all seven fields match; Id compares through CString's == so equal text counts as
         /// equal.
         /// </summary>
         public override bool Equals(object obj)

@@ -525,7 +525,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// The CString members are compared in Equals after a cast to string, so two settings match
+		/// The CString members are compared in Equals through CString's ==, so two settings match
 		/// when the text matches. This holds even if the CString values are different instances.
 		/// </summary>
 		[Hash(1396789853)]

@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         protected CString _ParameterName;
 
         /// <summary>
-        /// Each name is cast to string before comparing, so equality depends on the text, not on
+        /// Each name compares through CString's ==, so equality depends on the text, not on
         /// object identity.
         /// </summary>
         public override bool Equals(object obj) {

@@ -73,7 +73,7 @@ namespace Sdk.Ebx
       if (obj == null || !(obj is RigamateBlendPoseAsset))
         return false;
       var d = (RigamateBlendPoseAsset)obj;
-      // The string casts go through CString's conversion; a null Name on either side is converted
+      // The Name comparison goes through CString's conversion; a null Name on either side is converted
       // rather than dereferenced here.
       return this.Name == d.Name
         && Object.ReferenceEquals(this.Transforms, d.Transforms)

@@ -275,8 +275,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Two states are equal only when every property listed below matches. Names are cast to
-        /// string so that they compare by text rather than by CString instance. Any property added
+        /// Two states are equal only when every property listed below matches. Names compare through
+        /// CString's == so that they compare by text rather than by CString instance. Any property added
         /// to the class must also be added here and in GetHashCode, or equal objects can hash
         /// differently.
         /// </summary>

@@ -190,7 +190,7 @@ public class TestCaseData
             return false;
 
         TestCaseData other = (TestCaseData)obj;
-        // Strings compare by value through the string casts, but EnabledPlatforms compares by
+        // Strings compare by value through CString's ==, but EnabledPlatforms compares by
         // reference, so two instances with equal platform lists are still unequal unless they
         // share one list.
         return (this.TestGroup == other.TestGroup && (object)this.EnabledPlatforms == (object)other.EnabledPlatforms && this.TestAuthorName == other.TestAuthorName && this.FailureMessage == other.FailureMessage && this.TestCaseName == other.TestCaseName && this.Description == other.Description && this.TimeOut == other.TimeOut && this.CleanupTimeout == other.CleanupTimeout && this.Stable == other.Stable && this.Enabled == other.Enabled);
